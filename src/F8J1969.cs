@@ -1,0 +1,183 @@
+using System;
+using ValleRa.Math;
+/// <summary>
+/// Data on the USN Vought F-8J Crusader (1969)
+/// </summary>
+
+public class F8J1969 : ValleRa.liqp5wia
+{
+	/// <summary>
+	/// This has the same layout as F8J, with 1969 weights, coefficients and tables. It sets
+	/// yl51ks39 and uses q02p6x0n = 40.
+	/// </summary>
+	public F8J1969()
+	{
+		// General data
+		w9o5ef07 = true;
+		w644g5m0 = "F-8J_69";
+		wnm1rm5c = "F-8J Crusader";
+		t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
+		pec09tgt = 1969;
+		uw0oe8z6 = 1972;
+		b14l5e81 = 2;
+		q41brd93 = true;
+		yl51ks39 = true;
+		s9n1509u = true;
+		vcechw35 = true;
+		dlv52w2o = 0.5;
+		sy6vzg0w = 2;
+		l5oxt2u5 = 4;
+		u08123kp = 240;
+		ro31v71p = true;
+		cewt4ou1 = 1769.04;
+		d20sgjj3 = 0.77;
+		iy42w682 = 24;
+		kz1s43f5 = 4.5d;
+		c54v95fv = -8.87d;
+		zata875b = "The F-8J in 1969 is upgraded with more powerful engine.";
+
+		u6gg61o8 = 8988.1;
+		eis4v7kn = 4157.9;
+		k476psbn = 110773.8;
+		a7bc92r2 = 11734.9;
+		z9h739y0 = 116406.7;
+		v0841a62 = 34.84;
+		z7q8kjgf = 10.87;
+		fe1c96fk = 3.59;
+		bx3qi928 = 7.33;
+		vib415n6 = 340.89;
+		hgm65956 = 1.754;
+		bz3hv6ow = 0.975;
+		x5rg5839 = 16093.4;
+		uti9697r = 13716;
+
+		ec747z2c = -0.099;
+		q79928iu = 4.1804;
+		r0woeqkg = 0.0133;
+		o6zflzr3 = -23.3015;
+		xw1dte8r = -3.1745;
+		b23w402q = -0.784;
+		p8219wey = -0.0056;
+		n23cp5l8 = -0.3101;
+		qq373n7n = 0.0441;
+		pnh5m62g = 0.1926;
+		u6414h5l = 0.0159;
+		mw08l9bb = -1.623;
+		f14vv8c9 = 0.772;
+		w18mf0k5 = 0.160;
+		cl3v62d3 = 26.84;
+		r4im22i9 = 270.98;
+		lk2762l7 = 236.15;
+		double[] GForceIncreaseMultTableX = new double[] {
+			1.000, 1.000, 1.000, 1.000, 1.000, 1.000, 1.004,
+			1.017, 1.031, 1.031, 2.591, 1.015, 2.739, 2.765, 2.780, 2.735, 2.632, 2.525, 2.435
+		};
+		j9164xrl = true;
+		ca0k58i7 = 87185.2;
+		q47x15ar = 55158;
+
+		double[] AltitudeLiftMultTableX = new double[] {
+			1, 0.836, 0.574, 0.476, 0.696, 0.773, 0.731,
+			0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.477, 0.446, 0.416,
+			0.388, 0.361, 0.335, 0.285, 0.242, 0.205, 0.173, 0.145, 0.120, 0.099,
+			0.081, 0.065, 0.051, 0
+		};
+		// The trailing comma after 0 is legal C#. The array still holds 20 entries, covering x
+		// from 0.0 to 1.9.
+		double[] LiftMultTableXatMach091 = new double[] {
+			1.000, 0.979, 0.972, 0.979, 1.000, 1.035, 1.084,
+			1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328,
+			2.579, 2.859, 3.170, 0,
+		};
+		// Same shape as F8H1969's table. Scaled by q47x15ar = 55158, so 1.462 becomes ≈ 80641.
+		double[] LiftMultTableXatMach1 = new double[] {
+			1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006,
+			1.046, 1.098, 1.083, 0.985, 1.044, 1.106, 1.170, 1.236, 1.301,
+			1.361, 1.416, 1.462, 0
+		};
+		double[] AirbrakeCurveRangeTableX = new double[] {
+			1.000, 1.000, 1.000, 1.000, 1.000, 0.993, 0.969,
+			0.939, 0.901, 0.901, 0.774, 0.774, 0.774, 0.774, 0.774, 0.774,
+			0.774, 0.774, 0.774
+		};
+		double[] AirbrakeCurveMomTableX = new double[] {
+			1.209, 1.196, 1.157, 1.092, 1.000, 0.987, 0.981,
+			0.968, 0.965, 0.975, 0.866, 0.748, 0.636, 0.545, 0.470, 0.415,
+			0.366, 0.327, 0.305
+		};
+		// Plateau at 1.754 up to index 22, then tapering to 0 at index 29.
+		double[] PitchCurveCoeffTableX = new double[] {
+			1.002, 1.038, 1.075, 1.112, 1.15, 1.188, 1.227,
+			1.267, 1.307, 1.348, 1.39, 1.433, 1.476, 1.52, 1.565, 1.611,
+			1.658, 1.706, 1.754, 1.754, 1.754, 1.754, 1.754, 1.453, 1.196, 0.987,
+			0.948, 0.948, 0.856, 0
+		};
+		// Zero from index 24 onward, as in the other variants.
+		double[] RollMomRateCurveCoeffTableX = new double[] {
+			0.954, 0.956, 0.956, 0.959, 0.960, 0.964, 0.966,
+			0.968, 0.968, 0.971, 0.972, 0.974, 0.973, 0.973, 0.974, 0.972,
+			0.975, 0.972, 0.974, 0.973, 0.960, 0.948, 0.935, 0.916, 0, 0,
+			0, 0, 0, 0
+		};
+		ue842w53 = new Table1D();
+		ue842w53.Set(609.6, 0.0, PitchCurveCoeffTableX, false);
+		strat005 = new Table1D();
+		strat005.Set(609.6, 0.0, RollMomRateCurveCoeffTableX, false);
+
+		nca458y5 = new String[] {
+			"AIM-9G"
+		};
+		// The count 4 must match the four positions and four angles that follow.
+		o420678x = new int[] { 4 };
+		i2trl4yd = new Vector3D[] {
+			new Vector3D(-1.14, 2.68, 0.2),
+			new Vector3D(1.03, 2.68, 0.25),
+			new Vector3D(-1.07, 1.44, -0.28),
+			new Vector3D(1.2, 1.44, -0.23)
+		};
+		g5yjt8xa = new Angles3D[] {
+			new Angles3D(0, 0, 135),
+			new Angles3D(0, 0, -170),
+			new Angles3D(0, 0, 0),
+			new Angles3D(0, 0, -35)
+		};
+
+		t1476ma0 = new String[] { "20MM_MK12" };
+		nouh0rv0 = new int[] { 4 };
+		t8v54ea1 = new Vector3D[] {
+			new Vector3D(-0.58, 5.35, -0.25),
+			new Vector3D(0.58, 5.35, -0.25),
+			new Vector3D(-0.55, 5.44, -0.5),
+			new Vector3D(0.55, 5.44, -0.5)
+		};
+		thm4500b = 576;
+		j852qetk = "APQ-124";
+		oub5v74f = 24446.4;
+		yu79l45l = 2;
+		q02p6x0n = 40;
+		qc22upk8 = 3;
+
+		qf3b757h = new Vector3D(0, -3.21, -0.88);
+		dc1rb396 = new Vector3D(0, 0, -10);
+		w3p02u07 = new Vector3D(5.479, -4.983, 0.314);
+		r5urwj9y = new Vector3D[] {
+			new Vector3D(0, -7.980, 0.09)
+		};
+
+		s26cx4f4();
+		// Initialise the G force coefficients:
+		am6xis38(GForceIncreaseMultTableX);
+		// Must follow s26cx4f4, since these tables are not created here.
+		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
+		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
+		u44n9482.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
+		m67fu56b.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		// Scaled after Set: 1.000 becomes 87185.2 and 3.170 becomes ≈ 276377.1.
+		m67fu56b.MultiplyValues(ca0k58i7);
+		r7y7k55s.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		r7y7k55s.MultiplyValues(q47x15ar);
+
+		// Last call, after all tables are final.
+		z97v5tp2();
+	}
+}

@@ -1,0 +1,149 @@
+using com.amazon.mas.cpt.ads;
+
+namespace ValleRa
+{
+  /// <summary>
+  /// Listeners are registered only when h29u67p7.z3b10egp is set; without them every request and
+  /// show is skipped.
+  /// </summary>
+  public class AdNetwork_Amazon : AdNetworkBase
+  {
+    private bool m_isRegistered;
+
+    private IAmazonMobileAds m_ads;
+    private Ad m_interstitial;
+
+    public AdNetwork_Amazon()
+    {
+      m_networkId = "amzf";
+
+      if (h29u67p7.z3b10egp)
+      {
+        m_ads = AmazonMobileAdsImpl.Instance;
+        if (m_ads != null)
+        {
+          m_ads.AddAdLoadedListener (new AdLoadedDelegate (this.HandleAdLoaded));
+          m_ads.AddAdFailedToLoadListener (new AdFailedToLoadDelegate (this.HandleAdFailedToLoad));
+          m_ads.AddAdDismissedListener (new AdDismissedDelegate (this.HandleAdDismissed));
+          m_isRegistered = true;
+        }
+      }
+    }
+
+    /// <summary>
+    /// Listeners added in the constructor are not removed here; only the registered flag is
+    /// cleared, which stops further requests.
+    /// </summary>
+    public override void Destroy()
+    {
+      if (m_isRegistered)
+      {
+        m_isRegistered = false;
+      }
+      m_ads = null;
+      m_interstitial = null;
+    }
+
+    public override void ShowAd()
+    {
+      ResetState();
+      try
+      {
+        AdShown shown = m_ads.ShowInterstitialAd();
+        // When the SDK doesn't show the ad, report a dismissal at once so ads aren't left
+        // disabled.
+        if (! shown.BooleanValue)
+        {
+          AdManagerContainer.OnAdFinished(true, m_networkId);
+        }
+      }
+      catch
+      {
+      }
+    }
+
+    public override void RequestAd()
+    {
+      if (m_isRegistered && ! isLoading && !m_isLoaded)
+      {
+        try
+        {
+          if (m_interstitial == null)
+          {
+            // The interstitial object is created once and reused for later loads.
+            m_interstitial = m_ads.CreateInterstitialAd();
+          }
+
+          if (m_interstitial != null)
+          {
+            LoadingStarted loading = m_ads.LoadInterstitialAd();
+            // If the SDK refuses to start, isLoading stays false and the manager moves to the next
+            // network.
+            isLoading = loading.BooleanValue;
+          }
+        }
+        catch
+        {
+        }
+      }
+    }
+
+    public override bool CanShowAd()
+    {
+      if (m_isRegistered && base.CanShowAd())
+      {
+        IsReady ready = m_ads.IsInterstitialAdReady();
+        return ready.BooleanValue;
+      }
+
+      return false;
+    }
+
+
+    #region // Amazon Ad Delegates
+
+    private void HandleAdFailedToLoad(Ad ad)
+    {
+      if (IsCurrentAd(ad))
+      {
+        AdManagerContainer.OnAdFailedToLoad(m_networkId);
+      }
+    }
+
+    private void HandleAdLoaded(Ad ad)
+    {
+      if (IsCurrentAd(ad))
+      {
+        AdManagerContainer.OnAdLoaded(m_networkId);
+      }
+    }
+
+    private void HandleAdDismissed(Ad ad)
+    {
+      if (IsCurrentAd(ad))
+      {
+        AdManagerContainer.OnAdFinished(true, m_networkId);
+      }
+    }
+
+    /// <summary>
+    /// Events from the shared SDK are taken only if they concern this instance's interstitial;
+    /// before the first request nothing matches.
+    /// </summary>
+    private bool IsCurrentAd(Ad ad)
+    {
+      if (m_ads != null && m_interstitial != null)
+      {
+        AdPair pair = new AdPair ();
+        pair.AdOne = ad;
+        pair.AdTwo = m_interstitial;
+        IsEqual equal = m_ads.AreAdsEqual (pair);
+        return equal.BooleanValue;
+      }
+
+      return false;
+    }
+
+    #endregion
+  }//~AdNetwork_Amazon
+}

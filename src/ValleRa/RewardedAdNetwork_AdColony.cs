@@ -1,0 +1,54 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+  public class RewardedAdNetwork_AdColony : RewardedAdNetworkBase
+  {
+    public RewardedAdNetwork_AdColony ()
+    {
+      m_networkId = "adcl";
+
+      if (g5r6w94c.jj01m385() && !s_isConfigured)
+      {
+        s_isConfigured = true;
+      }
+    }
+    
+    static bool s_isConfigured = false;//ADCOLONY ONLY
+
+    public override void Destroy()
+    {
+      if (s_isConfigured)
+      {
+        g5r6w94c.oh27h08g();
+      }
+      s_isConfigured = false;
+    }
+
+    public override void ShowAd(bool showPopup)
+    {
+      ResetState();
+      try
+      {
+        g5r6w94c.xib5rhu3 (2);
+        AdColony.ShowV4VC(showPopup, "YOUR_ADCOLONY_REWARDED_ZONE_ID");
+      }
+      catch {}
+    }
+
+    public override void RequestAd()
+    {
+      // Marks itself loaded at once; the SDK's availability is checked in CanShowAd.
+      if (s_isConfigured && ! isLoading && ! m_isLoaded)
+      {
+        isLoading = true;
+        OnLoaded ();
+      }
+    }
+    
+    public override bool CanShowAd()
+    {
+      return s_isConfigured && base.CanShowAd() && AdColony.IsV4VCAvailable ("YOUR_ADCOLONY_REWARDED_ZONE_ID");
+    }
+  }
+}

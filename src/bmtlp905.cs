@@ -1,0 +1,312 @@
+using ValleRa;
+using ValleRa.Aircraft;
+using ValleRa.LevelEditor;
+using ValleRa.Math;
+using ValleRa.Weapons;
+
+/// <summary>
+/// Defines the Lightning F.2A by filling base-class fields and then building its lookup tables;
+/// everything happens in the constructor.
+/// </summary>
+public class bmtlp905 : ValleRa.liqp5wia
+{
+	/// <summary>
+	/// The fields are all assigned before the base calls at the end, so those calls see the
+	/// finished values.
+	/// </summary>
+	public bmtlp905()
+	{
+		this.w9o5ef07 = true;
+		this.w644g5m0 = "Lightning2A";
+		this.wnm1rm5c = "Lightning F.2A";
+		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+		this.pec09tgt = 1968;
+		this.uw0oe8z6 = 1977;
+		this.b14l5e81 = 2;
+		this.q41brd93 = true;
+		this.vcechw35 = true;
+		this.sssd6fk5 = true;
+		this.m0940tn8 = 400.0;
+		this.dlv52w2o = 0.5;
+		this.sy6vzg0w = 2.0;
+		this.l5oxt2u5 = 2.0;
+		this.u08123kp = 150.0;
+		this.ro31v71p = true;
+		this.cewt4ou1 = 1746.4;
+		this.d20sgjj3 = 0.72;
+		this.iy42w682 = 25.0;
+		this.kz1s43f5 = 4.5;
+		this.hj4820gu = "loading_lightning2";
+		this.c54v95fv = 8.37;
+		this.zata875b = "The Lightning F.2A is the F.2 airframes fitted with the improved F.6 wings.";
+		this.u6gg61o8 = 12719.4;
+		this.eis4v7kn = 4354.6;
+		this.k476psbn = 110468.0;
+		this.a7bc92r2 = 10989.6;
+		this.z9h739y0 = 160226.3;
+		this.v0841a62 = 44.08;
+		this.z7q8kjgf = 10.62;
+		this.fe1c96fk = 6.42;
+		this.bx3qi928 = 6.5;
+		this.vib415n6 = 334.58;
+		this.hgm65956 = 2.0;
+		this.bz3hv6ow = 1.282;
+		this.x5rg5839 = 18288.0;
+		this.uti9697r = 14630.4;
+		this.ec747z2c = -0.0038;
+		this.q79928iu = 4.6774;
+		this.r0woeqkg = 0.0204;
+		this.o6zflzr3 = -9.6267;
+		this.xw1dte8r = -0.7672;
+		this.b23w402q = -0.7994;
+		this.p8219wey = -0.1272;
+		this.n23cp5l8 = -0.2287;
+		this.qq373n7n = 0.0711;
+		this.pnh5m62g = 0.2222;
+		this.u6414h5l = 0.0105;
+		this.mw08l9bb = -1.8616;
+		this.f14vv8c9 = 0.71;
+		this.w18mf0k5 = 0.11;
+		this.cl3v62d3 = 24.94;
+		this.r4im22i9 = 210.0;
+		this.lk2762l7 = 177.1;
+		// Has 22 entries, which at a step of 0.1 covers index 0 to 21, about Mach 0 to 2.1 if the
+		// base class steps it that way.
+		double[] machFactors = new double[]
+		{
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			1.003,
+			1.016,
+			1.029,
+			1.029,
+			2.254,
+			1.345,
+			2.533,
+			2.564,
+			2.592,
+			2.573,
+			2.556,
+			2.539,
+			2.516,
+			2.488,
+			2.415,
+			2.349
+		};
+		// Marked true because this aircraft has both wet and dry thrust tables, and both are built
+		// below.
+		this.j9164xrl = true;
+		this.ca0k58i7 = 145548.2;
+		this.q47x15ar = 112897.8;
+		// The step given to Set is 609.6, so the 33 entries span 0 to 19507.2 in altitude, and the
+		// last entry of 0.0 ends thrust there.
+		double[] altitudeFactors = new double[]
+		{
+			1.0,
+			0.952,
+			0.906,
+			0.86,
+			0.816,
+			0.773,
+			0.731,
+			0.691,
+			0.652,
+			0.614,
+			0.578,
+			0.543,
+			0.509,
+			0.477,
+			0.446,
+			0.416,
+			0.388,
+			0.361,
+			0.335,
+			0.29,
+			0.252,
+			0.218,
+			0.189,
+			0.163,
+			0.14,
+			0.12,
+			0.103,
+			0.087,
+			0.074,
+			0.062,
+			0.052,
+			0.044,
+			0.0
+		};
+		// At a step of 0.1 the 23 entries span 0 to 2.2, with a final 0.0 entry that drops wet
+		// thrust to nothing at the end of the range.
+		double[] wetThrustFactors = new double[]
+		{
+			1.0,
+			0.979,
+			0.972,
+			0.979,
+			1.0,
+			1.035,
+			1.084,
+			1.149,
+			1.23,
+			1.329,
+			1.448,
+			1.581,
+			1.734,
+			1.908,
+			2.105,
+			2.328,
+			2.579,
+			2.859,
+			3.17,
+			3.48,
+			3.782,
+			4.069,
+			0.0
+		};
+		double[] dryThrustFactors = new double[]
+		{
+			1.0,
+			0.968,
+			0.952,
+			0.948,
+			0.955,
+			0.975,
+			1.006,
+			1.046,
+			1.098,
+			1.16,
+			1.231,
+			1.305,
+			1.382,
+			1.463,
+			1.545,
+			1.626,
+			1.701,
+			1.77,
+			1.827,
+			1.868,
+			1.889,
+			1.884,
+			0.0
+		};
+		// The breakpoints here are the same as for the thrust tables, from 0.0 in steps of 0.1.
+		double machTableStart = 0.0;
+		double machTableStep = 0.1;
+		double[] machTableValues = new double[]
+		{
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			1.0,
+			0.988,
+			0.969,
+			0.945,
+			0.945,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845,
+			0.845
+		};
+		double machTable2Start = 0.0;
+		double machTable2Step = 0.1;
+		double[] machTable2Values = new double[]
+		{
+			1.29,
+			1.272,
+			1.218,
+			1.127,
+			1.0,
+			0.985,
+			0.978,
+			0.963,
+			0.963,
+			0.978,
+			0.97,
+			0.844,
+			0.733,
+			0.637,
+			0.556,
+			0.496,
+			0.444,
+			0.4,
+			0.378,
+			0.341,
+			0.326,
+			0.312
+		};
+		this.nca458y5 = new string[]
+		{
+			"Firestreak"
+		};
+		this.o420678x = new int[]
+		{
+			2
+		};
+		this.i2trl4yd = new Vector3D[]
+		{
+			new Vector3D(-1.01, 2.42, -0.75),
+			new Vector3D(1.01, 2.42, -0.75)
+		};
+		this.g5yjt8xa = new Angles3D[]
+		{
+			new Angles3D(0.0, 0.0, 90.0),
+			new Angles3D(0.0, 0.0, -90.0)
+		};
+		this.t1476ma0 = new string[]
+		{
+			"30MM_ADEN4"
+		};
+		this.nouh0rv0 = new int[]
+		{
+			2
+		};
+		this.thm4500b = 240;
+		this.t8v54ea1 = new Vector3D[]
+		{
+			new Vector3D(-0.46, 5.54, 0.47),
+			new Vector3D(0.46, 5.54, 0.47)
+		};
+		this.j852qetk = "AI.23";
+		this.oub5v74f = 33336.0;
+		this.kqpz7ltc = 0.5;
+		this.w3p02u07 = new Vector3D(5.313, -5.202, -0.356);
+		this.r5urwj9y = new Vector3D[]
+		{
+			new Vector3D(0.0, -7.56, 0.44),
+			new Vector3D(0.0, -7.56, -0.45)
+		};
+		// This base call runs before the tables are set, and am6xis38 takes machFactors next, so
+		// keep this order.
+		base.s26cx4f4();
+		base.am6xis38(machFactors);
+		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
+		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
+		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
+		this.m67fu56b.Set(0.1, 0.0, wetThrustFactors, false);
+		// Set stores the unit factors, and scaling by ca0k58i7 turns them into absolute wet
+		// thrust. For example, 1.448 × 145548.2 gives about 210754. The scaling has to come after
+		// Set.
+		this.m67fu56b.MultiplyValues(this.ca0k58i7);
+		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
+		// The dry table is scaled by q47x15ar in the same way. For example, 1.231 × 112897.8 gives
+		// about 138977.
+		this.r7y7k55s.MultiplyValues(this.q47x15ar);
+		// This is called last, after every table has been filled.
+		base.z97v5tp2();
+	}
+}

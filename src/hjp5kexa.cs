@@ -1,0 +1,400 @@
+/// <summary>
+/// The 1980 F-4F has its own full set of tables instead of inheriting from a3cr199e. A change made
+/// to one of these classes is not picked up by the other.
+/// </summary>
+public class xyt9303q : ValleRa.liqp5wia {
+    public xyt9303q() {
+        w9o5ef07 = true;
+        w644g5m0 = "F-4F_80";
+        wnm1rm5c = "F-4F Phantom II";
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.WGERMANY;
+        pec09tgt = 1980;
+        uw0oe8z6 = 1985;
+        b14l5e81 = 1;
+        q41brd93 = true;
+        yl51ks39 = true;
+        vcechw35 = true;
+        b6xk7y6t = 6.5;
+        dlv52w2o = 0.5;
+        sy6vzg0w = 2d;
+        l5oxt2u5 = 4d;
+        u08123kp = 240d;
+        wa1b1v7q = 2;
+        ro31v71p = true;
+        cewt4ou1 = 3953.6000000000004;
+        d20sgjj3 = 0.84;
+        iy42w682 = 23d;
+        kz1s43f5 = 4.5;
+        // This sign differs from a3cr199e, where the same field is -9.37.
+        c54v95fv = 10.03;
+        hj4820gu = "loading60";
+        zata875b = "The F-4F in 1980 is upgraded with decoy dispensers.";
+        u6gg61o8 = 12410d;
+        eis4v7kn = 5221.8;
+        k476psbn = 116440.5;
+        a7bc92r2 = 23826d;
+        z9h739y0 = 133092.3;
+        v0841a62 = 49.24;
+        z7q8kjgf = 11.79;
+        fe1c96fk = 4.89;
+        bx3qi928 = 8.5;
+        vib415n6 = 377.57;
+        hgm65956 = 2.055;
+        bz3hv6ow = 0.98;
+        x5rg5839 = 17678.4;
+        uti9697r = 16459.2;
+        // This differs from a3cr199e, where the value is 0.016.
+        ec747z2c = 0.015;
+        q79928iu = 3.3878;
+        r0woeqkg = 0.0242;
+        o6zflzr3 = -15.3678;
+        xw1dte8r = -1.9646;
+        b23w402q = -0.5052;
+        p8219wey = -0.102;
+        n23cp5l8 = -0.181;
+        qq373n7n = 0.015;
+        pnh5m62g = 0.1086;
+        u6414h5l = -0.0079;
+        // This differs from a3cr199e, where the value is -0.9353.
+        mw08l9bb = -0.9447;
+        f14vv8c9 = 0.585;
+        w18mf0k5 = 0.25;
+        cl3v62d3 = 26.37;
+        r4im22i9 = 230d;
+        lk2762l7 = 236.2;
+        sod85zl8 = 2d;
+        double[] baseFactors = new double[]
+        {
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            0.952,
+            0.947,
+            0.942,
+            0.941,
+            2.036,
+            2.289,
+            1.858,
+            1.791,
+            1.759,
+            1.728,
+            1.691,
+            1.624,
+            1.569,
+            1.52,
+            1.476,
+            1.436
+        };
+        j9164xrl = true;
+        ca0k58i7 = 159246.4;
+        q47x15ar = 105600.8;
+        double[] velocityFactors = new double[]
+        {
+            1.0,
+            0.952,
+            0.906,
+            0.86,
+            0.816,
+            0.773,
+            0.731,
+            0.691,
+            0.652,
+            0.614,
+            0.578,
+            0.543,
+            0.509,
+            0.477,
+            0.446,
+            0.416,
+            0.388,
+            0.361,
+            0.335,
+            0.303,
+            0.275,
+            0.249,
+            0.227,
+            0.206,
+            0.187,
+            0.17,
+            0.154,
+            0.14,
+            0.127,
+            0.115,
+            0.105,
+            0.0
+        };
+        double[] slatFactors = new double[]
+        {
+            1.0,
+            0.979,
+            0.972,
+            0.979,
+            1.0,
+            1.035,
+            1.084,
+            1.149,
+            1.23,
+            1.329,
+            1.448,
+            1.581,
+            1.734,
+            1.908,
+            2.105,
+            2.328,
+            2.579,
+            2.859,
+            3.17,
+            3.48,
+            3.782,
+            4.069,
+            0.0
+        };
+        double[] speedBrakeFactors = new double[]
+        {
+            1.0,
+            0.968,
+            0.952,
+            0.948,
+            0.955,
+            0.975,
+            1.006,
+            1.046,
+            1.098,
+            1.16,
+            1.231,
+            1.305,
+            1.382,
+            1.463,
+            1.545,
+            1.626,
+            1.701,
+            1.77,
+            1.827,
+            1.868,
+            1.889,
+            1.884,
+            0.0
+        };
+        double flapLiftStart = 0.0;
+        double flapLiftStep = 0.1;
+        // These values differ slightly from a3cr199e, for example 0.991 against 0.989 at entry 6.
+        double[] flapLiftFactors = new double[]
+        {
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            1.0,
+            0.991,
+            0.957,
+            0.917,
+            0.917,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685,
+            0.685
+        };
+        double flapDragStart = 0.0;
+        double flapDragStep = 0.1;
+        double[] flapDragFactors = new double[]
+        {
+            1.105,
+            1.099,
+            1.079,
+            1.046,
+            1.0,
+            0.993,
+            0.99,
+            0.978,
+            0.97,
+            0.969,
+            0.953,
+            0.81,
+            0.659,
+            0.547,
+            0.459,
+            0.393,
+            0.335,
+            0.294,
+            0.262,
+            0.233,
+            0.221,
+            0.215
+        };
+        // A single type with count 4, which must stay aligned with o420678x.
+        nca458y5 = new string[]
+        {
+            "AIM-9L"
+        };
+        o420678x = new int[]
+        {
+            4
+        };
+        // Four positions, mirrored in x and matched by index to g5yjt8xa.
+        i2trl4yd = new ValleRa.Math.Vector3D[4];
+        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
+        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
+        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
+        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
+        g5yjt8xa = new ValleRa.Math.Angles3D[4];
+        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, 90.0);
+        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, -90.0);
+        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, -90.0);
+        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, 90.0);
+        t1476ma0 = new string[]
+        {
+            "20MM_M61A1"
+        };
+        nouh0rv0 = new int[]
+        {
+            1
+        };
+        thm4500b = 639;
+        t8v54ea1 = new ValleRa.Math.Vector3D[1];
+        t8v54ea1[0] = new ValleRa.Math.Vector3D(0.0,
+                                                 8.5,
+                                                 -1.15);
+        j852qetk = "APQ-120";
+        oub5v74f = 48152d;
+        qn916v55 = 2;
+        yu79l45l = 2;
+        // This block of settings is absent from a3cr199e. The qf3b757h and dc1rb396 vectors are
+        // set together with w60y2h0w.
+        qc22upk8 = 6;
+        qf3b757h = new ValleRa.Math.Vector3D(2.17, -0.75, -1.11);
+        dc1rb396 = new ValleRa.Math.Vector3D(2.59, -6.83, -6.83);
+        w60y2h0w = true;
+        // The angle table is in degrees, and the MultiplyScale call below turns it into radians.
+        // Calling it twice would scale the table twice.
+        double[,] angleTable = new double[,]
+        {
+            {
+                13.5,
+                0.0
+            },
+            {
+                14.5,
+                1.0
+            }
+        };
+        sj6829k7 = new ValleRa.Math.TablePair(angleTable, false);
+        sj6829k7.MultiplyScale(0.017453292519943295);// Convert degree to radians.
+        cez2326i = 2d;
+        w3p02u07 = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
+        r5urwj9y = new ValleRa.Math.Vector3D[2];
+        r5urwj9y[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
+        r5urwj9y[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
+        // The call order matches a3cr199e: setup, then the tables, then scaling, then z97v5tp2.
+        s26cx4f4();
+        am6xis38(baseFactors);
+        dohq5x42.Set(flapLiftStep, flapLiftStart, flapLiftFactors,
+                     false);
+        bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
+                     false);
+        // 32 velocity entries at 609.6 spacing, from 0 to 18897.6.
+        u44n9482.Set(609.6d, 0.0,
+                     velocityFactors, false);
+        m67fu56b.Set(0.1, 0.0,
+                     slatFactors, false);
+        // Slat entry 0 becomes 159246.4 after this scaling.
+        m67fu56b.MultiplyValues(ca0k58i7);
+        r7y7k55s.Set(0.1, 0.0,
+                     speedBrakeFactors, false);
+        // Speed brake entry 0 becomes 105600.8 after this scaling.
+        r7y7k55s.MultiplyValues(q47x15ar);
+        z97v5tp2();
+    }
+}
+
+/// <summary>
+/// The base constructor runs first and has already built every table. This class replaces only the
+/// fields below and then calls l48z7j1a.
+/// </summary>
+public class r5x3bi4t : xyt9303q {
+    public r5x3bi4t() {
+        w9o5ef07 = false;
+        w644g5m0 = "F-4F_ICE";
+        wnm1rm5c = "F-4F ICE Phantom II";
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.GERMANY_NEW;
+        pec09tgt = 1992;
+        uw0oe8z6 = 2013;
+        zata875b = "The F-4F ICE (Improved Combat Efficiency) is a modernized version of the German F-4F.";
+        // Two types now, so o420678x below must also have two counts. Its order matches: 4 then 3.
+        nca458y5 = new string[]
+        {
+            "AIM-9L",
+            "AIM-120A"
+        };
+        o420678x = new int[]
+        {
+            4,
+            3
+        };
+        // The arrays grow to seven entries. Indexes 0 to 3 repeat the base positions, and 4 to 6
+        // are new. g5yjt8xa must also have 7 entries.
+        i2trl4yd = new ValleRa.Math.Vector3D[7];
+        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
+        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
+        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
+        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
+        // Only the +x position at 3.37 is present here. u7q71999 also has its -x mirror.
+        i2trl4yd[4] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.9289999999999999);
+        i2trl4yd[5] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.959);
+        i2trl4yd[6] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.959);
+        g5yjt8xa = new ValleRa.Math.Angles3D[7];
+        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, 90.0);
+        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, -90.0);
+        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, -90.0);
+        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+                                                 -1.0, 90.0);
+        // The new positions use different angle components from the first four.
+        g5yjt8xa[4] = new ValleRa.Math.Angles3D(-2d, 0d,
+                                                 43d);
+        g5yjt8xa[5] = new ValleRa.Math.Angles3D(0.0,
+                                                 2d,
+                                                 50d);
+
+        g5yjt8xa[6] = new ValleRa.Math.Angles3D(0.0,
+                                                 2d,
+                                                 40d);
+
+        j852qetk = "APG-65";
+        oub5v74f = 64820d;
+        qn916v55 = 2;
+        yu79l45l = 2;
+        q02p6x0n = 50d;
+        l27mlo9y = true;
+        h7w8kc5l = 285.76;
+        // This runs after the fields above have been replaced, so it sees the updated arrays. The
+        // constructor does not call z97v5tp2 again.
+        l48z7j1a();
+    }
+
+    /// <summary>
+    /// this() runs the full default setup first. Afterwards w9o5ef07 is set again, and only
+    /// c29za9hj depends on the argument.
+    /// </summary>
+    public r5x3bi4t(int variant) : this() {
+        w9o5ef07 = false;
+        c29za9hj = variant;
+    }
+}

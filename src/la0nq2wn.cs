@@ -1,0 +1,146 @@
+using ValleRa;
+using ValleRa.Math;
+
+public class la0nq2wn:liqp5wia
+{
+	public la0nq2wn()
+	{
+		w9o5ef07=true;
+		w644g5m0="Mirage3CJ";
+		wnm1rm5c="Mirage IIICJ Shahak";
+		t88om52o=k3xs0is5.vw7djewh.ISRAEL;
+		pec09tgt=1962;
+		uw0oe8z6=1979;
+		b14l5e81=3;
+		u08123kp=120;
+		cewt4ou1=2002;
+		d20sgjj3=1.01;
+		vcechw35=true;
+		iy42w682=21.00;
+		kz1s43f5=4.0;
+		hj4820gu="loading_mirage3c";
+		c54v95fv=8.06;
+		zata875b="The Mirage IIICJ Shahak (Skyblazer) is the first Mach 2 fighter exported to Israel.";
+		u6gg61o8=5915.0;
+		eis4v7kn=2095.2;
+		k476psbn=42517.0;
+		a7bc92r2=5518.1;
+		z9h739y0=49424.6;
+		v0841a62=34.84;
+		z7q8kjgf=8.22;
+		fe1c96fk=5.46;
+		bx3qi928=6.70;
+		vib415n6=386.06;
+		hgm65956=2.161;
+		bz3hv6ow=0.98;
+		x5rg5839=17700.0;
+		ec747z2c=0.0;
+		q79928iu=2.4820;
+		r0woeqkg=0.0134;
+		o6zflzr3=-6.8527;
+		xw1dte8r=-0.2467;
+		b23w402q=-0.4209;
+		p8219wey=-0.0714;
+		n23cp5l8=-0.1694;
+		qq373n7n=0.0263;
+		pnh5m62g=0.0719;
+		u6414h5l=-0.0008;
+		mw08l9bb=-1.0008;
+		f14vv8c9=0.585;
+		w18mf0k5=0.15;
+		cl3v62d3=27.58;
+		r4im22i9=216.75;
+		lk2762l7=177.12;
+		double[] d=new double[]
+			{
+				1.000,1.000,1.000,1.000,1.000,
+				1.000,1.005,1.018,1.030,1.030,
+				1.904,1.931,1.950,1.975,1.945,
+				1.919,1.897,1.865,1.836,1.810,
+				1.785,1.736,1.690
+			};
+		j9164xrl=true;
+		// Same factors as the IIIC but a smaller scale: 4.335 × 58716.5 is about 254536.
+		ca0k58i7=58716.5;
+		q47x15ar=41635.4;
+		// The e3 table ends one step earlier than the IIIC's, at 0.105 before the closing 0.000.
+		double[] e3=new double[]
+			{
+				1.000,0.952,0.906,0.860,0.816,
+				0.773,0.731,0.691,0.652,0.614,
+				0.578,0.543,0.509,0.477,0.446,
+				0.416,0.388,0.361,0.335,0.303,
+				0.275,0.249,0.227,0.206,0.187,
+				0.170,0.154,0.140,0.127,0.115,
+				0.105,0.000
+			};
+		double[] e2=new double[]
+			{
+				1.000,0.979,0.972,0.979,1.000,
+				1.035,1.084,1.149,1.230,1.329,
+				1.448,1.581,1.734,1.908,2.105,
+				2.328,2.579,2.859,3.170,3.480,
+				3.782,4.069,4.335,0.000
+			};
+		double[] e1=new double[]
+			{
+				1.000,0.968,0.952,0.948,0.955,
+				0.975,1.006,1.046,1.098,1.160,
+				1.231,1.305,1.382,1.463,1.545,
+				1.626,1.701,1.770,1.827,1.868,
+				1.889,1.884,1.849,0.000
+			};
+		fopq9a98=-0.1738;
+		jh44dx59=0.0127;
+		double m2=0.0;
+		double k1=0.1;
+		double[] f2=new double[]
+			{
+				1.283,1.266,1.213,1.124,1.000,
+				0.985,0.978,0.963,0.963,0.978,
+				0.970,0.844,0.733,0.637,0.556,
+				0.496,0.444,0.400,0.378,0.341,
+				0.326,0.312,0.298
+			};
+		nca458y5=new string[] {"AIM-9B","R530"};
+		// 2 + 1 must match the three positions and three angles below, entry for entry.
+		o420678x=new int[] {2,1};
+		i2trl4yd=new Vector3D[]
+			{
+				new Vector3D(-3.070,-2.280,-0.890),
+				new Vector3D( 3.070,-2.280,-0.890),
+				new Vector3D( 0.000,-0.970,-1.100)
+			};
+		g5yjt8xa=new Angles3D[]
+			{
+				new Angles3D(0.00,-3.00,0.00),
+				new Angles3D(0.00,-3.00,0.00),
+				new Angles3D(0.00,-3.00,0.00)
+			};
+		t1476ma0=new string[] {"30MM_DEFA552"};
+		nouh0rv0=new int[] {2};
+		t8v54ea1=new Vector3D[]
+			{
+				new Vector3D(-0.660,2.350,-0.510),
+				new Vector3D( 0.660,2.350,-0.510)
+			};
+		thm4500b=250;		
+		oub5v74f=22200.0;
+		w3p02u07=new Vector3D(4.035,-3.557,-0.484);
+		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
+		s26cx4f4();
+		// The tables below read the values set above, so field changes must come before this
+		// point.
+		am6xis38(d);
+		bl7i5f38.Set(k1,m2,f2,false);
+		u44n9482.Set(609.6,0.0,e3,false);
+		m67fu56b.Set(0.1,0.0,e2,false);
+		// Set runs first; 1.000 then scales to 58716.5.
+		m67fu56b.MultiplyValues(ca0k58i7);
+		r7y7k55s.Set(0.1,0.0,e1,false);
+		// 1.000 becomes 41635.4.
+		r7y7k55s.MultiplyValues(q47x15ar);
+		// Runs after all tables are set and scaled.
+		z97v5tp2();
+	}
+}

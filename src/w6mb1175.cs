@@ -1,0 +1,151 @@
+using ValleRa;
+using ValleRa.Math;
+
+public class w6mb1175:liqp5wia
+{
+	public w6mb1175()
+	{
+		w9o5ef07=true;
+		w644g5m0="Mirage3C";
+		wnm1rm5c="Mirage IIIC";
+		t88om52o=k3xs0is5.vw7djewh.FRANCE;
+		pec09tgt=1961;
+		uw0oe8z6=1974;
+		b14l5e81=1;
+		vcechw35=true;
+		dlv52w2o=0.3;
+		sy6vzg0w=1.0;
+		l5oxt2u5=2.0;
+		u08123kp=120;
+		cewt4ou1=990;
+		d20sgjj3=1.01;
+		iy42w682=21.00;
+		kz1s43f5=4.0;
+		hj4820gu="loading_mirage3c";
+		c54v95fv=8.06;
+		zata875b="The Mirage III is a French-built Mach 2 fighter. The Mirage IIIC is the interceptor version.";
+		u6gg61o8=6141.7;
+		eis4v7kn=2095.2;
+		k476psbn=44146.5;
+		a7bc92r2=5729.6;
+		z9h739y0=51318.8;
+		v0841a62=34.84;
+		z7q8kjgf=8.22;
+		fe1c96fk=5.46;
+		bx3qi928=6.70;
+		vib415n6=386.06;
+		hgm65956=2.161;
+		bz3hv6ow=0.98;
+		x5rg5839=17700.0;
+		uti9697r=15240.0;
+		ec747z2c=0.0;
+		q79928iu=2.4852;
+		r0woeqkg=0.0134;
+		o6zflzr3=-6.8525;
+		xw1dte8r=-0.2473;
+		b23w402q=-0.4209;
+		p8219wey=-0.0714;
+		n23cp5l8=-0.1692;
+		qq373n7n=0.0263;
+		pnh5m62g=0.0719;
+		u6414h5l=-0.0008;
+		mw08l9bb=-1.0008;
+		f14vv8c9=0.585;
+		w18mf0k5=0.15;
+		cl3v62d3=27.58;
+		r4im22i9=216.58;
+		lk2762l7=177.61;
+		// This d has 23 entries rather than 25; the call below takes whatever length is given.
+		double[] d=new double[]
+			{
+				1.000,1.000,1.000,1.000,1.000,
+				1.000,1.005,1.018,1.030,1.030,
+				1.799,1.825,1.844,1.869,1.839,
+				1.814,1.791,1.759,1.730,1.704,
+				1.679,1.636,1.596
+			};
+		j9164xrl=true;
+		ca0k58i7=58841.1;
+		q47x15ar=41635.4;
+		double[] e3=new double[]
+			{
+				1.000,0.952,0.906,0.860,0.816,
+				0.773,0.731,0.691,0.652,0.614,
+				0.578,0.543,0.509,0.477,0.445,
+				0.406,0.372,0.339,0.309,0.281,
+				0.256,0.233,0.212,0.193,0.176,
+				0.161,0.147,0.135,0.123,0.115,
+				0.105,0.096,0.000
+			};
+		double[] e2=new double[]
+			{
+				1.000,0.979,0.972,0.979,1.000,
+				1.035,1.084,1.149,1.230,1.329,
+				1.448,1.581,1.734,1.908,2.105,
+				2.328,2.579,2.859,3.170,3.480,
+				3.782,4.069,4.335,0.000
+			};
+		double[] e1=new double[]
+			{
+				1.000,0.968,0.952,0.948,0.955,
+				0.975,1.006,1.046,1.098,1.160,
+				1.231,1.305,1.382,1.463,1.545,
+				1.626,1.701,1.770,1.827,1.868,
+				1.889,1.884,1.849,0.000
+			};
+		double m2=0.0;
+		double k1=0.1;
+		double[] f2=new double[]
+			{
+				1.281,1.264,1.212,1.123,1.000,
+				0.985,0.978,0.963,0.963,0.978,
+				0.970,0.844,0.733,0.637,0.556,
+				0.496,0.444,0.400,0.378,0.341,
+				0.326,0.312,0.298
+			};
+		nca458y5=new string[] {"AIM-9B","R530"};
+		// The counts 2 and 1 add up to the three i2trl4yd positions and the three g5yjt8xa angles,
+		// matched by index.
+		o420678x=new int[] {2,1};                                    
+		i2trl4yd=new Vector3D[]
+			{
+				new Vector3D(-3.070,-2.280,-0.890),
+				new Vector3D( 3.070,-2.280,-0.890),
+ 				new Vector3D( 0.000,-0.970,-1.100)
+			};
+		g5yjt8xa=new Angles3D[]
+			{
+				new Angles3D(0.00,-3.00,0.00),
+				new Angles3D(0.00,-3.00,0.00),
+				new Angles3D(0.00,-3.00,0.00)
+			};
+		t1476ma0=new string[] {"30MM_DEFA552"};
+		// Two rounds for the one gun type, matching the two t8v54ea1 positions.
+		nouh0rv0=new int[] {2};
+		t8v54ea1=new Vector3D[]
+			{
+				new Vector3D(-0.660,2.350,-0.510),
+				new Vector3D( 0.660,2.350,-0.510)
+			};
+		thm4500b=250;		
+
+		j852qetk="Cyrano Ibis";
+		oub5v74f=22200.0;
+		w3p02u07=new Vector3D(4.035,-3.557,-0.484);
+		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
+		s26cx4f4();
+		// The tables below draw on fields set above, so assignments must come first.
+		am6xis38(d);
+		bl7i5f38.Set(k1,m2,f2,false);
+		u44n9482.Set(609.6,0.0,e3,false);
+		m67fu56b.Set(0.1,0.0,e2,false);
+		// Relative e2 factors are scaled after Set; 1.000 becomes 58841.1, and 4.335 becomes about
+		// 255076.
+		m67fu56b.MultiplyValues(ca0k58i7);
+		r7y7k55s.Set(0.1,0.0,e1,false);
+		// Here 1.000 becomes 41635.4.
+		r7y7k55s.MultiplyValues(q47x15ar);
+		// Last, once every table is filled and scaled.
+		z97v5tp2();
+	}
+}
