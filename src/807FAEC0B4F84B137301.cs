@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.TW3D;
-using ValleRa.Networking;
 using ValleRa.Math;
-using ValleRa.TW3D.Mesh;
 
 
 public class a8d1zq26 : liqp5wia
@@ -13,7 +10,7 @@ public class a8d1zq26 : liqp5wia
         this.w644g5m0 = "F-35A";
         this.wnm1rm5c = "F-35A Lightning II";
 
-        this.t88om52o = k3xs0is5.vw7djewh.USAF;
+        this.t88om52o = Nations.NationEnum.USAF;
         this.pec09tgt = 2016;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 4;
@@ -305,7 +302,7 @@ public class s5301jme : a8d1zq26
         // Variants clear w9o5ef07 while the base types set it to true.
         this.w9o5ef07 = false;
         this.w644g5m0 = "F-35A_AMI";
-        this.t88om52o = k3xs0is5.vw7djewh.ITALY;
+        this.t88om52o = Nations.NationEnum.ITALY;
         this.pec09tgt = 2020;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 1;
@@ -413,7 +410,7 @@ public class nn7218u9 : a8d1zq26
     {
         this.w9o5ef07 = false;
         this.w644g5m0 = "F-35A_RNLAF";
-        this.t88om52o = k3xs0is5.vw7djewh.NETHERLANDS;
+        this.t88om52o = Nations.NationEnum.NETHERLANDS;
         this.pec09tgt = 2019;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 1;
@@ -449,7 +446,7 @@ public class b77zxszy : liqp5wia
         this.w9o5ef07 = true;
         this.w644g5m0 = "F-35B";
         this.wnm1rm5c = "F-35B Lightning II";
-        this.t88om52o = k3xs0is5.vw7djewh.USMC;
+        this.t88om52o = Nations.NationEnum.USMC;
         this.pec09tgt = 2015;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 3;
@@ -790,7 +787,7 @@ public class dd50ht35 : b77zxszy
     {
         this.w9o5ef07 = false;
         this.w644g5m0 = "F-35B_MMI";
-        this.t88om52o = k3xs0is5.vw7djewh.ITALIANNAVY;
+        this.t88om52o = Nations.NationEnum.ITALIANNAVY;
         this.pec09tgt = 2020;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 1;
@@ -818,7 +815,7 @@ public class aapb4s9v : b77zxszy
         this.w9o5ef07 = false;
         this.w644g5m0 = "F-35B_RAF";
         this.wnm1rm5c = "Lightning II GR.1";
-        this.t88om52o = k3xs0is5.vw7djewh.RAF;
+        this.t88om52o = Nations.NationEnum.RAF;
         this.pec09tgt = 2018;
         this.uw0oe8z6 = 2050;
         this.b14l5e81 = 1;

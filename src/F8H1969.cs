@@ -16,7 +16,7 @@ public class F8H1969 : ValleRa.liqp5wia
 		// General data
 		w644g5m0 = "F-8H_69";
 		wnm1rm5c = "F-8H Crusader";
-		t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
+		t88om52o = ValleRa.Nations.NationEnum.USN;
 		pec09tgt = 1969;
 		uw0oe8z6 = 1972;
 		b14l5e81 = 2;

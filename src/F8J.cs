@@ -16,7 +16,7 @@ public class F8J : ValleRa.liqp5wia
 		w9o5ef07 = true;
 		w644g5m0 = "F-8J";
 		wnm1rm5c = "F-8J Crusader";
-		t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
+		t88om52o = ValleRa.Nations.NationEnum.USN;
 		pec09tgt = 1968;
 		uw0oe8z6 = 1970;
 		b14l5e81 = 2;

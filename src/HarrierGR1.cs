@@ -16,7 +16,7 @@ public class HarrierGR1 : ValleRa.liqp5wia
 		w9o5ef07 = true;
 		w644g5m0 = "Harrier1";
 		wnm1rm5c = "Harrier GR.1";
-		t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+		t88om52o = ValleRa.Nations.NationEnum.RAF;
 		pec09tgt = 1969;
 		uw0oe8z6 = 1972;
 		b14l5e81 = 2;

@@ -7,7 +7,7 @@ public class a3cr199e : ValleRa.liqp5wia {
         w9o5ef07 = true;
         w644g5m0 = "F-4F";
         wnm1rm5c = "F-4F Phantom II";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.WGERMANY;
+        t88om52o = ValleRa.Nations.NationEnum.WGERMANY;
         pec09tgt = 1974;
         uw0oe8z6 = 1983;
         b14l5e81 = 2;

@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.Aircraft;
-using ValleRa.LevelEditor;
 using ValleRa.Math;
-using ValleRa.Weapons;
 
 /// <summary>
 /// Defines the Lightning F.3. Most of its tables match the F.2A and F.6, but it assigns no guns, so
@@ -19,7 +16,7 @@ public class b8oaqxf8 : ValleRa.liqp5wia
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "Lightning3";
 		this.wnm1rm5c = "Lightning F.3";
-		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
 		this.pec09tgt = 1964;
 		this.uw0oe8z6 = 1971;
 		this.b14l5e81 = 2;

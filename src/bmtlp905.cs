@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.Aircraft;
-using ValleRa.LevelEditor;
 using ValleRa.Math;
-using ValleRa.Weapons;
 
 /// <summary>
 /// Defines the Lightning F.2A by filling base-class fields and then building its lookup tables;
@@ -19,7 +16,7 @@ public class bmtlp905 : ValleRa.liqp5wia
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "Lightning2A";
 		this.wnm1rm5c = "Lightning F.2A";
-		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
 		this.pec09tgt = 1968;
 		this.uw0oe8z6 = 1977;
 		this.b14l5e81 = 2;

@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.Aircraft;
-using ValleRa.LevelEditor;
 using ValleRa.Math;
-using ValleRa.Weapons;
 
 /// <summary>
 /// Defines the Lightning F.6. Its mass, aerodynamic and thrust values are the same as the F.2A's,
@@ -19,7 +16,7 @@ public class d394bw77 : ValleRa.liqp5wia
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "Lightning6";
 		this.wnm1rm5c = "Lightning F.6";
-		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
 		this.pec09tgt = 1966;
 		this.uw0oe8z6 = 1982;
 		this.b14l5e81 = 2;

@@ -7,7 +7,7 @@ public df356j18() {
 w9o5ef07 = true;
 w644g5m0 = "F-16A";
 wnm1rm5c = "F-16A Fighting Falcon";
-t88om52o = ValleRa.k3xs0is5.vw7djewh.USAF;
+t88om52o = ValleRa.Nations.NationEnum.USAF;
 pec09tgt = 1978;
 uw0oe8z6 = 1982;
 b14l5e81 = 3;
@@ -294,7 +294,7 @@ public class k09kmr68:gkm9kyvw {
 public k09kmr68() {
 w9o5ef07 = false;
 w644g5m0 = "F-16AM_BAF";
-t88om52o = ValleRa.k3xs0is5.vw7djewh.BELGIUM;
+t88om52o = ValleRa.Nations.NationEnum.BELGIUM;
 pec09tgt = 1998;
 uw0oe8z6 = 2030;
 b14l5e81 = 1;
@@ -312,7 +312,7 @@ public class bm5i67yk:gkm9kyvw {
 public bm5i67yk() {
 w9o5ef07 = false;
 w644g5m0 = "F-16AM_RNLAF";
-t88om52o = ValleRa.k3xs0is5.vw7djewh.NETHERLANDS;
+t88om52o = ValleRa.Nations.NationEnum.NETHERLANDS;
 pec09tgt = 1998;
 uw0oe8z6 = 2030;
 b14l5e81 = 1;

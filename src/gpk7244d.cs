@@ -8,7 +8,7 @@ public class gpk7244d:liqp5wia
 		w9o5ef07=false;
 		w644g5m0="Mirage2000C_87";
 		wnm1rm5c="Mirage 2000C";
-		t88om52o=k3xs0is5.vw7djewh.FRANCE;
+		t88om52o=Nations.NationEnum.FRANCE;
 		pec09tgt=1987;
 		uw0oe8z6=2000;
 		b14l5e81=1;

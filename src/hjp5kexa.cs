@@ -7,7 +7,7 @@ public class xyt9303q : ValleRa.liqp5wia {
         w9o5ef07 = true;
         w644g5m0 = "F-4F_80";
         wnm1rm5c = "F-4F Phantom II";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.WGERMANY;
+        t88om52o = ValleRa.Nations.NationEnum.WGERMANY;
         pec09tgt = 1980;
         uw0oe8z6 = 1985;
         b14l5e81 = 1;
@@ -331,7 +331,7 @@ public class r5x3bi4t : xyt9303q {
         w9o5ef07 = false;
         w644g5m0 = "F-4F_ICE";
         wnm1rm5c = "F-4F ICE Phantom II";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.GERMANY_NEW;
+        t88om52o = ValleRa.Nations.NationEnum.GERMANY_NEW;
         pec09tgt = 1992;
         uw0oe8z6 = 2013;
         zata875b = "The F-4F ICE (Improved Combat Efficiency) is a modernized version of the German F-4F.";

@@ -8,7 +8,7 @@ public i4pdht6h() {
 w9o5ef07 = true;
 w644g5m0 = "F-16A_82";
 wnm1rm5c = "F-16A Fighting Falcon";
-t88om52o = ValleRa.k3xs0is5.vw7djewh.USAF;
+t88om52o = ValleRa.Nations.NationEnum.USAF;
 pec09tgt = 1982;
 uw0oe8z6 = 1993;
 b14l5e81 = 4;

@@ -8,7 +8,7 @@ public class la0nq2wn:liqp5wia
 		w9o5ef07=true;
 		w644g5m0="Mirage3CJ";
 		wnm1rm5c="Mirage IIICJ Shahak";
-		t88om52o=k3xs0is5.vw7djewh.ISRAEL;
+		t88om52o=Nations.NationEnum.ISRAEL;
 		pec09tgt=1962;
 		uw0oe8z6=1979;
 		b14l5e81=3;

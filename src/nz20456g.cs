@@ -8,7 +8,7 @@ public class nz20456g:liqp5wia
 		w9o5ef07=false;
 		w644g5m0="Mirage2000C";
 		wnm1rm5c="Mirage 2000C";
-		t88om52o=k3xs0is5.vw7djewh.FRANCE;
+		t88om52o=Nations.NationEnum.FRANCE;
 		pec09tgt=1984;
 		uw0oe8z6=1990;
 		b14l5e81=1;

@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.Aircraft;
-using ValleRa.LevelEditor;
 using ValleRa.Math;
-using ValleRa.Weapons;
 
 /// <summary>
 /// Defines the MiG-17F. It shares the MiG-17's aerodynamics and guns but adds a wet thrust table
@@ -19,7 +16,7 @@ public class qce55805 : ValleRa.liqp5wia
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-17F";
 		this.wnm1rm5c = "MiG-17F 'Fresco-C'";
-		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.SOVIET;
+		this.t88om52o = ValleRa.Nations.NationEnum.SOVIET;
 		this.pec09tgt = 1953;
 		this.uw0oe8z6 = 1970;
 		this.b14l5e81 = 4;

@@ -1,8 +1,5 @@
 using ValleRa;
-using ValleRa.Aircraft;
-using ValleRa.LevelEditor;
 using ValleRa.Math;
-using ValleRa.Weapons;
 
 /// <summary>
 /// Defines the MiG-17, which has a dry engine only. It builds no wet thrust table, and it adds an
@@ -18,7 +15,7 @@ public class t5c3n17p : ValleRa.liqp5wia
 		this.w9o5ef07 = true;
 		this.w644g5m0 = "MiG-17";
 		this.wnm1rm5c = "MiG-17 'Fresco-A'";
-		this.t88om52o = ValleRa.k3xs0is5.vw7djewh.SOVIET;
+		this.t88om52o = ValleRa.Nations.NationEnum.SOVIET;
 		this.pec09tgt = 1952;
 		this.uw0oe8z6 = 1959;
 		this.b14l5e81 = 4;

@@ -6,7 +6,7 @@ public class u7q71999 : ValleRa.liqp5wia {
         w9o5ef07 = true;
         w644g5m0 = "F-4J";
         wnm1rm5c = "F-4J Phantom II";
-        t88om52o = ValleRa.k3xs0is5.vw7djewh.USN;
+        t88om52o = ValleRa.Nations.NationEnum.USN;
         pec09tgt = 1966;
         uw0oe8z6 = 1978;
         b14l5e81 = 3;

@@ -8,7 +8,7 @@ public class w6mb1175:liqp5wia
 		w9o5ef07=true;
 		w644g5m0="Mirage3C";
 		wnm1rm5c="Mirage IIIC";
-		t88om52o=k3xs0is5.vw7djewh.FRANCE;
+		t88om52o=Nations.NationEnum.FRANCE;
 		pec09tgt=1961;
 		uw0oe8z6=1974;
 		b14l5e81=1;
