@@ -7,12 +7,16 @@ namespace ValleRa
 		private int clickFrame;
 		private bool clickPending;
 		private bool isEnabled;
-		public WebLinkButton(Texture2D Icon, Texture2D IconHi, float IconWidth, float IconHeight, TextAnchor Align, bsgyeg91.t4uh08f0 OnScreenPos, string url) : base(Icon, IconHi, IconWidth, IconHeight, Align, OnScreenPos)
+		public WebLinkButton(Texture2D Icon, Texture2D IconHi, float IconWidth, float IconHeight, TextAnchor Align, RateIO.ItemInfo OnScreenPos, string url) : base(Icon, IconHi, IconWidth, IconHeight, Align, OnScreenPos)
 		{
 			// Starts disabled, so nothing draws, updates or flies until isEnabled is set.
 			isEnabled = false;
 			this.url = url;
 			clickPending = false;
+		}
+		public void SetEnabled(bool enabled)
+		{
+			isEnabled = enabled;
 		}
 		public void FlyOnScreen()
 		{

@@ -1,0 +1,13 @@
+namespace ValleRa
+{
+	/// <summary>
+	/// Game state of the rest of the program.
+	/// </summary>
+	public static class tu01pcmf
+	{
+		/// <summary>
+		/// Must be set for a web link to take a click.
+		/// </summary>
+		public static bool m4ovqcz7;
+	}
+}
