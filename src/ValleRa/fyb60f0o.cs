@@ -9,5 +9,36 @@ namespace ValleRa
     /// Under this flag no ad network is made and no ad loads; nothing in this code sets it.
     /// </summary>
     public static bool eab6m6a7;
+
+    /// <summary>
+    /// The game day.
+    /// </summary>
+    public static int r1q73t6d;
+    /// <summary>
+    /// The player id.
+    /// </summary>
+    public static string anj05s6o;
+    public static int tvm02qdl;
+    /// <summary>
+    /// The game state changed and needs saving.
+    /// </summary>
+    public static bool c597486u;
+    /// <summary>
+    /// Real days per game day, as n215244b keeps it.
+    /// </summary>
+    public static int realDaysPerGameDay;
+
+    public static void n215244b(int days)
+    {
+      realDaysPerGameDay = days;
+    }
+
+    /// <summary>
+    /// Whether the loaded save already belongs to that player.
+    /// </summary>
+    public static bool q79y432z(string playerId)
+    {
+      return r2n56uca.savePlayerId == playerId;
+    }
   }
 }
