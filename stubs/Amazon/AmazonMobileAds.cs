@@ -40,7 +40,6 @@ namespace com.amazon.mas.cpt.ads
         public static IAmazonMobileAds Instance { get; } = new AmazonMobileAdsImpl();
 
         private AdLoadedDelegate m_loaded;
-        private AdFailedToLoadDelegate m_failedToLoad;
         private AdDismissedDelegate m_dismissed;
         private Ad m_interstitial;
         private bool m_isLoaded;
@@ -48,7 +47,8 @@ namespace com.amazon.mas.cpt.ads
         public static bool Showing { get; private set; }
 
         public void AddAdLoadedListener(AdLoadedDelegate listener) { m_loaded += listener; }
-        public void AddAdFailedToLoadListener(AdFailedToLoadDelegate listener) { m_failedToLoad += listener; }
+        // Every load fills here, so no failure is ever reported.
+        public void AddAdFailedToLoadListener(AdFailedToLoadDelegate listener) { }
         public void AddAdDismissedListener(AdDismissedDelegate listener) { m_dismissed += listener; }
 
         public Ad CreateInterstitialAd()
