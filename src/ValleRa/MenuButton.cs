@@ -223,7 +223,7 @@ namespace ValleRa
 		            buttonClicked = GUI.Button(displayRect, texture, style);    // Normal version
 	            }
 
-                buttonClicked = touchReleased;
+                buttonClicked |= touchReleased;
                 buttonClicked |= isPressed;
 
                 if (handleInput)

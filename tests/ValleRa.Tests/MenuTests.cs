@@ -33,6 +33,7 @@ public class MenuTests : System.IDisposable
         MenuInput.Clear();
         Input.touches = new Touch[0];
         Input.mouseButtons[0] = false;
+        GUI.mouseUpPosition = null;
         IngameTimer.isPaused = false;
     }
 
@@ -114,6 +115,10 @@ public class MenuTests : System.IDisposable
         Input.touches = new Touch[0];
         Time.frameCount++;
         Assert.False(button.DrawButton(true, false));
+
+        // A mouse click that GUI registers on the drawn button counts too.
+        GUI.mouseUpPosition = new Vector2(850, 340);
+        Assert.True(button.DrawButton(true, false));
     }
 
     [Fact]
