@@ -203,7 +203,7 @@ namespace ValleRa
         }
         catch {};
       }
-      s_adsEnabled = true;
+      s_adsEnabled = false;
       s_initialized = false;
     }
     

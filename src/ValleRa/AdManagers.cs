@@ -119,7 +119,7 @@ namespace ValleRa
 
         public override bool IsAdReady()
         {
-            return (bPopUpAdDisplayed && ChartboostSDK.Chartboost.hasInterstitial(ChartboostSDK.CBLocation.Default));
+            return (!bPopUpAdDisplayed && ChartboostSDK.Chartboost.hasInterstitial(ChartboostSDK.CBLocation.Default));
         }
 
         /// <summary>

@@ -31,13 +31,16 @@ namespace ValleRa
     }
 
     /// <summary>
-    /// Listeners added in the constructor are not removed here; only the registered flag is
-    /// cleared, which stops further requests.
+    /// Removes the listeners added in the constructor and clears the registered flag, which stops
+    /// further requests.
     /// </summary>
     public override void Destroy()
     {
       if (m_isRegistered)
       {
+        m_ads.RemoveAdLoadedListener (new AdLoadedDelegate (this.HandleAdLoaded));
+        m_ads.RemoveAdFailedToLoadListener (new AdFailedToLoadDelegate (this.HandleAdFailedToLoad));
+        m_ads.RemoveAdDismissedListener (new AdDismissedDelegate (this.HandleAdDismissed));
         m_isRegistered = false;
       }
       m_ads = null;

@@ -162,8 +162,11 @@ namespace ValleRa
     /// </summary>
     public static bool AbortAd()
     {
+      s_lock.u97cnn98();
       MarkDismissedIfPlaying();
-      return GetNetworkResult();
+      bool result = GetNetworkResult();
+      s_lock.thp5l6j3();
+      return result;
     }
 
     private static void MarkDismissedIfPlaying()
@@ -427,8 +430,8 @@ namespace ValleRa
       s_lock.u97cnn98();
       try
       {
-        // Requires some status, so completion with no ad played is ignored.
-        if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId) && HasStatus() && ! s_rewardSuppressed)
+        // Requires a playing ad, so completion with no ad played, or after a dismissal, is ignored.
+        if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId) && IsPlaying() && ! s_rewardSuppressed)
         {
           s_status = 2;
         }

@@ -28,6 +28,9 @@ namespace com.amazon.mas.cpt.ads
         void AddAdLoadedListener(AdLoadedDelegate listener);
         void AddAdFailedToLoadListener(AdFailedToLoadDelegate listener);
         void AddAdDismissedListener(AdDismissedDelegate listener);
+        void RemoveAdLoadedListener(AdLoadedDelegate listener);
+        void RemoveAdFailedToLoadListener(AdFailedToLoadDelegate listener);
+        void RemoveAdDismissedListener(AdDismissedDelegate listener);
         Ad CreateInterstitialAd();
         LoadingStarted LoadInterstitialAd();
         IsReady IsInterstitialAdReady();
@@ -50,6 +53,9 @@ namespace com.amazon.mas.cpt.ads
         // Every load fills here, so no failure is ever reported.
         public void AddAdFailedToLoadListener(AdFailedToLoadDelegate listener) { }
         public void AddAdDismissedListener(AdDismissedDelegate listener) { m_dismissed += listener; }
+        public void RemoveAdLoadedListener(AdLoadedDelegate listener) { m_loaded -= listener; }
+        public void RemoveAdFailedToLoadListener(AdFailedToLoadDelegate listener) { }
+        public void RemoveAdDismissedListener(AdDismissedDelegate listener) { m_dismissed -= listener; }
 
         public Ad CreateInterstitialAd()
         {
