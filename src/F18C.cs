@@ -355,6 +355,8 @@ public class F18C_92 : Aircraft {
 		hasGuns = true;
 		hasRockets = true;
 
+		pitchstab_gain = 12;
+		pitchstab_rateFactor = 1;
 		pitchstab_responseFactor = 1.5;
 		rollstab_gain = 9;
 		rollstab_rateFactor = 1.1;
