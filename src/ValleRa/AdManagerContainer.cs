@@ -12,14 +12,13 @@ namespace ValleRa
     /// Shared by every public entry point so native ad callbacks and game calls change the static
     /// state one at a time.
     /// </summary>
-    private static readonly k6dgk1pl s_lock =
-      new k6dgk1pl();
+    private static readonly AdLock s_lock = new AdLock();
 
     public const int SecondsBetweenAds = 60; // 60 SECONDS WAIT BETWEEN ADS by default
     public const int LoadTimeoutSeconds = 300; // 5 MINUTES TIMEOUT (RESTART LOAD) by default
     private const int MaxFallbackTries = 2; // 2 tries to find an ad network that successfully provides an ad
     
-    private static v70s395i s_adIntervalTimer; // timer that counts the seconds until another ad can be loaded & shown
+    private static Countdown s_adIntervalTimer; // timer that counts the seconds until another ad can be loaded & shown
     
     private static int s_freeAdLimit = 10; // ad impressions allowed before ads stop loading
     private static bool s_initialized; // initialized true on success
@@ -31,7 +30,7 @@ namespace ValleRa
     private static List<AdNetworkBase> s_networks;
     private static int s_networkIndex; // current ad network list index
     private static int s_fallbackCount; // amount of ad networks tried this cycle
-    private static v70s395i s_loadTimer; // begin load stopwatch for timeout capability
+    private static Countdown s_loadTimer; // begin load stopwatch for timeout capability
     private static int s_resetIndex = -1; // reset ad network to this list index
     private static int s_cycleStartIndex = -1; // list index the current load cycle started at
 
@@ -41,7 +40,7 @@ namespace ValleRa
     /// </summary>
     public static void InitAds()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
 
       //*** START UP ***
       s_adsEnabled = true;
@@ -58,7 +57,7 @@ namespace ValleRa
           if (s_initialized)
           {
             // Created only on success, so code that reads it checks the initialized flag first.
-            s_adIntervalTimer = new v70s395i();
+            s_adIntervalTimer = new Countdown();
           }
         }
       }
@@ -66,14 +65,14 @@ namespace ValleRa
       {
         s_initialized = false;
       }
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void ShutdownAds()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       DisableAds();
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void SetFreeAdLimit(int limit)
@@ -87,7 +86,7 @@ namespace ValleRa
     /// </summary>
     public static void AdvanceDay()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         if (s_initialized && s_adsEnabled)
@@ -96,25 +95,25 @@ namespace ValleRa
           // dismissed set turns them back on.
           LoadAndShowAd();
           s_isLoading = false;
-          s_adIntervalTimer.z148h7a3(SecondsBetweenAds);
+          s_adIntervalTimer.Start(SecondsBetweenAds);
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     } // ~AdvanceDay()
 
     public static bool AreAdsEnabled()
     {
       bool result = true;
       
-      s_lock.u97cnn98();
+      s_lock.Enter();
       
       if (s_initialized)
       {
         result = s_adsEnabled;
       }
       
-      s_lock.thp5l6j3();
+      s_lock.Exit();
       return result;
     }
     
@@ -126,13 +125,13 @@ namespace ValleRa
     {
       bool result = false;
       
-      s_lock.u97cnn98();
+      s_lock.Enter();
       
       if (s_initialized)
       {
         try
         {
-          if (s_impressionCount <= 0 || s_adIntervalTimer.ln392ivl())
+          if (s_impressionCount <= 0 || s_adIntervalTimer.IsFinished())
           {
             // Can also trigger a fallback load when the current network has been loading past its
             // timeout.
@@ -145,13 +144,13 @@ namespace ValleRa
         }
       }
       
-      s_lock.thp5l6j3();
+      s_lock.Exit();
       return result;
     }
     
     public static void ResumeProcess()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       if (s_initialized)
       {
         try
@@ -181,7 +180,7 @@ namespace ValleRa
         { 
         }
       }
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
     
     /// <summary>
@@ -299,7 +298,7 @@ namespace ValleRa
       }
       
       // Created before SetupNetworks so the first RequestAd can start the timeout.
-      s_loadTimer = new v70s395i();
+      s_loadTimer = new Countdown();
       SetupNetworks();
       
       return true;
@@ -369,7 +368,7 @@ namespace ValleRa
       {
         s_currentNetwork.RequestAd();
         // The load timeout is LoadTimeoutSeconds (300 s, 5 minutes) from this request.
-        s_loadTimer.z148h7a3(LoadTimeoutSeconds);
+        s_loadTimer.Start(LoadTimeoutSeconds);
         // A network that refuses to start loading counts as an immediate failure and moves on to
         // the next one.
         if (!s_currentNetwork.isLoading)
@@ -398,7 +397,7 @@ namespace ValleRa
     
     private static void CheckLoadTimeout()
     {
-      if (s_currentNetwork != null && s_currentNetwork.isLoading && s_loadTimer.ln392ivl())
+      if (s_currentNetwork != null && s_currentNetwork.isLoading && s_loadTimer.IsFinished())
       {
         AdLoadFailed();
       }
@@ -446,7 +445,7 @@ namespace ValleRa
     
     public static void OnAdLoaded(string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId))
@@ -477,12 +476,12 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void OnAdFailedToLoad(string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId))
@@ -505,7 +504,7 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     /// <summary>
@@ -514,7 +513,7 @@ namespace ValleRa
     /// </summary>
     public static void OnAdFinished(bool dismissed, string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         if (s_shownNetwork != null && s_shownNetwork.IsNetwork(networkId))
@@ -526,7 +525,7 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
     #endregion
   }//~AdManagerContainer

@@ -12,7 +12,7 @@ namespace ValleRa
     {
       m_networkId = "adcl";
 
-      if (g5r6w94c.jj01m385() && !s_isConfigured)
+      if (AdColonyBridge.Configure() && !s_isConfigured)
       {
         s_isConfigured = true;
       }
@@ -24,7 +24,7 @@ namespace ValleRa
     {//ADCOLONY ONLY
       if (s_isConfigured)
       {
-        g5r6w94c.oh27h08g();
+        AdColonyBridge.Shutdown();
       }
       s_isConfigured = false;
     }
@@ -33,7 +33,7 @@ namespace ValleRa
     {
       try {
         ResetState ();
-        g5r6w94c.xib5rhu3 (1);
+        AdColonyBridge.SetAdKind (AdColonyBridge.Interstitial);
 
         AdColony.ShowVideoAd("YOUR_ADCOLONY_INTERSTITIAL_ZONE_ID");
 

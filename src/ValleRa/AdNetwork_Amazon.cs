@@ -3,8 +3,8 @@ using com.amazon.mas.cpt.ads;
 namespace ValleRa
 {
   /// <summary>
-  /// Listeners are registered only when h29u67p7.z3b10egp is set; without them every request and
-  /// show is skipped.
+  /// Listeners are registered only when AdSettings.useAmazonAds is set; without them every request
+  /// and show is skipped.
   /// </summary>
   public class AdNetwork_Amazon : AdNetworkBase
   {
@@ -17,14 +17,14 @@ namespace ValleRa
     {
       m_networkId = "amzf";
 
-      if (h29u67p7.z3b10egp)
+      if (AdSettings.useAmazonAds)
       {
         m_ads = AmazonMobileAdsImpl.Instance;
         if (m_ads != null)
         {
-          m_ads.AddAdLoadedListener (new AdLoadedDelegate (this.HandleAdLoaded));
-          m_ads.AddAdFailedToLoadListener (new AdFailedToLoadDelegate (this.HandleAdFailedToLoad));
-          m_ads.AddAdDismissedListener (new AdDismissedDelegate (this.HandleAdDismissed));
+          m_ads.AddAdLoadedListener (HandleAdLoaded);
+          m_ads.AddAdFailedToLoadListener (HandleAdFailedToLoad);
+          m_ads.AddAdDismissedListener (HandleAdDismissed);
           m_isRegistered = true;
         }
       }
@@ -38,9 +38,9 @@ namespace ValleRa
     {
       if (m_isRegistered)
       {
-        m_ads.RemoveAdLoadedListener (new AdLoadedDelegate (this.HandleAdLoaded));
-        m_ads.RemoveAdFailedToLoadListener (new AdFailedToLoadDelegate (this.HandleAdFailedToLoad));
-        m_ads.RemoveAdDismissedListener (new AdDismissedDelegate (this.HandleAdDismissed));
+        m_ads.RemoveAdLoadedListener (HandleAdLoaded);
+        m_ads.RemoveAdFailedToLoadListener (HandleAdFailedToLoad);
+        m_ads.RemoveAdDismissedListener (HandleAdDismissed);
         m_isRegistered = false;
       }
       m_ads = null;
@@ -52,10 +52,9 @@ namespace ValleRa
       ResetState();
       try
       {
-        AdShown shown = m_ads.ShowInterstitialAd();
         // When the SDK doesn't show the ad, report a dismissal at once so ads aren't left
         // disabled.
-        if (! shown.BooleanValue)
+        if (! m_ads.ShowInterstitialAd().BooleanValue)
         {
           AdManagerContainer.OnAdFinished(true, m_networkId);
         }
@@ -79,10 +78,9 @@ namespace ValleRa
 
           if (m_interstitial != null)
           {
-            LoadingStarted loading = m_ads.LoadInterstitialAd();
             // If the SDK refuses to start, isLoading stays false and the manager moves to the next
             // network.
-            isLoading = loading.BooleanValue;
+            isLoading = m_ads.LoadInterstitialAd().BooleanValue;
           }
         }
         catch
@@ -95,8 +93,7 @@ namespace ValleRa
     {
       if (m_isRegistered && base.CanShowAd())
       {
-        IsReady ready = m_ads.IsInterstitialAdReady();
-        return ready.BooleanValue;
+        return m_ads.IsInterstitialAdReady().BooleanValue;
       }
 
       return false;
@@ -140,8 +137,7 @@ namespace ValleRa
         AdPair pair = new AdPair ();
         pair.AdOne = ad;
         pair.AdTwo = m_interstitial;
-        IsEqual equal = m_ads.AreAdsEqual (pair);
-        return equal.BooleanValue;
+        return m_ads.AreAdsEqual (pair).BooleanValue;
       }
 
       return false;

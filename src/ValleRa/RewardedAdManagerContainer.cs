@@ -10,8 +10,7 @@ namespace ValleRa
     /// <summary>
     /// Separate from the interstitial manager's lock, so the two managers don't block each other.
     /// </summary>
-    private static readonly k6dgk1pl s_lock =
-      new k6dgk1pl();
+    private static readonly AdLock s_lock = new AdLock();
 
     private static bool s_initialized = false;// means plugin is able to work on this device
     /// <summary>
@@ -22,7 +21,7 @@ namespace ValleRa
     private static RewardedAdNetworkBase s_currentNetwork = null;
     private static List<RewardedAdNetworkBase> s_networks = null;
     
-    private static v70s395i s_loadTimer = null;
+    private static Countdown s_loadTimer = null;
     
     private static int s_networkIndex = -1;
 
@@ -31,7 +30,7 @@ namespace ValleRa
     /// </summary>
     public static void Init()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
 
       s_initialized = false;
       
@@ -47,19 +46,19 @@ namespace ValleRa
       catch
       {
       }
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void Shutdown()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       DisableAds();
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void RequestAd()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       if (s_initialized)
       {
         try
@@ -70,7 +69,7 @@ namespace ValleRa
         {
         }
       }
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void ShowAdWithPopup()
@@ -85,7 +84,7 @@ namespace ValleRa
 
     private static void ShowAd(bool showPopup)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       if (s_initialized)
       {
         try
@@ -96,7 +95,7 @@ namespace ValleRa
         {
         }
       }
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     // return 1 if watched, -1 if dismissed, 0 otherwise
@@ -104,7 +103,7 @@ namespace ValleRa
     {
       int result = 0;
       
-      s_lock.u97cnn98();
+      s_lock.Enter();
       
       if (s_initialized)
       {
@@ -125,7 +124,7 @@ namespace ValleRa
         }
       }
       
-      s_lock.thp5l6j3();
+      s_lock.Exit();
       
       return result;
     }
@@ -134,7 +133,7 @@ namespace ValleRa
     {
       bool result = false;
       
-      s_lock.u97cnn98();
+      s_lock.Enter();
       
       if (s_initialized)
       {
@@ -148,7 +147,7 @@ namespace ValleRa
         }
       }
       
-      s_lock.thp5l6j3();
+      s_lock.Exit();
       return result;
     }
 
@@ -162,10 +161,10 @@ namespace ValleRa
     /// </summary>
     public static bool AbortAd()
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       MarkDismissedIfPlaying();
       bool result = GetNetworkResult();
-      s_lock.thp5l6j3();
+      s_lock.Exit();
       return result;
     }
 
@@ -222,7 +221,7 @@ namespace ValleRa
       
       s_networkIndex = -1;
       
-      s_loadTimer = new v70s395i();
+      s_loadTimer = new Countdown();
 
       CreateNetworks();
       
@@ -316,8 +315,7 @@ namespace ValleRa
       if (s_currentNetwork != null && ! s_currentNetwork.isLoading)
       {
         s_currentNetwork.RequestAd();
-        // Same 300 s timeout as the interstitial manager.
-        s_loadTimer.z148h7a3(300);
+        s_loadTimer.Start(AdManagerContainer.LoadTimeoutSeconds);
       
         if (! s_currentNetwork.isLoading)
         {
@@ -345,7 +343,7 @@ namespace ValleRa
 
     private static void CheckLoadTimeout()
     {
-      if (s_currentNetwork != null && s_currentNetwork.isLoading && s_loadTimer.ln392ivl())
+      if (s_currentNetwork != null && s_currentNetwork.isLoading && s_loadTimer.IsFinished())
       {
         AdLoadFailed();
       }
@@ -382,7 +380,7 @@ namespace ValleRa
     
     public static void OnAdLoaded(string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId))
@@ -391,12 +389,12 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
     
     public static void OnAdFailedToLoad(string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try 
       {
         if (s_currentNetwork != null && s_currentNetwork.IsNetwork(networkId))
@@ -406,12 +404,12 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
 
     public static void OnAdDismissed(bool dismissed, string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         // Only a dismissal during playback counts; a late dismissal can't override a completed
@@ -422,12 +420,12 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
     
     public static void OnAdCompleted(string networkId)
     {
-      s_lock.u97cnn98();
+      s_lock.Enter();
       try
       {
         // Requires a playing ad, so completion with no ad played, or after a dismissal, is ignored.
@@ -437,7 +435,7 @@ namespace ValleRa
         }
       }
       catch {}
-      s_lock.thp5l6j3();
+      s_lock.Exit();
     }
     #endregion
   }//~RewardedAdManagerContainer

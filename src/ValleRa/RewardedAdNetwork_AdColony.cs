@@ -8,7 +8,7 @@ namespace ValleRa
     {
       m_networkId = "adcl";
 
-      if (g5r6w94c.jj01m385() && !s_isConfigured)
+      if (AdColonyBridge.Configure() && !s_isConfigured)
       {
         s_isConfigured = true;
       }
@@ -20,7 +20,7 @@ namespace ValleRa
     {
       if (s_isConfigured)
       {
-        g5r6w94c.oh27h08g();
+        AdColonyBridge.Shutdown();
       }
       s_isConfigured = false;
     }
@@ -30,7 +30,7 @@ namespace ValleRa
       ResetState();
       try
       {
-        g5r6w94c.xib5rhu3 (2);
+        AdColonyBridge.SetAdKind (AdColonyBridge.Rewarded);
         AdColony.ShowV4VC(showPopup, "YOUR_ADCOLONY_REWARDED_ZONE_ID");
       }
       catch {}

@@ -19,7 +19,7 @@ public class AdTests : IDisposable
         Screen.height = 640;
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Time.realtimeSinceStartup = 1000;
-        h29u67p7.z3b10egp = true;
+        AdSettings.useAmazonAds = true;
     }
 
     public void Dispose()
@@ -30,7 +30,7 @@ public class AdTests : IDisposable
         AdManagerContainer.ShutdownAds();
         AdManagerContainer.SetFreeAdLimit(10);
         RewardedAdManagerContainer.Shutdown();
-        h29u67p7.z3b10egp = false;
+        AdSettings.useAmazonAds = false;
         fyb60f0o.eab6m6a7 = false;
     }
 
@@ -93,7 +93,7 @@ public class AdTests : IDisposable
     public void AFailedLoadFallsBackToTheNextNetwork()
     {
         InterstitialAd.NoFill = true;
-        h29u67p7.z3b10egp = false;
+        AdSettings.useAmazonAds = false;
         AdManagerContainer.InitAds();
         AdManagerContainer.ResumeProcess();
         InterstitialAd.FailLoad();

@@ -1,11 +1,11 @@
 namespace ValleRa
 {
-  public static class h29u67p7
+  public static class AdSettings
   {
     /// <summary>
     /// Under this flag the Amazon network registers its listeners; nothing in this code sets it,
     /// a host sets it to use that network.
     /// </summary>
-    public static bool z3b10egp;
+    public static bool useAmazonAds;
   }
 }

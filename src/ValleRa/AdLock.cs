@@ -4,16 +4,16 @@ namespace ValleRa
   /// The ad managers' lock. Re-entrant: a network's callback may come back into the manager on the
   /// thread that already holds it.
   /// </summary>
-  public class k6dgk1pl
+  public class AdLock
   {
     private readonly object m_sync = new object();
 
-    public void u97cnn98()
+    public void Enter()
     {
       System.Threading.Monitor.Enter(m_sync);
     }
 
-    public void thp5l6j3()
+    public void Exit()
     {
       System.Threading.Monitor.Exit(m_sync);
     }

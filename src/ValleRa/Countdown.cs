@@ -5,7 +5,7 @@ namespace ValleRa
   /// <summary>
   /// A countdown on the engine's clock (Time.realtimeSinceStartup).
   /// </summary>
-  public class v70s395i
+  public class Countdown
   {
     private float m_start;
     private float m_seconds;
@@ -13,16 +13,16 @@ namespace ValleRa
     /// <summary>
     /// Starts counting the given seconds from now.
     /// </summary>
-    public void z148h7a3(float seconds)
+    public void Start(float seconds)
     {
       m_start = Time.realtimeSinceStartup;
       m_seconds = seconds;
     }
 
     /// <summary>
-    /// Whether the seconds given to z148h7a3 have passed.
+    /// Whether the seconds given to Start have passed.
     /// </summary>
-    public bool ln392ivl()
+    public bool IsFinished()
     {
       return Time.realtimeSinceStartup - m_start >= m_seconds;
     }

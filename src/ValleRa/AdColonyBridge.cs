@@ -4,10 +4,10 @@ namespace ValleRa
   /// The game's bridge to AdColony: configures it, and hands each result AdColony reports to the
   /// manager whose ad it was.
   /// </summary>
-  public static class g5r6w94c
+  public static class AdColonyBridge
   {
-    private const int Interstitial = 1;
-    private const int Rewarded = 2;
+    public const int Interstitial = 1;
+    public const int Rewarded = 2;
 
     private static bool s_isConfigured;
     private static int s_kind;
@@ -15,7 +15,7 @@ namespace ValleRa
     /// <summary>
     /// Configures AdColony with both zones and listens for its results; says whether it is ready.
     /// </summary>
-    public static bool jj01m385()
+    public static bool Configure()
     {
       if (!s_isConfigured)
       {
@@ -28,9 +28,9 @@ namespace ValleRa
     }
 
     /// <summary>
-    /// Ends it: no result reaches a manager until jj01m385 runs again.
+    /// Ends it: no result reaches a manager until Configure runs again.
     /// </summary>
-    public static void oh27h08g()
+    public static void Shutdown()
     {
       AdColony.OnVideoFinished -= OnVideoFinished;
       AdColony.OnV4VCResult -= OnV4VCResult;
@@ -38,9 +38,9 @@ namespace ValleRa
     }
 
     /// <summary>
-    /// Notes which manager the coming result belongs to: 1 interstitial, 2 rewarded.
+    /// Notes which manager the coming result belongs to: Interstitial or Rewarded.
     /// </summary>
-    public static void xib5rhu3(int kind)
+    public static void SetAdKind(int kind)
     {
       s_kind = kind;
     }
