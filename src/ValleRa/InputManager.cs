@@ -1,6 +1,3 @@
-using UnityEngine;
-using ValleRa.Math;
-
 namespace ValleRa
 {
 	/// <summary>

@@ -73,8 +73,8 @@ namespace ValleRa
             RateIO.ItemInfo curr = posDefault;
             // Starts 20% of the way toward the off-screen position; with default 240 and offset
             // -100 the start is 172.
-            curr.coord0 += (float)(0.2f * (posOffset.coord0 - posDefault.coord0));
-            curr.coord1 += (float)(0.2f * (posOffset.coord1 - posDefault.coord1));
+            curr.coord0 += 0.2f * (posOffset.coord0 - posDefault.coord0);
+            curr.coord1 += 0.2f * (posOffset.coord1 - posDefault.coord1);
 
             rateObj.UpdateTarget(posDefault);
             rateObj.SetCurrent(curr);
@@ -147,10 +147,8 @@ namespace ValleRa
         {
             // Edges are inclusive. The point must already be in GUI coordinates, with y measured
             // from the top.
-            bool hit = eventPosition.x >= displayRect.x && eventPosition.x <= displayRect.x + displayRect.width &&
+            return eventPosition.x >= displayRect.x && eventPosition.x <= displayRect.x + displayRect.width &&
                    eventPosition.y >= displayRect.y && eventPosition.y <= displayRect.y + displayRect.height;
-
-            return hit;
         }
 
         public void CheckButtonsPressed()
@@ -159,13 +157,13 @@ namespace ValleRa
             // Buttons without a highlight texture never report touch presses.
             if (highlightTexture != null && !IngameTimer.isPaused && Input.touchCount > 0 && IsOnScreen())
 	        {
-		        foreach (var tch in Input.touches)
+		        foreach (var touch in Input.touches)
 		        {
 			        // Touch y counts from the bottom of the screen, GUI y from the top.
-			        Vector2 t_pos = new Vector2(tch.position.x, Screen.height - tch.position.y);
-			        if (HitTest(t_pos))
+			        Vector2 touchPos = new Vector2(touch.position.x, Screen.height - touch.position.y);
+			        if (HitTest(touchPos))
 			        {
-				        if (tch.phase == TouchPhase.Ended)
+				        if (touch.phase == TouchPhase.Ended)
 				        {
 					        touchReleased = true;
 				        }
@@ -207,8 +205,8 @@ namespace ValleRa
 
                 if (handleInput && Input.GetMouseButton(0))
 	            {
-		            Vector2 m_pos = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y);
-		            if (HitTest(m_pos))
+		            Vector2 mousePos = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y);
+		            if (HitTest(mousePos))
 		            {
 			            buttonPressed = true;
 		            }
@@ -244,8 +242,8 @@ namespace ValleRa
 
         public bool DrawButton(Texture2D _texture, Texture2D _highlightTexture, bool displayButton, bool handleInput)
         {
-	        var _t = texture;
-	        var _ht = highlightTexture;
+	        var savedTexture = texture;
+	        var savedHighlightTexture = highlightTexture;
 	        // Swaps in the given textures for this draw only and restores the stored ones
 	        // afterwards.
 	        texture = _texture;
@@ -253,22 +251,22 @@ namespace ValleRa
 
             bool buttonClicked = DrawButton(GUI.skin.button, displayButton, handleInput);
 
-	        texture = _t;
-	        highlightTexture = _ht;
+	        texture = savedTexture;
+	        highlightTexture = savedHighlightTexture;
 	        return buttonClicked;
         }
 
         public bool DrawButton(Texture2D _texture, Texture2D _highlightTexture, GUIStyle style, bool displayButton, bool handleInput)
         {
-	        var _t = texture;
-	        var _ht = highlightTexture;
+	        var savedTexture = texture;
+	        var savedHighlightTexture = highlightTexture;
 	        texture = _texture;
 	        highlightTexture = _highlightTexture;
 
             bool buttonClicked = DrawButton(style, displayButton, handleInput);
 
-	        texture = _t;
-	        highlightTexture = _ht;
+	        texture = savedTexture;
+	        highlightTexture = savedHighlightTexture;
 
 	        return buttonClicked;
         }
@@ -328,12 +326,12 @@ namespace ValleRa
             if (relX < 0)
                 xBoundary = -buttonWidth + posStep.coord0;
             else
-                xBoundary = 480 + posStep.coord0;
+                xBoundary = scrW + posStep.coord0;
 
             if (relY < 0)
                 yBoundary = -buttonHeight + posStep.coord1;
             else
-                yBoundary = 320 + posStep.coord1;
+                yBoundary = scrH + posStep.coord1;
 
             float xFactor = 1.0f, yFactor = 1.0f;
             // Offsets of 1 or less keep a factor of 1, which avoids division by zero.

@@ -47,10 +47,10 @@ namespace ValleRa
 		    bool res = false;
 		    if (Input.touchCount > 0)
 		    {
-			    foreach (var tch in Input.touches)
+			    foreach (var touch in Input.touches)
 			    {
 				    // The toggle fires when the same finger that started inside the box is lifted.
-				    if (touchInBox && fingerID == tch.fingerId && tch.phase == TouchPhase.Ended)
+				    if (touchInBox && fingerID == touch.fingerId && touch.phase == TouchPhase.Ended)
 				    {
 					    res = true;
 					    touchInBox = false;
@@ -59,12 +59,12 @@ namespace ValleRa
 				    
 				    if(!res)
 				    {
-					    Vector2 t_pos = new Vector2(tch.position.x, Screen.height - tch.position.y);
+					    Vector2 touchPos = new Vector2(touch.position.x, Screen.height - touch.position.y);
 
 					    // Each touch examined overwrites touchInBox, so the last touch checked
 					    // decides it.
-					    touchInBox = HitTest(t_pos);
-					    if (touchInBox) fingerID = tch.fingerId;
+					    touchInBox = HitTest(touchPos);
+					    if (touchInBox) fingerID = touch.fingerId;
 				    }
 			    }
 		    }

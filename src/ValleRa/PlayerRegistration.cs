@@ -42,15 +42,15 @@ namespace ValleRa
     public void Apply()
     {
       fyb60f0o.r1q73t6d = progressDay;
-      fyb60f0o.anj05s6o = playerId;
+      fyb60f0o.playerId = playerId;
       fyb60f0o.tvm02qdl = 0;
-      // Save data and the day rate are loaded only when fyb60f0o.q79y432z rejects this player id.
-      if ( ! fyb60f0o.q79y432z (playerId) )
+      // Save data and the day rate are loaded only when the loaded save is not this player's.
+      if ( ! fyb60f0o.IsLoadedSavePlayer (playerId) )
       {
-        r2n56uca.exx9p7v3(saveData);
-        fyb60f0o.n215244b(realDaysPerGameDay);
+        SaveGame.Load(saveData);
+        fyb60f0o.SetRealDaysPerGameDay(realDaysPerGameDay);
       }
-      fyb60f0o.c597486u = true;
+      fyb60f0o.saveNeeded = true;
     }
     
     public bool IsPastFreeDays()
@@ -72,12 +72,12 @@ namespace ValleRa
       if (fyb60f0o.r1q73t6d < progressDay)
       {
         fyb60f0o.r1q73t6d = progressDay;
-        fyb60f0o.c597486u = true;
+        fyb60f0o.saveNeeded = true;
       }
       // While within the free days the save data is loaded again on every update.
       if (fyb60f0o.r1q73t6d <= freeDays)
       {
-        r2n56uca.exx9p7v3(saveData);
+        SaveGame.Load(saveData);
       }
     }
   }

@@ -1,7 +1,3 @@
-using System;
-using System.Reflection.Emit;
-using Object = System.Object;
-
 namespace ValleRa
 {
 	public abstract class Protocol

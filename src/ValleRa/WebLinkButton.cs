@@ -18,21 +18,21 @@ namespace ValleRa
 		{
 			isEnabled = enabled;
 		}
-		public void FlyOnScreen()
+		public new void FlyOnScreen()
 		{
 			if (isEnabled)
 			{
 				base.FlyOnScreen();
 			}
 		}
-		public void FlyOffScreen()
+		public new void FlyOffScreen()
 		{
 			if (isEnabled)
 			{
 				base.FlyOffScreen();
 			}
 		}
-		public void Update()
+		public new void Update()
 		{
 			if (!isEnabled)
 			{
@@ -43,16 +43,16 @@ namespace ValleRa
 			// web view opens the frame after the press.
 			if (clickPending && clickFrame != Time.frameCount)
 			{
-				ssp43133.pmjkof2h();
-				ohtw5a85.v0773mf4();
-				ohtw5a85.v04233eg = true;
+				WebViewHook.BeforeOpen();
+				WebViewState.OnOpening();
+				WebViewState.isOpen = true;
 				UIViews.showWebView(url);
 				clickPending = false;
 			}
 		}
 		public bool DrawAndCheckClick()
 		{
-			if (isEnabled && tu01pcmf.m4ovqcz7 && DrawButton(true, false))
+			if (isEnabled && WebLinkSettings.linksEnabled && DrawButton(true, false))
 			{
 				// A second press before the pending one is handled is ignored and returns false.
 				if (!clickPending)

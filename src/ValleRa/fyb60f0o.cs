@@ -17,18 +17,18 @@ namespace ValleRa
     /// <summary>
     /// The player id.
     /// </summary>
-    public static string anj05s6o;
+    public static string playerId;
     public static int tvm02qdl;
     /// <summary>
     /// The game state changed and needs saving.
     /// </summary>
-    public static bool c597486u;
+    public static bool saveNeeded;
     /// <summary>
-    /// Real days per game day, as n215244b keeps it.
+    /// Real days per game day, as SetRealDaysPerGameDay keeps it.
     /// </summary>
     public static int realDaysPerGameDay;
 
-    public static void n215244b(int days)
+    public static void SetRealDaysPerGameDay(int days)
     {
       realDaysPerGameDay = days;
     }
@@ -36,9 +36,9 @@ namespace ValleRa
     /// <summary>
     /// Whether the loaded save already belongs to that player.
     /// </summary>
-    public static bool q79y432z(string playerId)
+    public static bool IsLoadedSavePlayer(string playerId)
     {
-      return r2n56uca.savePlayerId == playerId;
+      return SaveGame.savePlayerId == playerId;
     }
   }
 }

@@ -175,7 +175,7 @@ public class MenuTests : System.IDisposable
     public void WebLinkOpensItsUrlTheFrameAfterTheClickOnce()
     {
         UIViews.shownUrl = null;
-        tu01pcmf.m4ovqcz7 = true;
+        WebLinkSettings.linksEnabled = true;
         WebLinkButton link = new WebLinkButton(new Texture2D(), new Texture2D(), 100, 40, TextAnchor.UpperLeft, Info(200, 100), "https://example.org/");
         link.SetEnabled(true);
         link.SetOnScreen();
@@ -192,12 +192,12 @@ public class MenuTests : System.IDisposable
         Time.frameCount = 101;
         link.Update();
         Assert.Equal("https://example.org/", UIViews.shownUrl);
-        Assert.True(ohtw5a85.v04233eg);
+        Assert.True(WebViewState.isOpen);
         UIViews.shownUrl = null;
         Time.frameCount = 102;
         link.Update();
         Assert.Null(UIViews.shownUrl);
-        tu01pcmf.m4ovqcz7 = false;
+        WebLinkSettings.linksEnabled = false;
     }
 
     [Fact]

@@ -20,18 +20,18 @@ public class RegistrationAndDecoyTests
     public void ApplyRegistersThePlayerAndLoadsItsSaveOnce()
     {
         var registration = new Registration { playerId = "pilot-1", progressDay = 5, freeDays = 3, realDaysPerGameDay = 2, saveData = "save A" };
-        fyb60f0o.c597486u = false;
+        fyb60f0o.saveNeeded = false;
         registration.Apply();
         Assert.Equal(5, fyb60f0o.r1q73t6d);
-        Assert.Equal("pilot-1", fyb60f0o.anj05s6o);
-        Assert.Equal("save A", r2n56uca.saveText);
+        Assert.Equal("pilot-1", fyb60f0o.playerId);
+        Assert.Equal("save A", SaveGame.saveText);
         Assert.Equal(2, fyb60f0o.realDaysPerGameDay);
-        Assert.True(fyb60f0o.c597486u);
+        Assert.True(fyb60f0o.saveNeeded);
 
         // The loaded save already belongs to this player: it is not loaded again.
         registration.saveData = "save B";
         registration.Apply();
-        Assert.Equal("save A", r2n56uca.saveText);
+        Assert.Equal("save A", SaveGame.saveText);
         Assert.True(registration.IsPastFreeDays());
     }
 
@@ -40,20 +40,20 @@ public class RegistrationAndDecoyTests
     {
         var registration = new Registration { playerId = "pilot-2", progressDay = 2, freeDays = 3, saveData = "save C" };
         fyb60f0o.r1q73t6d = 4;
-        fyb60f0o.c597486u = false;
-        r2n56uca.saveText = null;
+        fyb60f0o.saveNeeded = false;
+        SaveGame.saveText = null;
         registration.UpdateProgress();
         Assert.Equal(4, fyb60f0o.r1q73t6d);
-        Assert.False(fyb60f0o.c597486u);
-        Assert.Null(r2n56uca.saveText);
+        Assert.False(fyb60f0o.saveNeeded);
+        Assert.Null(SaveGame.saveText);
 
         // Day 3 of 3 free days is still free, and the save is loaded again.
         fyb60f0o.r1q73t6d = 1;
         registration.progressDay = 3;
         registration.UpdateProgress();
         Assert.Equal(3, fyb60f0o.r1q73t6d);
-        Assert.True(fyb60f0o.c597486u);
-        Assert.Equal("save C", r2n56uca.saveText);
+        Assert.True(fyb60f0o.saveNeeded);
+        Assert.Equal("save C", SaveGame.saveText);
         Assert.False(registration.IsPastFreeDays());
         Assert.True(registration.IsDayPastFreeDays(4));
     }

@@ -3,13 +3,13 @@ namespace ValleRa
 	/// <summary>
 	/// Game state of the rest of the program.
 	/// </summary>
-	public static class ssp43133
+	public static class WebViewHook
 	{
 		/// <summary>
 		/// Called just before the web view opens; what the rest of the program does here is not in
 		/// this code.
 		/// </summary>
-		public static void pmjkof2h()
+		public static void BeforeOpen()
 		{
 		}
 	}

@@ -3,11 +3,11 @@ namespace ValleRa
 	/// <summary>
 	/// Game state of the rest of the program.
 	/// </summary>
-	public static class tu01pcmf
+	public static class WebLinkSettings
 	{
 		/// <summary>
 		/// Must be set for a web link to take a click.
 		/// </summary>
-		public static bool m4ovqcz7;
+		public static bool linksEnabled;
 	}
 }

@@ -3,18 +3,18 @@ namespace ValleRa
 	/// <summary>
 	/// Game state of the rest of the program.
 	/// </summary>
-	public static class ohtw5a85
+	public static class WebViewState
 	{
 		/// <summary>
 		/// Set when the web view opens.
 		/// </summary>
-		public static bool v04233eg;
+		public static bool isOpen;
 
 		/// <summary>
 		/// Called just before the web view opens; what the rest of the program does here is not in
 		/// this code.
 		/// </summary>
-		public static void v0773mf4()
+		public static void OnOpening()
 		{
 		}
 	}

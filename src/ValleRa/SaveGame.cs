@@ -3,7 +3,7 @@ namespace ValleRa
   /// <summary>
   /// The game's loaded save. Its format is not in this code: the save is kept as its text.
   /// </summary>
-  public static class r2n56uca
+  public static class SaveGame
   {
     public static string saveText;
     /// <summary>
@@ -12,12 +12,12 @@ namespace ValleRa
     public static string savePlayerId;
 
     /// <summary>
-    /// Loads the given save data as the game's save, for the player now in fyb60f0o.anj05s6o.
+    /// Loads the given save data as the game's save, for the player now in fyb60f0o.playerId.
     /// </summary>
-    public static void exx9p7v3(string saveData)
+    public static void Load(string saveData)
     {
       saveText = saveData;
-      savePlayerId = fyb60f0o.anj05s6o;
+      savePlayerId = fyb60f0o.playerId;
     }
   }
 }
