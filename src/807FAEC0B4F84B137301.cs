@@ -2,17 +2,17 @@ using ValleRa;
 using ValleRa.Math;
 
 
-public class a8d1zq26 : liqp5wia
+public class a8d1zq26 : AircraftSpec
 {
     public a8d1zq26() : base()
     {
         this.w9o5ef07 = true;
-        this.w644g5m0 = "F-35A";
-        this.wnm1rm5c = "F-35A Lightning II";
+        this.dbName = "F-35A";
+        this.fullName = "F-35A Lightning II";
 
-        this.t88om52o = Nations.NationEnum.USAF;
-        this.pec09tgt = 2016;
-        this.uw0oe8z6 = 2050;
+        this.nation = Nations.NationEnum.USAF;
+        this.dbEntryYear = 2016;
+        this.exitYear = 2050;
         this.b14l5e81 = 4;
         this.s9n1509u = false;
         this.n511pl4u = false;
@@ -35,19 +35,19 @@ public class a8d1zq26 : liqp5wia
         this.iy42w682 = 23.5;
         this.kz1s43f5 = 4.5;
         this.c54v95fv = 11.23;
-        this.zata875b = "The F-35A is a conventional takeoff and landing (CTOL) version of the Joint Strike Fighter.";
-        this.u6gg61o8 = 13199.0;
-        this.eis4v7kn = 8382.0;
-        this.k476psbn = 94059.1;
-        this.a7bc92r2 = 26581.1;
-        this.z9h739y0 = 136309.0;
+        this.description = "The F-35A is a conventional takeoff and landing (CTOL) version of the Joint Strike Fighter.";
+        this.emptyMass = 13199.0;
+        this.fuelMass = 8382.0;
+        this.inertiaPitch = 94059.1;
+        this.inertiaRoll = 26581.1;
+        this.inertiaYaw = 136309.0;
 
-        this.v0841a62 = 42.74;
-        this.z7q8kjgf = 10.67;// winspan
-        this.fe1c96fk = 4.01;// Vertical tail height
-        this.bx3qi928 = 9.00;
+        this.wingArea = 42.74;
+        this.wingSpan = 10.67;// winspan
+        this.meanChord = 4.01;// Vertical tail height
+        this.maxG = 9.00;
         this.vib415n6 = 411.28;
-        this.hgm65956 = 1.61;
+        this.maxMach = 1.61;
         this.bz3hv6ow = 1.2;//wing taper
         this.x5rg5839 = 18300.0;
         this.ec747z2c = -0.0556;
@@ -69,12 +69,12 @@ public class a8d1zq26 : liqp5wia
         this.r4im22i9 = 300.0;
         this.lk2762l7 = 231.6;
         this.sod85zl8 = 3.0;
-        // Factors are passed to am6xis38 after s26cx4f4 runs; the list has 18 entries, one per 0.1
+        // Factors are passed to SetMachFactors after CreateTables runs; the list has 18 entries, one per 0.1
         // step if read like the control tables, so entry 10 (4.783) lines up with Mach 1.0.
         double[] machFactors = { 1, 1, 1, 1, 1, 1, 0.986, 0.995, 1.002, 1.002, 4.783, 1.65, 4.816, 4.556, 4.356, 4.203, 4.066, 3.926 };
         this.j9164xrl = true;
-        this.ca0k58i7 = 191276.7;
-        this.q47x15ar = 124552.3;
+        this.wetThrust = 191276.7;
+        this.dryThrust = 124552.3;
 
         double[] altitudeThrustTable =
         {
@@ -168,11 +168,11 @@ public class a8d1zq26 : liqp5wia
         double secondControlStep = 0.1;
         double[] secondControlTable = { 0.845, 0.854, 0.883, 0.932, 1, 1.009, 0.991, 0.969, 0.936, 0.931, 0.706, 0.775, 0.835, 0.888, 0.932, 0.965, 0.993, 1.017 };
 
-        this.nca458y5 = new[] { "AIM-9X", "AIM-120D" };
-        this.o420678x = new[] { 2, 4 };
-        // Station positions; index order must match g5yjt8xa, jqj8liz4 and r4c4763m, which are
+        this.loadoutWeapons = new[] { "AIM-9X", "AIM-120D" };
+        this.loadoutCounts = new[] { 2, 4 };
+        // Station positions; index order must match stationAngles, jqj8liz4 and r4c4763m, which are
         // read entry by entry with the same index.
-        this.i2trl4yd = new Vector3D[]
+        this.stationPositions = new Vector3D[]
 		{
 			new Vector3D( -4.923000000000, -1.355, -0.4390000000000 ), 
 			new Vector3D(  4.923000000000, -1.355, -0.4390000000000 ), 
@@ -181,7 +181,7 @@ public class a8d1zq26 : liqp5wia
 			new Vector3D( -0.7680000000000, 1.075000000000, -1.1570000000000 	), 
 			new Vector3D(  0.7680000000000, 1.075000000000, -1.1570000000000 	),
 		};
-        this.g5yjt8xa = new Angles3D[]
+        this.stationAngles = new Angles3D[]
 		{
 			new Angles3D( 0, -3,45 ), new Angles3D( 0, -3,-45 ), 
 			new Angles3D( 0,0,0   ),  new Angles3D( 0,0,0   ),
@@ -203,16 +203,16 @@ public class a8d1zq26 : liqp5wia
         this.wej9oocm = 0.5f; //                     internal gun lock range
         this.n6ym12bp = 0.4f;//                     internal gun firing sync damage lag sec
 
-        this.t1476ma0 = new string[]//      internal gun
+        this.gunNames = new string[]//      internal gun
 		{
 			"25MM_GAU22",
 		};
-        this.nouh0rv0 = new[]
+        this.gunCounts = new[]
 		{
 			1,
 		};
-        this.thm4500b = 180;
-        this.t8v54ea1 = new[] {
+        this.gunRounds = 180;
+        this.gunPositions = new[] {
 			new Vector3D (-1.485, 3.203, 0.257),
 		};
 
@@ -220,8 +220,8 @@ public class a8d1zq26 : liqp5wia
         this.r2vrp681 = 0.2f;//                   external gun lock range
 
 
-        this.j852qetk = "APG-81";    //         Radar
-        this.oub5v74f = 240760.0;
+        this.radarName = "APG-81";    //         Radar
+        this.radarRange = 240760.0;
         this.qn916v55 = 3;//                     max air to ground lock
         this.yu79l45l = 2;//                     max air to air    lock
         this.q02p6x0n = 90.0;//                  max sacn angle
@@ -249,16 +249,16 @@ public class a8d1zq26 : liqp5wia
         this.sj6829k7.MultiplyScale(0.017453292519943295);
         this.cez2326i = 2.0;                    //    delay start time sec
 
-        this.w3p02u07 = new Vector3D(+5.329, -2.578, 0.064);             //         sound position
-        this.r5urwj9y = new Vector3D[] { new Vector3D(0.00, -4.422, 0.000) }; //    engine exhaust position
+        this.wingtipPosition = new Vector3D(+5.329, -2.578, 0.064);             //         sound position
+        this.exhaustPositions = new Vector3D[] { new Vector3D(0.00, -4.422, 0.000) }; //    engine exhaust position
 
 
         // These calls come after all fields are set, so they see final values; subclasses change
-        // fields later and then call l48z7j1a.
-        s26cx4f4();
+        // fields later and then call BuildDefaultLoadout.
+        CreateTables();
 
 
-        this.am6xis38(machFactors);
+        this.SetMachFactors(machFactors);
 
         this.dohq5x42.Set(firstControlStep, firstControlStart, firstControlTable, false);
         this.bl7i5f38.Set(secondControlStep, secondControlStart, secondControlTable, false);
@@ -266,21 +266,21 @@ public class a8d1zq26 : liqp5wia
         // Altitude table rows are 609.6 apart starting at 0; with 34 entries the last (0) sits at
         // 33 * 609.6 = 20116.8, so thrust is zero at and beyond that point if the table is
         // clamped.
-        this.u44n9482.Set(609.6, 0.0, altitudeThrustTable, false);
+        this.thrustAltitudeTable.Set(609.6, 0.0, altitudeThrustTable, false);
         // Both Mach tables use step 0.1 from 0, so 19 entries cover 0 to 1.8; the trailing 0 is
         // the last entry and gives zero thrust there.
-        this.m67fu56b.Set(0.1, 0.0, afterburnerMachTable, false);
-        this.r7y7k55s.Set(0.1, 0.0, dryMachTable, false);
+        this.wetThrustMachTable.Set(0.1, 0.0, afterburnerMachTable, false);
+        this.dryThrustMachTable.Set(0.1, 0.0, dryMachTable, false);
 
         // Scaling happens after Set, so the Mach table stays a set of ratios and the thrust
         // constant sets the level. Example: at index 10 (Mach 1.0 with step 0.1) afterburner
         // thrust is 1.596 * 191276.7, about 305278.
-        this.m67fu56b.MultiplyValues(this.ca0k58i7);
-        this.r7y7k55s.MultiplyValues(this.q47x15ar);
+        this.wetThrustMachTable.MultiplyValues(this.wetThrust);
+        this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 
-        // Set to -1 before z97v5tp2 runs in this type only; b77zxszy does not set it here.
+        // Set to -1 before FinishConstruction runs in this type only; b77zxszy does not set it here.
         this.zs6kv04g = -1;
-        z97v5tp2();
+        FinishConstruction();
     }
 
     /// <summary>
@@ -301,19 +301,19 @@ public class s5301jme : a8d1zq26
     {
         // Variants clear w9o5ef07 while the base types set it to true.
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35A_AMI";
-        this.t88om52o = Nations.NationEnum.ITALY;
-        this.pec09tgt = 2020;
-        this.uw0oe8z6 = 2050;
+        this.dbName = "F-35A_AMI";
+        this.nation = Nations.NationEnum.ITALY;
+        this.dbEntryYear = 2020;
+        this.exitYear = 2050;
         this.b14l5e81 = 1;
         this.tu82j2rp = true;
         this.q41brd93 = true;
         this.yl51ks39 = false;
         this.r976kzbt = "F-35A_AMI";
-        this.zata875b = "The F-35A used by the Italian Air Force are locally assembled in Italy.";
+        this.description = "The F-35A used by the Italian Air Force are locally assembled in Italy.";
 
         // Called after the variant fields are changed, so it must stay last in the constructor.
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public s5301jme(int id) : this()
@@ -329,17 +329,17 @@ public class e0g1dm2g : a8d1zq26
     public e0g1dm2g() : base()
     {
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35A_EXT";
+        this.dbName = "F-35A_EXT";
         this.q41brd93 = true;
-        this.zata875b = "The F-35A can be equipped with external pylons when stealth is not required.";
+        this.description = "The F-35A can be equipped with external pylons when stealth is not required.";
         this.r976kzbt = "F-35A_ext";
 
         // Edits the element in the array built by the base constructor instead of making a new
         // one; 12 here changes the second weapon entry only for this object.
-        this.o420678x[1] = 12;
-        // Fourteen stations replace the base six; g5yjt8xa, jqj8liz4 and r4c4763m below are also
+        this.loadoutCounts[1] = 12;
+        // Fourteen stations replace the base six; stationAngles, jqj8liz4 and r4c4763m below are also
         // rebuilt with fourteen entries so indices stay matched.
-        this.i2trl4yd = new Vector3D[]
+        this.stationPositions = new Vector3D[]
         {
             new Vector3D( -4.923, -1.355 , -0.439 ),
             new Vector3D( 4.923 , -1.3550, -0.4390),
@@ -361,7 +361,7 @@ public class e0g1dm2g : a8d1zq26
             new Vector3D( -0.768, 1.075, -1.157 ),
             new Vector3D( 0.768, 1.075, -1.157 ),
         };
-        this.g5yjt8xa = new Angles3D[]
+        this.stationAngles = new Angles3D[]
         {
             new Angles3D( 0, -3,45 ), new Angles3D( 0, -3,-45 ),
 
@@ -393,7 +393,7 @@ public class e0g1dm2g : a8d1zq26
 
         // Raises heat emission from 0.0015 to 0.1 for the pylon fit.
         this.mbzkzt8b = 0.1;
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public e0g1dm2g(int id) : this()
@@ -409,19 +409,19 @@ public class nn7218u9 : a8d1zq26
     public nn7218u9() : base()
     {
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35A_RNLAF";
-        this.t88om52o = Nations.NationEnum.NETHERLANDS;
-        this.pec09tgt = 2019;
-        this.uw0oe8z6 = 2050;
+        this.dbName = "F-35A_RNLAF";
+        this.nation = Nations.NationEnum.NETHERLANDS;
+        this.dbEntryYear = 2019;
+        this.exitYear = 2050;
         this.b14l5e81 = 1;
         this.tu82j2rp = true;
         this.q41brd93 = true;
         this.yl51ks39 = false;
 
         this.r976kzbt = "F-35A_RNLAF";
-        this.zata875b = "The F-35A is used by the Royal Netherlands Air Force.";
+        this.description = "The F-35A is used by the Royal Netherlands Air Force.";
 
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public nn7218u9(int id) : this()
@@ -438,17 +438,17 @@ public class nn7218u9 : a8d1zq26
 /// Same layout as a8d1zq26 with different mass, thrust and control values, plus r8lc387u, x53jah63
 /// and uti9697r that only this type sets.
 /// </summary>
-public class b77zxszy : liqp5wia
+public class b77zxszy : AircraftSpec
 {
 
     public b77zxszy() : base()
     {
         this.w9o5ef07 = true;
-        this.w644g5m0 = "F-35B";
-        this.wnm1rm5c = "F-35B Lightning II";
-        this.t88om52o = Nations.NationEnum.USMC;
-        this.pec09tgt = 2015;
-        this.uw0oe8z6 = 2050;
+        this.dbName = "F-35B";
+        this.fullName = "F-35B Lightning II";
+        this.nation = Nations.NationEnum.USMC;
+        this.dbEntryYear = 2015;
+        this.exitYear = 2050;
         this.b14l5e81 = 3;
         this.s9n1509u = true;
         this.n511pl4u = true;
@@ -472,20 +472,20 @@ public class b77zxszy : liqp5wia
         this.kz1s43f5 = 4.5;
         this.c54v95fv = 11.23;
 
-        this.zata875b = "The F-35B is a short take-off/vertical-landing (STOVL) version of the Joint Strike Fighter.";
+        this.description = "The F-35B is a short take-off/vertical-landing (STOVL) version of the Joint Strike Fighter.";
 
-        this.u6gg61o8 = 14700.0;
-        this.eis4v7kn = 6045.0;
-        this.k476psbn = 104755.6;
-        this.a7bc92r2 = 29603.9;
-        this.z9h739y0 = 151810.2;
+        this.emptyMass = 14700.0;
+        this.fuelMass = 6045.0;
+        this.inertiaPitch = 104755.6;
+        this.inertiaRoll = 29603.9;
+        this.inertiaYaw = 151810.2;
 
-        this.v0841a62 = 42.74;
-        this.z7q8kjgf = 10.67;// winspan
-        this.fe1c96fk = 4.01;// Vertical tail height
-        this.bx3qi928 = 7.00;
+        this.wingArea = 42.74;
+        this.wingSpan = 10.67;// winspan
+        this.meanChord = 4.01;// Vertical tail height
+        this.maxG = 7.00;
         this.vib415n6 = 411.28;
-        this.hgm65956 = 1.61;
+        this.maxMach = 1.61;
         this.bz3hv6ow = 1.2;//wing taper
         this.x5rg5839 = 18300.0;
         this.uti9697r = 18288.0;
@@ -510,8 +510,8 @@ public class b77zxszy : liqp5wia
         this.sod85zl8 = 3.0;
         double[] machFactors = { 1, 1, 1, 1, 1, 1, 0.986, 0.995, 1.002, 1.002, 4.783, 1.65, 4.816, 4.556, 4.356, 4.203, 4.066, 3.926 };
         this.j9164xrl = true;
-        this.ca0k58i7 = 182380.2;
-        this.q47x15ar = 120104.0;
+        this.wetThrust = 182380.2;
+        this.dryThrust = 120104.0;
 
         double[] altitudeThrustTable =
         {
@@ -607,9 +607,9 @@ public class b77zxszy : liqp5wia
         this.r8lc387u = 88965.9;
         this.x53jah63 = 1.1;
 
-        this.nca458y5 = new[] { "AIM-9X", "AIM-120D" };
-        this.o420678x = new[] { 2, 4 };
-        this.i2trl4yd = new Vector3D[]
+        this.loadoutWeapons = new[] { "AIM-9X", "AIM-120D" };
+        this.loadoutCounts = new[] { 2, 4 };
+        this.stationPositions = new Vector3D[]
 		{
 			new Vector3D( -4.923000000000, -1.355, -0.4390000000000 ),
 			new Vector3D(  4.923000000000, -1.355, -0.4390000000000 ),
@@ -619,7 +619,7 @@ public class b77zxszy : liqp5wia
 			new Vector3D(  0.7680000000000, 1.075000000000, -1.1570000000000 	)
 		};
 
-        this.g5yjt8xa = new Angles3D[]
+        this.stationAngles = new Angles3D[]
 		{
 			new Angles3D( 0, -3, 45 ), new Angles3D( 0, -3, -45 ),
 			new Angles3D( 0,0,0     ),  new Angles3D( 0,0,0   ),
@@ -640,22 +640,22 @@ public class b77zxszy : liqp5wia
         this.wej9oocm = 0.5f; //                            internal gun lock range
         this.n6ym12bp = 0.4f;//                             internal gun firing sync damage lag sec
 
-        this.t1476ma0 = new string[]//                      internal gun
+        this.gunNames = new string[]//                      internal gun
 		{
 			"GP_GAU22",
 		};
-        this.nouh0rv0 = new[]
+        this.gunCounts = new[]
 		{
 			1,
 		};
         // Differs from a8d1zq26, which uses 180.
-        this.thm4500b = 220;
-        this.t8v54ea1 = new[] {
+        this.gunRounds = 220;
+        this.gunPositions = new[] {
 			new Vector3D (0.000, 0.964, -1.321),             //Reserved
 		};
 
-        this.j852qetk = "APG-81";    //         Radar
-        this.oub5v74f = 240760.0;
+        this.radarName = "APG-81";    //         Radar
+        this.radarRange = 240760.0;
         this.qn916v55 = 3;//                     max air to ground lock
         this.yu79l45l = 2;//                     max air to air    lock
         this.q02p6x0n = 90.0;//                  max sacn angle
@@ -677,26 +677,26 @@ public class b77zxszy : liqp5wia
         this.sj6829k7 = new TablePair(angleTable, false);
         this.sj6829k7.MultiplyScale(0.017453292519943295);
         this.cez2326i = 2.0;                    //    delay start time sec
-        this.w3p02u07 = new Vector3D(+5.329, -2.578, 0.064);             //         sound position
-        this.r5urwj9y = new Vector3D[] { new Vector3D(0.00, -4.422, 0.000) }; //    engine exhaust position
+        this.wingtipPosition = new Vector3D(+5.329, -2.578, 0.064);             //         sound position
+        this.exhaustPositions = new Vector3D[] { new Vector3D(0.00, -4.422, 0.000) }; //    engine exhaust position
 
-        s26cx4f4();
-        // Same order as a8d1zq26: s26cx4f4 first, then the Mach factors, then the tables; Set must
+        CreateTables();
+        // Same order as a8d1zq26: CreateTables first, then the Mach factors, then the tables; Set must
         // come before MultiplyValues.
-        this.am6xis38(machFactors);
+        this.SetMachFactors(machFactors);
 
         this.dohq5x42.Set(firstControlStep, firstControlStart, firstControlTable, false);
         this.bl7i5f38.Set(secondControlStep, secondControlStart, secondControlTable, false);
 
-        this.u44n9482.Set(609.6, 0.0, altitudeThrustTable, false);
-        this.m67fu56b.Set(0.1, 0.0, afterburnerMachTable, false);
-        this.r7y7k55s.Set(0.1, 0.0, dryMachTable, false);
+        this.thrustAltitudeTable.Set(609.6, 0.0, altitudeThrustTable, false);
+        this.wetThrustMachTable.Set(0.1, 0.0, afterburnerMachTable, false);
+        this.dryThrustMachTable.Set(0.1, 0.0, dryMachTable, false);
 
-        this.m67fu56b.MultiplyValues(this.ca0k58i7);
-        this.r7y7k55s.MultiplyValues(this.q47x15ar);
+        this.wetThrustMachTable.MultiplyValues(this.wetThrust);
+        this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 
 
-        this.z97v5tp2();
+        this.FinishConstruction();
     }
 
     public b77zxszy(int id) : this()
@@ -712,14 +712,14 @@ public class iz1td3hq : b77zxszy
     public iz1td3hq() : base()
     {
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35B_EXT";
+        this.dbName = "F-35B_EXT";
         this.q41brd93 = true;
-        this.zata875b = "The F-35B can be equipped with external pylons when stealth is not required.";
+        this.description = "The F-35B can be equipped with external pylons when stealth is not required.";
         this.r976kzbt = "F-35B_ext";
 
         // Same in-place edit of the base array as the conventional pylon variant.
-        this.o420678x[1] = 12;
-        this.i2trl4yd = new Vector3D[]
+        this.loadoutCounts[1] = 12;
+        this.stationPositions = new Vector3D[]
         {
             new Vector3D( -4.923, -1.355 , -0.439 ),
             new Vector3D( 4.923 , -1.3550, -0.4390),
@@ -741,7 +741,7 @@ public class iz1td3hq : b77zxszy
             new Vector3D( -0.768, 1.075, -1.157 ),
             new Vector3D( 0.768, 1.075, -1.157 ),
         };
-        this.g5yjt8xa = new Angles3D[]
+        this.stationAngles = new Angles3D[]
         {
             new Angles3D( 0, -3,45 ), new Angles3D( 0, -3, -45 ),
 
@@ -766,12 +766,12 @@ public class iz1td3hq : b77zxszy
 
             true,true,true,true
         };
-        // The fourteen entries line up with i2trl4yd above; changing one list without the others
+        // The fourteen entries line up with stationPositions above; changing one list without the others
         // shifts every station.
         this.r4c4763m = new[] { -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 1, 2, 1, 2 };
 
         this.mbzkzt8b = 0.1;
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public iz1td3hq(int id) : this()
@@ -786,19 +786,19 @@ public class dd50ht35 : b77zxszy
     public dd50ht35() : base()
     {
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35B_MMI";
-        this.t88om52o = Nations.NationEnum.ITALIANNAVY;
-        this.pec09tgt = 2020;
-        this.uw0oe8z6 = 2050;
+        this.dbName = "F-35B_MMI";
+        this.nation = Nations.NationEnum.ITALIANNAVY;
+        this.dbEntryYear = 2020;
+        this.exitYear = 2050;
         this.b14l5e81 = 1;
         this.tu82j2rp = true;
         this.q41brd93 = true;
         this.yl51ks39 = false;
 
         this.r976kzbt = "F-35B_MMI";
-        this.zata875b = "The F-35B used by the Italian Navy are locally assembled in Italy.";
+        this.description = "The F-35B used by the Italian Navy are locally assembled in Italy.";
 
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public dd50ht35(int id) : this()
@@ -813,23 +813,23 @@ public class aapb4s9v : b77zxszy
     public aapb4s9v() : base()
     {
         this.w9o5ef07 = false;
-        this.w644g5m0 = "F-35B_RAF";
-        this.wnm1rm5c = "Lightning II GR.1";
-        this.t88om52o = Nations.NationEnum.RAF;
-        this.pec09tgt = 2018;
-        this.uw0oe8z6 = 2050;
+        this.dbName = "F-35B_RAF";
+        this.fullName = "Lightning II GR.1";
+        this.nation = Nations.NationEnum.RAF;
+        this.dbEntryYear = 2018;
+        this.exitYear = 2050;
         this.b14l5e81 = 1;
         this.tu82j2rp = true;
         this.q41brd93 = true;
         this.yl51ks39 = false;
 
         this.r976kzbt = "F-35B_RAF";
-        this.zata875b = "The F-35B is used by both the Royal Air Force and the Royal Navy replacing the Harrier.";
+        this.description = "The F-35B is used by both the Royal Air Force and the Royal Navy replacing the Harrier.";
 
-        // A single weapon type replaces the base two, so o420678x gets a single count too; both
+        // A single weapon type replaces the base two, so loadoutCounts gets a single count too; both
         // arrays share one index.
-        this.nca458y5 = new[] { "AIM-132" };
-        this.o420678x = new[] { 6 };
+        this.loadoutWeapons = new[] { "AIM-132" };
+        this.loadoutCounts = new[] { 6 };
         // Stations and angles stay from the base; only the first two stations are enabled here.
         this.jqj8liz4 = new bool[]
         {
@@ -837,7 +837,7 @@ public class aapb4s9v : b77zxszy
             false, false,
             false, false
         };
-        this.l48z7j1a();
+        this.BuildDefaultLoadout();
     }
 
     public aapb4s9v(int id) : this()

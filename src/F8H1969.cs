@@ -4,7 +4,7 @@ using ValleRa.Math;
 /// Data on the USN Vought F-8H Crusader (1969)
 /// </summary>
 
-public class F8H1969 : ValleRa.liqp5wia
+public class F8H1969 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// Every table below is filled through Table1D.Set(step, start, values, flag). The Harrier
@@ -14,11 +14,11 @@ public class F8H1969 : ValleRa.liqp5wia
 	public F8H1969()
 	{
 		// General data
-		w644g5m0 = "F-8H_69";
-		wnm1rm5c = "F-8H Crusader";
-		t88om52o = ValleRa.Nations.NationEnum.USN;
-		pec09tgt = 1969;
-		uw0oe8z6 = 1972;
+		dbName = "F-8H_69";
+		fullName = "F-8H Crusader";
+		nation = ValleRa.Nations.NationEnum.USN;
+		dbEntryYear = 1969;
+		exitYear = 1972;
 		b14l5e81 = 2;
 		q41brd93 = true;
 		yl51ks39 = true;
@@ -33,19 +33,19 @@ public class F8H1969 : ValleRa.liqp5wia
 		iy42w682 = 24;
 		kz1s43f5 = 4.5d;
 		c54v95fv = -8.87d;
-		zata875b = String.Empty;
+		description = String.Empty;
 
-		u6gg61o8 = 8538.6;
-		eis4v7kn = 4157.9;
-		k476psbn = 105234;
-		a7bc92r2 = 11148;
-		z9h739y0 = 110585.1;
-		v0841a62 = 34.84;
-		z7q8kjgf = 10.87;
-		fe1c96fk = 3.59;
-		bx3qi928 = 7.33;
+		emptyMass = 8538.6;
+		fuelMass = 4157.9;
+		inertiaPitch = 105234;
+		inertiaRoll = 11148;
+		inertiaYaw = 110585.1;
+		wingArea = 34.84;
+		wingSpan = 10.87;
+		meanChord = 3.59;
+		maxG = 7.33;
 		vib415n6 = 340.89;
-		hgm65956 = 1.754;
+		maxMach = 1.754;
 		bz3hv6ow = 0.975;
 		x5rg5839 = 16093.4;
 		uti9697r = 13716;
@@ -67,15 +67,15 @@ public class F8H1969 : ValleRa.liqp5wia
 		cl3v62d3 = 26.84;
 		r4im22i9 = 270.98;
 		lk2762l7 = 236.15;
-		// This array is handed to am6xis38 only after s26cx4f4 has run. Its 19 entries must stay
+		// This array is handed to SetMachFactors only after CreateTables has run. Its 19 entries must stay
 		// in their current order.
 		double[] GForceIncreaseMultTableX = new double[] {
 			1.000, 1.000, 1.000, 1.000, 1.000, 1.000, 1.003,
 			1.017, 1.031, 1.031, 2.602, 1.023, 2.747, 2.773, 2.788, 2.742, 2.637, 2.528, 2.438
 		};
 		j9164xrl = true;
-		ca0k58i7 = 87185.2;
-		q47x15ar = 55158;
+		wetThrust = 87185.2;
+		dryThrust = 55158;
 
 		// There are 30 entries at a step of 609.6 (2000 ft in metres). The table spans 0 to 29 ×
 		// 609.6 = 17678.4, and the final 0 ends it at zero.
@@ -86,7 +86,7 @@ public class F8H1969 : ValleRa.liqp5wia
 			0.081, 0.065, 0.051, 0
 		};
 		// There are 20 entries at a step of 0.1, covering x from 0.0 to 1.9. These are ratios that
-		// are scaled later by MultiplyValues(ca0k58i7), so 3.170 becomes 3.170 × 87185.2 ≈
+		// are scaled later by MultiplyValues(wetThrust), so 3.170 becomes 3.170 × 87185.2 ≈
 		// 276377.1.
 		double[] LiftMultTableXatMach091 = new double[] {
 			1.000, 0.979, 0.972, 0.979, 1.000, 1.035, 1.084,
@@ -129,65 +129,65 @@ public class F8H1969 : ValleRa.liqp5wia
 		strat005 = new Table1D();
 		strat005.Set(609.6, 0.0, RollMomRateCurveCoeffTableX, false);
 
-		nca458y5 = new String[] {
+		loadoutWeapons = new String[] {
 			"AIM-9G"
 		};
 		// The single count 4 matches the four mount positions and four angles below. Keep all
 		// three in step.
-		o420678x = new int[] { 4 };
-		i2trl4yd = new Vector3D[] {
+		loadoutCounts = new int[] { 4 };
+		stationPositions = new Vector3D[] {
 			new Vector3D(-1.14, 2.68, 0.2),
 			new Vector3D(1.03, 2.68, 0.25),
 			new Vector3D(-1.07, 1.44, -0.28),
 			new Vector3D(1.2, 1.44, -0.23)
 		};
-		g5yjt8xa = new Angles3D[] {
+		stationAngles = new Angles3D[] {
 			new Angles3D(0, 0, 135),
 			new Angles3D(0, 0, -170),
 			new Angles3D(0, 0, 0),
 			new Angles3D(0, 0, -35)
 		};
 
-		t1476ma0 = new String[] { "20MM_MK12" };
-		// The count 4 matches the four positions in t8v54ea1.
-		nouh0rv0 = new int[] { 4 };
-		t8v54ea1 = new Vector3D[] {
+		gunNames = new String[] { "20MM_MK12" };
+		// The count 4 matches the four positions in gunPositions.
+		gunCounts = new int[] { 4 };
+		gunPositions = new Vector3D[] {
 			new Vector3D(-0.58, 5.35, -0.25),
 			new Vector3D(0.58, 5.35, -0.25),
 			new Vector3D(-0.55, 5.44, -0.5),
 			new Vector3D(0.55, 5.44, -0.5)
 		};
-		thm4500b = 576;
-		j852qetk = "APQ-149";
-		oub5v74f = 22224;
+		gunRounds = 576;
+		radarName = "APQ-149";
+		radarRange = 22224;
 		yu79l45l = 2;
 		q02p6x0n = 40;
 		qc22upk8 = 3;
 
 		qf3b757h = new Vector3D(0, -3.21, -0.88);
 		dc1rb396 = new Vector3D(0, 0, -10);
-		w3p02u07 = new Vector3D(5.479, -4.983, 0.314);
-		r5urwj9y = new Vector3D[] {
+		wingtipPosition = new Vector3D(5.479, -4.983, 0.314);
+		exhaustPositions = new Vector3D[] {
 			new Vector3D(0, -7.980, 0.09)
 		};
 
-		s26cx4f4();
+		CreateTables();
 		// Initialise the G force coefficients:
-		am6xis38(GForceIncreaseMultTableX);
+		SetMachFactors(GForceIncreaseMultTableX);
 		// These tables are not created in this constructor. They are used as they stand once
-		// s26cx4f4 has run, so the calls must stay after it.
+		// CreateTables has run, so the calls must stay after it.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		u44n9482.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		m67fu56b.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
 		// Scaling must come after Set, because it multiplies the values Set just stored. Calling
 		// Set again would drop the scaling.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
-		r7y7k55s.MultiplyValues(q47x15ar);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// This runs last, after every field and table above has its value. Anything assigned after
 		// this call comes too late for it.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

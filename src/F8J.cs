@@ -4,7 +4,7 @@ using ValleRa.Math;
 /// Data on the USN Vought F-8J Crusader (1968)
 /// </summary>
 
-public class F8J : ValleRa.liqp5wia
+public class F8J : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// This has the same layout as F8H1969. The 1968 F-8J differs in weights, coefficients, several
@@ -14,11 +14,11 @@ public class F8J : ValleRa.liqp5wia
 	{
 		// General data
 		w9o5ef07 = true;
-		w644g5m0 = "F-8J";
-		wnm1rm5c = "F-8J Crusader";
-		t88om52o = ValleRa.Nations.NationEnum.USN;
-		pec09tgt = 1968;
-		uw0oe8z6 = 1970;
+		dbName = "F-8J";
+		fullName = "F-8J Crusader";
+		nation = ValleRa.Nations.NationEnum.USN;
+		dbEntryYear = 1968;
+		exitYear = 1970;
 		b14l5e81 = 2;
 		q41brd93 = true;
 		s9n1509u = true;
@@ -33,19 +33,19 @@ public class F8J : ValleRa.liqp5wia
 		iy42w682 = 24;
 		kz1s43f5 = 4.5d;
 		c54v95fv = -8.87d;
-		zata875b = "The F-8J is the F-8E re-manufactured to extend its service life.";
+		description = "The F-8J is the F-8E re-manufactured to extend its service life.";
 
-		u6gg61o8 = 8959.1;
-		eis4v7kn = 4157.9;
-		k476psbn = 110416.4;
-		a7bc92r2 = 11697;
-		z9h739y0 = 116031.1;
-		v0841a62 = 34.84;
-		z7q8kjgf = 10.87;
-		fe1c96fk = 3.59;
-		bx3qi928 = 7.33;
+		emptyMass = 8959.1;
+		fuelMass = 4157.9;
+		inertiaPitch = 110416.4;
+		inertiaRoll = 11697;
+		inertiaYaw = 116031.1;
+		wingArea = 34.84;
+		wingSpan = 10.87;
+		meanChord = 3.59;
+		maxG = 7.33;
 		vib415n6 = 340.89;
-		hgm65956 = 1.754;
+		maxMach = 1.754;
 		bz3hv6ow = 0.952;
 		x5rg5839 = 16093.4;
 		uti9697r = 13716;
@@ -67,15 +67,15 @@ public class F8J : ValleRa.liqp5wia
 		cl3v62d3 = 26.84;
 		r4im22i9 = 270;
 		lk2762l7 = 236.2;
-		// The 19 entries are read by am6xis38 after s26cx4f4. The values differ slightly from the
+		// The 19 entries are read by SetMachFactors after CreateTables. The values differ slightly from the
 		// 1969 variants.
 		double[] GForceIncreaseMultTableX = new double[] {
 			1.000, 1.000, 1.000, 1.000, 1.000, 1.000, 1.004,
 			1.017, 1.031, 1.031, 2.591, 1.015, 2.739, 2.765, 2.780, 2.735, 2.632, 2.525, 2.435
 		};
 		j9164xrl = true;
-		ca0k58i7 = 80068;
-		q47x15ar = 47596;
+		wetThrust = 80068;
+		dryThrust = 47596;
 
 		// There are 30 entries at a 609.6 step, spanning 0 to 17678.4, with a final 0.
 		double[] AltitudeLiftMultTableX = new double[] {
@@ -126,62 +126,62 @@ public class F8J : ValleRa.liqp5wia
 		strat005 = new Table1D();
 		strat005.Set(609.6, 0.0, RollMomRateCurveCoeffTableX, false);
 
-		nca458y5 = new String[] {
+		loadoutWeapons = new String[] {
 			"AIM-9G"
 		};
-		// The count 4 must match the four entries in i2trl4yd and in g5yjt8xa.
-		o420678x = new int[] { 4 };
-		i2trl4yd = new Vector3D[] {
+		// The count 4 must match the four entries in stationPositions and in stationAngles.
+		loadoutCounts = new int[] { 4 };
+		stationPositions = new Vector3D[] {
 			new Vector3D(-1.14, 2.68, 0.2),
 			new Vector3D(1.03, 2.68, 0.25),
 			new Vector3D(-1.07, 1.44, -0.28),
 			new Vector3D(1.2, 1.44, -0.23)
 		};
-		g5yjt8xa = new Angles3D[] {
+		stationAngles = new Angles3D[] {
 			new Angles3D(0, 0, 135),
 			new Angles3D(0, 0, -170),
 			new Angles3D(0, 0, 0),
 			new Angles3D(0, 0, -35)
 		};
 
-		t1476ma0 = new String[] { "20MM_MK12" };
+		gunNames = new String[] { "20MM_MK12" };
 		// The count 4 pairs with the four positions below.
-		nouh0rv0 = new int[] { 4 };
-		t8v54ea1 = new Vector3D[] {
+		gunCounts = new int[] { 4 };
+		gunPositions = new Vector3D[] {
 			new Vector3D(-0.58, 5.35, -0.25),
 			new Vector3D(0.58, 5.35, -0.25),
 			new Vector3D(-0.55, 5.44, -0.5),
 			new Vector3D(0.55, 5.44, -0.5)
 		};
-		thm4500b = 576;
-		j852qetk = "APQ-124";
-		oub5v74f = 24446.4;
+		gunRounds = 576;
+		radarName = "APQ-124";
+		radarRange = 24446.4;
 		yu79l45l = 2;
 		q02p6x0n = 30;
 		qc22upk8 = 3;
 
 		qf3b757h = new Vector3D(0, -3.21, -0.88);
 		dc1rb396 = new Vector3D(0, 0, -10);
-		w3p02u07 = new Vector3D(5.479, -4.983, 0.314);
-		r5urwj9y = new Vector3D[] {
+		wingtipPosition = new Vector3D(5.479, -4.983, 0.314);
+		exhaustPositions = new Vector3D[] {
 			new Vector3D(0, -7.980, 0.09)
 		};
 
-		s26cx4f4();
+		CreateTables();
 		// Initialise the G force coefficients:
-		am6xis38(GForceIncreaseMultTableX);
-		// These tables were not newed here. They must follow s26cx4f4.
+		SetMachFactors(GForceIncreaseMultTableX);
+		// These tables were not newed here. They must follow CreateTables.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		u44n9482.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		m67fu56b.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
 		// Scaled after Set: 1.000 × 80068 = 80068 at x = 0, and 3.170 × 80068 ≈ 253815.6 at x =
 		// 1.8.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
-		r7y7k55s.MultiplyValues(q47x15ar);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// Must stay last, after every table has been set and scaled.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

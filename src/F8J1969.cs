@@ -4,7 +4,7 @@ using ValleRa.Math;
 /// Data on the USN Vought F-8J Crusader (1969)
 /// </summary>
 
-public class F8J1969 : ValleRa.liqp5wia
+public class F8J1969 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// This has the same layout as F8J, with 1969 weights, coefficients and tables. It sets
@@ -14,11 +14,11 @@ public class F8J1969 : ValleRa.liqp5wia
 	{
 		// General data
 		w9o5ef07 = true;
-		w644g5m0 = "F-8J_69";
-		wnm1rm5c = "F-8J Crusader";
-		t88om52o = ValleRa.Nations.NationEnum.USN;
-		pec09tgt = 1969;
-		uw0oe8z6 = 1972;
+		dbName = "F-8J_69";
+		fullName = "F-8J Crusader";
+		nation = ValleRa.Nations.NationEnum.USN;
+		dbEntryYear = 1969;
+		exitYear = 1972;
 		b14l5e81 = 2;
 		q41brd93 = true;
 		yl51ks39 = true;
@@ -34,19 +34,19 @@ public class F8J1969 : ValleRa.liqp5wia
 		iy42w682 = 24;
 		kz1s43f5 = 4.5d;
 		c54v95fv = -8.87d;
-		zata875b = "The F-8J in 1969 is upgraded with more powerful engine.";
+		description = "The F-8J in 1969 is upgraded with more powerful engine.";
 
-		u6gg61o8 = 8988.1;
-		eis4v7kn = 4157.9;
-		k476psbn = 110773.8;
-		a7bc92r2 = 11734.9;
-		z9h739y0 = 116406.7;
-		v0841a62 = 34.84;
-		z7q8kjgf = 10.87;
-		fe1c96fk = 3.59;
-		bx3qi928 = 7.33;
+		emptyMass = 8988.1;
+		fuelMass = 4157.9;
+		inertiaPitch = 110773.8;
+		inertiaRoll = 11734.9;
+		inertiaYaw = 116406.7;
+		wingArea = 34.84;
+		wingSpan = 10.87;
+		meanChord = 3.59;
+		maxG = 7.33;
 		vib415n6 = 340.89;
-		hgm65956 = 1.754;
+		maxMach = 1.754;
 		bz3hv6ow = 0.975;
 		x5rg5839 = 16093.4;
 		uti9697r = 13716;
@@ -73,8 +73,8 @@ public class F8J1969 : ValleRa.liqp5wia
 			1.017, 1.031, 1.031, 2.591, 1.015, 2.739, 2.765, 2.780, 2.735, 2.632, 2.525, 2.435
 		};
 		j9164xrl = true;
-		ca0k58i7 = 87185.2;
-		q47x15ar = 55158;
+		wetThrust = 87185.2;
+		dryThrust = 55158;
 
 		double[] AltitudeLiftMultTableX = new double[] {
 			1, 0.836, 0.574, 0.476, 0.696, 0.773, 0.731,
@@ -89,7 +89,7 @@ public class F8J1969 : ValleRa.liqp5wia
 			1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328,
 			2.579, 2.859, 3.170, 0,
 		};
-		// Same shape as F8H1969's table. Scaled by q47x15ar = 55158, so 1.462 becomes ≈ 80641.
+		// Same shape as F8H1969's table. Scaled by dryThrust = 55158, so 1.462 becomes ≈ 80641.
 		double[] LiftMultTableXatMach1 = new double[] {
 			1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006,
 			1.046, 1.098, 1.083, 0.985, 1.044, 1.106, 1.170, 1.236, 1.301,
@@ -124,60 +124,60 @@ public class F8J1969 : ValleRa.liqp5wia
 		strat005 = new Table1D();
 		strat005.Set(609.6, 0.0, RollMomRateCurveCoeffTableX, false);
 
-		nca458y5 = new String[] {
+		loadoutWeapons = new String[] {
 			"AIM-9G"
 		};
 		// The count 4 must match the four positions and four angles that follow.
-		o420678x = new int[] { 4 };
-		i2trl4yd = new Vector3D[] {
+		loadoutCounts = new int[] { 4 };
+		stationPositions = new Vector3D[] {
 			new Vector3D(-1.14, 2.68, 0.2),
 			new Vector3D(1.03, 2.68, 0.25),
 			new Vector3D(-1.07, 1.44, -0.28),
 			new Vector3D(1.2, 1.44, -0.23)
 		};
-		g5yjt8xa = new Angles3D[] {
+		stationAngles = new Angles3D[] {
 			new Angles3D(0, 0, 135),
 			new Angles3D(0, 0, -170),
 			new Angles3D(0, 0, 0),
 			new Angles3D(0, 0, -35)
 		};
 
-		t1476ma0 = new String[] { "20MM_MK12" };
-		nouh0rv0 = new int[] { 4 };
-		t8v54ea1 = new Vector3D[] {
+		gunNames = new String[] { "20MM_MK12" };
+		gunCounts = new int[] { 4 };
+		gunPositions = new Vector3D[] {
 			new Vector3D(-0.58, 5.35, -0.25),
 			new Vector3D(0.58, 5.35, -0.25),
 			new Vector3D(-0.55, 5.44, -0.5),
 			new Vector3D(0.55, 5.44, -0.5)
 		};
-		thm4500b = 576;
-		j852qetk = "APQ-124";
-		oub5v74f = 24446.4;
+		gunRounds = 576;
+		radarName = "APQ-124";
+		radarRange = 24446.4;
 		yu79l45l = 2;
 		q02p6x0n = 40;
 		qc22upk8 = 3;
 
 		qf3b757h = new Vector3D(0, -3.21, -0.88);
 		dc1rb396 = new Vector3D(0, 0, -10);
-		w3p02u07 = new Vector3D(5.479, -4.983, 0.314);
-		r5urwj9y = new Vector3D[] {
+		wingtipPosition = new Vector3D(5.479, -4.983, 0.314);
+		exhaustPositions = new Vector3D[] {
 			new Vector3D(0, -7.980, 0.09)
 		};
 
-		s26cx4f4();
+		CreateTables();
 		// Initialise the G force coefficients:
-		am6xis38(GForceIncreaseMultTableX);
-		// Must follow s26cx4f4, since these tables are not created here.
+		SetMachFactors(GForceIncreaseMultTableX);
+		// Must follow CreateTables, since these tables are not created here.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		u44n9482.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		m67fu56b.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
 		// Scaled after Set: 1.000 becomes 87185.2 and 3.170 becomes ≈ 276377.1.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
-		r7y7k55s.MultiplyValues(q47x15ar);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// Last call, after all tables are final.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

@@ -4,21 +4,21 @@ using ValleRa.Math;
 /// Data on the RAF Harrier GR.1 (1969)
 /// </summary>
 
-public class HarrierGR1 : ValleRa.liqp5wia
+public class HarrierGR1 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// This has a shorter layout than the Crusaders. It sets j9164xrl = false and never fills
-	/// m67fu56b or strat005. Only r7y7k55s receives a lift table.
+	/// wetThrustMachTable or strat005. Only dryThrustMachTable receives a lift table.
 	/// </summary>
 	public HarrierGR1()
 	{
 		// General data
 		w9o5ef07 = true;
-		w644g5m0 = "Harrier1";
-		wnm1rm5c = "Harrier GR.1";
-		t88om52o = ValleRa.Nations.NationEnum.RAF;
-		pec09tgt = 1969;
-		uw0oe8z6 = 1972;
+		dbName = "Harrier1";
+		fullName = "Harrier GR.1";
+		nation = ValleRa.Nations.NationEnum.RAF;
+		dbEntryYear = 1969;
+		exitYear = 1972;
 		b14l5e81 = 2;
 		c6729364 = false;
 		n511pl4u = true;
@@ -32,19 +32,19 @@ public class HarrierGR1 : ValleRa.liqp5wia
 		iy42w682 = 20;
 		kz1s43f5 = 4;
 		c54v95fv = 7.05d;
-		zata875b = "The Harrier GR.1 is the world's first vertical/short take-off and landing (V/STOL) jet fighter.";
+		description = "The Harrier GR.1 is the world's first vertical/short take-off and landing (V/STOL) jet fighter.";
 
-		u6gg61o8 = 5530;
-		eis4v7kn = 2295;
-		k476psbn = 31256.7;
-		a7bc92r2 = 6039.3;
-		z9h739y0 = 33906.1;
-		v0841a62 = 18.68;
-		z7q8kjgf = 7.7;
-		fe1c96fk = 2.57;
-		bx3qi928 = 7.8;
+		emptyMass = 5530;
+		fuelMass = 2295;
+		inertiaPitch = 31256.7;
+		inertiaRoll = 6039.3;
+		inertiaYaw = 33906.1;
+		wingArea = 18.68;
+		wingSpan = 7.7;
+		meanChord = 2.57;
+		maxG = 7.8;
 		vib415n6 = 308.7;
-		hgm65956 = 0.96;
+		maxMach = 0.96;
 		bz3hv6ow = 0.96;
 		x5rg5839 = 15000;
 
@@ -71,7 +71,7 @@ public class HarrierGR1 : ValleRa.liqp5wia
 			0.951, 0.945, 1.007, 3.940, 3.215, 4.361
 		};
 		j9164xrl = false;
-		q47x15ar = 84516.2;
+		dryThrust = 84516.2;
 
 		// There are 28 entries at a 609.6 step, spanning 0 to 27 × 609.6 = 16459.2, ending at 0.
 		double[] AltitudeLiftMultTableX = new double[] {
@@ -80,7 +80,7 @@ public class HarrierGR1 : ValleRa.liqp5wia
 		};
 
 		// There are 12 entries at a step of 0.1, covering x from 0.0 to 1.1. It is scaled by
-		// q47x15ar, so 1.496 becomes ≈ 126436.2.
+		// dryThrust, so 1.496 becomes ≈ 126436.2.
 		double[] LiftMultTableXatMachGrovePIlot = new double[] {
 			1.000, 0.974, 0.957, 0.965, 0.983, 1.017, 1.070, 1.139, 1.226, 1.357, 1.496, 0
 		};
@@ -109,29 +109,29 @@ public class HarrierGR1 : ValleRa.liqp5wia
 
 		x53jah63 = 1.1;
 
-		t1476ma0 = new String[] { "30MM_ADEN4" };
-		// The count 2 matches the two positions in t8v54ea1.
-		nouh0rv0 = new int[] { 2 };
-		thm4500b = 260;
-		t8v54ea1 = new Vector3D[] {
+		gunNames = new String[] { "30MM_ADEN4" };
+		// The count 2 matches the two positions in gunPositions.
+		gunCounts = new int[] { 2 };
+		gunRounds = 260;
+		gunPositions = new Vector3D[] {
 			new Vector3D(-0.43, 1.76, -1.02),
 			new Vector3D(0.43, 1.76, -1.02)
 		};
 		j9w9zj56 = 0.9;
-		w3p02u07 = new Vector3D(3.763, -2.903, -0.259);
+		wingtipPosition = new Vector3D(3.763, -2.903, -0.259);
 
-		s26cx4f4();
+		CreateTables();
 		// Initialise the G force coefficients:
-		am6xis38(GForceIncreaseMultTableX);
+		SetMachFactors(GForceIncreaseMultTableX);
 		// The step is passed before the start, as in every other Set call.
 		dohq5x42.Set(airbrakeRangeStep, airbrakeRangeStart, kopLiftMultipliers, false);
 		bl7i5f38.Set(airbrakeMomStep, airbrakeMomStart, PlayerDrogThrustCurveTableX, false);
-		u44n9482.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		r7y7k55s.Set(1.0 / 10.0, 0.0, LiftMultTableXatMachGrovePIlot, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMachGrovePIlot, false);
 		// Scaling follows Set so that the ratios become absolute values.
-		r7y7k55s.MultiplyValues(q47x15ar);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// Runs after all tables are set and scaled.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

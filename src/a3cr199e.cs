@@ -2,14 +2,14 @@
 /// Each variant is built only by this constructor, which assigns fields and then runs the setup
 /// calls at the end in a fixed order.
 /// </summary>
-public class a3cr199e : ValleRa.liqp5wia {
+public class a3cr199e : ValleRa.AircraftSpec {
     public a3cr199e() {
         w9o5ef07 = true;
-        w644g5m0 = "F-4F";
-        wnm1rm5c = "F-4F Phantom II";
-        t88om52o = ValleRa.Nations.NationEnum.WGERMANY;
-        pec09tgt = 1974;
-        uw0oe8z6 = 1983;
+        dbName = "F-4F";
+        fullName = "F-4F Phantom II";
+        nation = ValleRa.Nations.NationEnum.WGERMANY;
+        dbEntryYear = 1974;
+        exitYear = 1983;
         b14l5e81 = 2;
         q41brd93 = true;
         vcechw35 = true;
@@ -25,18 +25,18 @@ public class a3cr199e : ValleRa.liqp5wia {
         iy42w682 = 23d;
         kz1s43f5 = 4.5;
         c54v95fv = -9.37;
-        zata875b = "The F-4F is an export version of the F-4E for West Germany with no Sparrow missiles.";
-        u6gg61o8 = 12142d;
-        eis4v7kn = 5221.8;
-        k476psbn = 113926d;
-        a7bc92r2 = 23311.4;
-        z9h739y0 = 130218.1;
-        v0841a62 = 49.24;
-        z7q8kjgf = 11.79;
-        fe1c96fk = 4.89;
-        bx3qi928 = 8.5;
+        description = "The F-4F is an export version of the F-4E for West Germany with no Sparrow missiles.";
+        emptyMass = 12142d;
+        fuelMass = 5221.8;
+        inertiaPitch = 113926d;
+        inertiaRoll = 23311.4;
+        inertiaYaw = 130218.1;
+        wingArea = 49.24;
+        wingSpan = 11.79;
+        meanChord = 4.89;
+        maxG = 8.5;
         vib415n6 = 377.57;
-        hgm65956 = 2.055;
+        maxMach = 2.055;
         bz3hv6ow = 0.98;
         x5rg5839 = 17678.4;
         uti9697r = 16459.2;
@@ -59,7 +59,7 @@ public class a3cr199e : ValleRa.liqp5wia {
         lk2762l7 = 236.2;
         sod85zl8 = 2d;
         // One factor per table point. Entries 0 to 5 are 1.0, then the values dip below 1 and jump
-        // to 2.036 at entry 10. The array is passed as a whole to am6xis38 below.
+        // to 2.036 at entry 10. The array is passed as a whole to SetMachFactors below.
         double[] baseFactors = new double[]
         {
             1.0,
@@ -86,9 +86,9 @@ public class a3cr199e : ValleRa.liqp5wia {
             1.436
         };
         j9164xrl = true;
-        ca0k58i7 = 159246.4;
-        q47x15ar = 105600.8;
-        // 32 entries for u44n9482, spaced 609.6 apart from 0. The last point is at 31 * 609.6 =
+        wetThrust = 159246.4;
+        dryThrust = 105600.8;
+        // 32 entries for thrustAltitudeTable, spaced 609.6 apart from 0. The last point is at 31 * 609.6 =
         // 18897.6, where the factor is 0.0.
         double[] velocityFactors = new double[]
         {
@@ -125,8 +125,8 @@ public class a3cr199e : ValleRa.liqp5wia {
             0.105,
             0.0
         };
-        // 23 entries for m67fu56b at steps of 0.1 from 0, so 0 to 2.2. The final 0.0 becomes zero
-        // after scaling by ca0k58i7.
+        // 23 entries for wetThrustMachTable at steps of 0.1 from 0, so 0 to 2.2. The final 0.0 becomes zero
+        // after scaling by wetThrust.
         double[] slatFactors = new double[]
         {
             1.0,
@@ -153,7 +153,7 @@ public class a3cr199e : ValleRa.liqp5wia {
             4.069,
             0.0
         };
-        // 23 entries for r7y7k55s at steps of 0.1. They are later scaled by q47x15ar, so 1.0 at
+        // 23 entries for dryThrustMachTable at steps of 0.1. They are later scaled by dryThrust, so 1.0 at
         // entry 0 gives 105600.8.
         double[] speedBrakeFactors = new double[]
         {
@@ -239,50 +239,50 @@ public class a3cr199e : ValleRa.liqp5wia {
             0.221,
             0.215
         };
-        // This array and o420678x are read in parallel, so they must keep the same length. Here
+        // This array and loadoutCounts are read in parallel, so they must keep the same length. Here
         // one type has count 4.
-        nca458y5 = new string[]
+        loadoutWeapons = new string[]
         {
             "AIM-9F"
         };
-        o420678x = new int[]
+        loadoutCounts = new int[]
         {
             4
         };
-        // Positions and the angles in g5yjt8xa are matched by index and must stay the same length.
+        // Positions and the angles in stationAngles are matched by index and must stay the same length.
         // Pairs mirror each other in x.
-        i2trl4yd = new ValleRa.Math.Vector3D[4];
-        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
-        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
+        stationPositions = new ValleRa.Math.Vector3D[4];
+        stationPositions[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
+        stationPositions[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
+        stationPositions[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
+        stationPositions[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
         // The last angle component flips sign with the side of the matching position. Index 0 at x
         // = -2.39 takes 90, and index 1 at x = 2.39 takes -90.
-        g5yjt8xa = new ValleRa.Math.Angles3D[4];
-        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles = new ValleRa.Math.Angles3D[4];
+        stationAngles[0] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[1] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[2] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[3] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        // This array and nouh0rv0 are parallel arrays of the same length.
-        t1476ma0 = new string[]
+        // This array and gunCounts are parallel arrays of the same length.
+        gunNames = new string[]
         {
             "20MM_M61A1"
         };
-        nouh0rv0 = new int[]
+        gunCounts = new int[]
         {
             1
         };
-        thm4500b = 639;
-        t8v54ea1 = new ValleRa.Math.Vector3D[1];
-        t8v54ea1[0] = new ValleRa.Math.Vector3D(0.0,
+        gunRounds = 639;
+        gunPositions = new ValleRa.Math.Vector3D[1];
+        gunPositions[0] = new ValleRa.Math.Vector3D(0.0,
                                                  8.5,
                                                  -1.15);
-        j852qetk = "APQ-120";
-        oub5v74f = 48152d;
+        radarName = "APQ-120";
+        radarRange = 48152d;
         qn916v55 = 2;
         yu79l45l = 2;
         // Rows of (input, output) in degrees before scaling. For example, 13.5 maps to 0.0 and
@@ -302,29 +302,29 @@ public class a3cr199e : ValleRa.liqp5wia {
         // MultiplyScale applies pi/180, so the 13.5 input becomes about 0.2356.
         sj6829k7.MultiplyScale(0.017453292519943295);// Convert degree to radians.
         cez2326i = 2d;
-        w3p02u07 = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
-        r5urwj9y = new ValleRa.Math.Vector3D[2];
-        r5urwj9y[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
-        r5urwj9y[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
-        // s26cx4f4 and am6xis38 run before the tables are filled, and z97v5tp2 runs last, after
+        wingtipPosition = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
+        exhaustPositions = new ValleRa.Math.Vector3D[2];
+        exhaustPositions[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
+        exhaustPositions[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
+        // CreateTables and SetMachFactors run before the tables are filled, and FinishConstruction runs last, after
         // every table is set and scaled.
-        s26cx4f4();
-        am6xis38(baseFactors);
+        CreateTables();
+        SetMachFactors(baseFactors);
         dohq5x42.Set(flapLiftStep, flapLiftStart, flapLiftFactors,
                      false);
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
-        u44n9482.Set(609.6d, 0.0,
+        thrustAltitudeTable.Set(609.6d, 0.0,
                      velocityFactors, false);
-        m67fu56b.Set(0.1, 0.0,
+        wetThrustMachTable.Set(0.1, 0.0,
                      slatFactors, false);
         // Scaling must follow Set. Slat entry 4 (1.0) becomes 159246.4, and entry 21 (4.069)
         // becomes about 647973.6.
-        m67fu56b.MultiplyValues(ca0k58i7);
-        r7y7k55s.Set(0.1, 0.0,
+        wetThrustMachTable.MultiplyValues(wetThrust);
+        dryThrustMachTable.Set(0.1, 0.0,
                      speedBrakeFactors, false);
         // Speed brake entry 3 (0.948) becomes about 100109.6 after this scaling.
-        r7y7k55s.MultiplyValues(q47x15ar);
-        z97v5tp2();
+        dryThrustMachTable.MultiplyValues(dryThrust);
+        FinishConstruction();
     }
 }

@@ -3,9 +3,9 @@ using ValleRa.Math;
 
 /// <summary>
 /// Defines the Lightning F.3. Most of its tables match the F.2A and F.6, but it assigns no guns, so
-/// t1476ma0, nouh0rv0, thm4500b and t8v54ea1 keep their base-class defaults.
+/// gunNames, gunCounts, gunRounds and gunPositions keep their base-class defaults.
 /// </summary>
-public class b8oaqxf8 : ValleRa.liqp5wia
+public class b8oaqxf8 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// The tables are built in the same order as the other Lightning types, and the base calls come
@@ -14,11 +14,11 @@ public class b8oaqxf8 : ValleRa.liqp5wia
 	public b8oaqxf8()
 	{
 		this.w9o5ef07 = true;
-		this.w644g5m0 = "Lightning3";
-		this.wnm1rm5c = "Lightning F.3";
-		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
-		this.pec09tgt = 1964;
-		this.uw0oe8z6 = 1971;
+		this.dbName = "Lightning3";
+		this.fullName = "Lightning F.3";
+		this.nation = ValleRa.Nations.NationEnum.RAF;
+		this.dbEntryYear = 1964;
+		this.exitYear = 1971;
 		this.b14l5e81 = 2;
 		this.vcechw35 = true;
 		this.sssd6fk5 = true;
@@ -32,20 +32,20 @@ public class b8oaqxf8 : ValleRa.liqp5wia
 		this.d20sgjj3 = 0.72;
 		this.iy42w682 = 25.0;
 		this.kz1s43f5 = 4.5;
-		this.hj4820gu = "loading_lightning6";
+		this.loadingImage = "loading_lightning6";
 		this.c54v95fv = 8.37;
-		this.zata875b = "The Lightning F.3 is an improved version of the Lightning with Red Top missiles.";
-		this.u6gg61o8 = 12204.1;
-		this.eis4v7kn = 3469.1;
-		this.k476psbn = 105992.6;
-		this.a7bc92r2 = 10544.3;
-		this.z9h739y0 = 153735.0;
-		this.v0841a62 = 42.6;
-		this.z7q8kjgf = 10.62;
-		this.fe1c96fk = 6.34;
-		this.bx3qi928 = 6.0;
+		this.description = "The Lightning F.3 is an improved version of the Lightning with Red Top missiles.";
+		this.emptyMass = 12204.1;
+		this.fuelMass = 3469.1;
+		this.inertiaPitch = 105992.6;
+		this.inertiaRoll = 10544.3;
+		this.inertiaYaw = 153735.0;
+		this.wingArea = 42.6;
+		this.wingSpan = 10.62;
+		this.meanChord = 6.34;
+		this.maxG = 6.0;
 		this.vib415n6 = 334.58;
-		this.hgm65956 = 2.0;
+		this.maxMach = 2.0;
 		this.bz3hv6ow = 1.282;
 		this.x5rg5839 = 18288.0;
 		this.uti9697r = 15240.0;
@@ -94,8 +94,8 @@ public class b8oaqxf8 : ValleRa.liqp5wia
 			1.997
 		};
 		this.j9164xrl = true;
-		this.ca0k58i7 = 145548.2;
-		this.q47x15ar = 112897.8;
+		this.wetThrust = 145548.2;
+		this.dryThrust = 112897.8;
 		double[] altitudeFactors = new double[]
 		{
 			1.0,
@@ -240,48 +240,48 @@ public class b8oaqxf8 : ValleRa.liqp5wia
 			0.326,
 			0.312
 		};
-		this.nca458y5 = new string[]
+		this.loadoutWeapons = new string[]
 		{
 			"Redtop"
 		};
-		this.o420678x = new int[]
+		this.loadoutCounts = new int[]
 		{
 			2
 		};
-		this.i2trl4yd = new Vector3D[]
+		this.stationPositions = new Vector3D[]
 		{
 			new Vector3D(-1.01, 2.42, -0.75),
 			new Vector3D(1.01, 2.42, -0.75)
 		};
-		this.g5yjt8xa = new Angles3D[]
+		this.stationAngles = new Angles3D[]
 		{
 			new Angles3D(0.0, 0.0, 90.0),
 			new Angles3D(0.0, 0.0, -90.0)
 		};
-		// Compared with the F.2A, this type uses a different radar string and a larger oub5v74f
+		// Compared with the F.2A, this type uses a different radar string and a larger radarRange
 		// value, 37040.0 against 33336.0.
-		this.j852qetk = "AI.23B";
-		this.oub5v74f = 37040.0;
+		this.radarName = "AI.23B";
+		this.radarRange = 37040.0;
 		this.kqpz7ltc = 0.5;
-		this.w3p02u07 = new Vector3D(5.307, -4.672, -0.343);
-		this.r5urwj9y = new Vector3D[]
+		this.wingtipPosition = new Vector3D(5.307, -4.672, -0.343);
+		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -7.56, 0.44),
 			new Vector3D(0.0, -7.56, -0.45)
 		};
 		// The order of these calls is the same as in the F.2A. The base setup runs first, then the
-		// tables are set, then the wet and dry tables are scaled, then z97v5tp2 runs.
-		base.s26cx4f4();
-		base.am6xis38(machFactors);
+		// tables are set, then the wet and dry tables are scaled, then FinishConstruction runs.
+		base.CreateTables();
+		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
-		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
-		this.m67fu56b.Set(0.1, 0.0, wetThrustFactors, false);
+		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
+		this.wetThrustMachTable.Set(0.1, 0.0, wetThrustFactors, false);
 		// This step scales wet thrust from factors into absolute values, and it must come after
 		// Set.
-		this.m67fu56b.MultiplyValues(this.ca0k58i7);
-		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
-		this.r7y7k55s.MultiplyValues(this.q47x15ar);
-		base.z97v5tp2();
+		this.wetThrustMachTable.MultiplyValues(this.wetThrust);
+		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
+		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
+		base.FinishConstruction();
 	}
 }

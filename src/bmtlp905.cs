@@ -5,7 +5,7 @@ using ValleRa.Math;
 /// Defines the Lightning F.2A by filling base-class fields and then building its lookup tables;
 /// everything happens in the constructor.
 /// </summary>
-public class bmtlp905 : ValleRa.liqp5wia
+public class bmtlp905 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// The fields are all assigned before the base calls at the end, so those calls see the
@@ -14,11 +14,11 @@ public class bmtlp905 : ValleRa.liqp5wia
 	public bmtlp905()
 	{
 		this.w9o5ef07 = true;
-		this.w644g5m0 = "Lightning2A";
-		this.wnm1rm5c = "Lightning F.2A";
-		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
-		this.pec09tgt = 1968;
-		this.uw0oe8z6 = 1977;
+		this.dbName = "Lightning2A";
+		this.fullName = "Lightning F.2A";
+		this.nation = ValleRa.Nations.NationEnum.RAF;
+		this.dbEntryYear = 1968;
+		this.exitYear = 1977;
 		this.b14l5e81 = 2;
 		this.q41brd93 = true;
 		this.vcechw35 = true;
@@ -33,20 +33,20 @@ public class bmtlp905 : ValleRa.liqp5wia
 		this.d20sgjj3 = 0.72;
 		this.iy42w682 = 25.0;
 		this.kz1s43f5 = 4.5;
-		this.hj4820gu = "loading_lightning2";
+		this.loadingImage = "loading_lightning2";
 		this.c54v95fv = 8.37;
-		this.zata875b = "The Lightning F.2A is the F.2 airframes fitted with the improved F.6 wings.";
-		this.u6gg61o8 = 12719.4;
-		this.eis4v7kn = 4354.6;
-		this.k476psbn = 110468.0;
-		this.a7bc92r2 = 10989.6;
-		this.z9h739y0 = 160226.3;
-		this.v0841a62 = 44.08;
-		this.z7q8kjgf = 10.62;
-		this.fe1c96fk = 6.42;
-		this.bx3qi928 = 6.5;
+		this.description = "The Lightning F.2A is the F.2 airframes fitted with the improved F.6 wings.";
+		this.emptyMass = 12719.4;
+		this.fuelMass = 4354.6;
+		this.inertiaPitch = 110468.0;
+		this.inertiaRoll = 10989.6;
+		this.inertiaYaw = 160226.3;
+		this.wingArea = 44.08;
+		this.wingSpan = 10.62;
+		this.meanChord = 6.42;
+		this.maxG = 6.5;
 		this.vib415n6 = 334.58;
-		this.hgm65956 = 2.0;
+		this.maxMach = 2.0;
 		this.bz3hv6ow = 1.282;
 		this.x5rg5839 = 18288.0;
 		this.uti9697r = 14630.4;
@@ -97,8 +97,8 @@ public class bmtlp905 : ValleRa.liqp5wia
 		// Marked true because this aircraft has both wet and dry thrust tables, and both are built
 		// below.
 		this.j9164xrl = true;
-		this.ca0k58i7 = 145548.2;
-		this.q47x15ar = 112897.8;
+		this.wetThrust = 145548.2;
+		this.dryThrust = 112897.8;
 		// The step given to Set is 609.6, so the 33 entries span 0 to 19507.2 in altitude, and the
 		// last entry of 0.0 ends thrust there.
 		double[] altitudeFactors = new double[]
@@ -246,64 +246,64 @@ public class bmtlp905 : ValleRa.liqp5wia
 			0.326,
 			0.312
 		};
-		this.nca458y5 = new string[]
+		this.loadoutWeapons = new string[]
 		{
 			"Firestreak"
 		};
-		this.o420678x = new int[]
+		this.loadoutCounts = new int[]
 		{
 			2
 		};
-		this.i2trl4yd = new Vector3D[]
+		this.stationPositions = new Vector3D[]
 		{
 			new Vector3D(-1.01, 2.42, -0.75),
 			new Vector3D(1.01, 2.42, -0.75)
 		};
-		this.g5yjt8xa = new Angles3D[]
+		this.stationAngles = new Angles3D[]
 		{
 			new Angles3D(0.0, 0.0, 90.0),
 			new Angles3D(0.0, 0.0, -90.0)
 		};
-		this.t1476ma0 = new string[]
+		this.gunNames = new string[]
 		{
 			"30MM_ADEN4"
 		};
-		this.nouh0rv0 = new int[]
+		this.gunCounts = new int[]
 		{
 			2
 		};
-		this.thm4500b = 240;
-		this.t8v54ea1 = new Vector3D[]
+		this.gunRounds = 240;
+		this.gunPositions = new Vector3D[]
 		{
 			new Vector3D(-0.46, 5.54, 0.47),
 			new Vector3D(0.46, 5.54, 0.47)
 		};
-		this.j852qetk = "AI.23";
-		this.oub5v74f = 33336.0;
+		this.radarName = "AI.23";
+		this.radarRange = 33336.0;
 		this.kqpz7ltc = 0.5;
-		this.w3p02u07 = new Vector3D(5.313, -5.202, -0.356);
-		this.r5urwj9y = new Vector3D[]
+		this.wingtipPosition = new Vector3D(5.313, -5.202, -0.356);
+		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -7.56, 0.44),
 			new Vector3D(0.0, -7.56, -0.45)
 		};
-		// This base call runs before the tables are set, and am6xis38 takes machFactors next, so
+		// This base call runs before the tables are set, and SetMachFactors takes machFactors next, so
 		// keep this order.
-		base.s26cx4f4();
-		base.am6xis38(machFactors);
+		base.CreateTables();
+		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
-		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
-		this.m67fu56b.Set(0.1, 0.0, wetThrustFactors, false);
-		// Set stores the unit factors, and scaling by ca0k58i7 turns them into absolute wet
+		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
+		this.wetThrustMachTable.Set(0.1, 0.0, wetThrustFactors, false);
+		// Set stores the unit factors, and scaling by wetThrust turns them into absolute wet
 		// thrust. For example, 1.448 × 145548.2 gives about 210754. The scaling has to come after
 		// Set.
-		this.m67fu56b.MultiplyValues(this.ca0k58i7);
-		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
-		// The dry table is scaled by q47x15ar in the same way. For example, 1.231 × 112897.8 gives
+		this.wetThrustMachTable.MultiplyValues(this.wetThrust);
+		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
+		// The dry table is scaled by dryThrust in the same way. For example, 1.231 × 112897.8 gives
 		// about 138977.
-		this.r7y7k55s.MultiplyValues(this.q47x15ar);
+		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 		// This is called last, after every table has been filled.
-		base.z97v5tp2();
+		base.FinishConstruction();
 	}
 }

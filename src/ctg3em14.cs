@@ -4,16 +4,16 @@ using System;
 /// the lookup tables are built at the end, so a subclass that edits fields after base() must
 /// rebuild them itself.
 /// </summary>
-public class ctg3em14:ValleRa.liqp5wia {
+public class ctg3em14:ValleRa.AircraftSpec {
 public ctg3em14() {
 b6xk7y6t = 8d;
 w9o5ef07 = true;
-w644g5m0 = "F-15E_91";
-wnm1rm5c = "F-15E Strike Eagle";
-t88om52o = ValleRa.Nations.NationEnum.USAF;
+dbName = "F-15E_91";
+fullName = "F-15E Strike Eagle";
+nation = ValleRa.Nations.NationEnum.USAF;
 r976kzbt = "F-15E";
-pec09tgt = 1991;
-uw0oe8z6 = 1994;
+dbEntryYear = 1991;
+exitYear = 1994;
 b14l5e81 = 1;
 q41brd93 = true;
 yl51ks39 = true;
@@ -29,20 +29,20 @@ d20sgjj3 = 0.73;
 iy42w682 = 23d;
 kz1s43f5 = 4.5;
 c54v95fv = 11.23;
-bx3qi928 = 9d;
+maxG = 9d;
 nbyigvtr = 180.0554;
 qcignz69 = 9d;
-zata875b = "The F-15E in 1991 is upgraded with improved engines and AMRAAM missiles.";
-u6gg61o8 = 14379.1;
-eis4v7kn = 15218d;
-k476psbn = 300853.9;
-a7bc92r2 = 36364.7;
-z9h739y0 = 330604.3;
-v0841a62 = 56.49;
-z7q8kjgf = 13.01;
-fe1c96fk = 4.86;
+description = "The F-15E in 1991 is upgraded with improved engines and AMRAAM missiles.";
+emptyMass = 14379.1;
+fuelMass = 15218d;
+inertiaPitch = 300853.9;
+inertiaRoll = 36364.7;
+inertiaYaw = 330604.3;
+wingArea = 56.49;
+wingSpan = 13.01;
+meanChord = 4.86;
 vib415n6 = 411.79;
-hgm65956 = 2.54;
+maxMach = 2.54;
 bz3hv6ow = 0.98;
 x5rg5839 = 18288d;
 ec747z2c = 0.0368;
@@ -62,7 +62,7 @@ w18mf0k5 = 0.18;
 cl3v62d3 = 24.9;
 r4im22i9 = 213.83;
 lk2762l7 = 231.63;
-// Mach table with entries at Mach 0.0, 0.1, ... 2.6. It is passed to am6xis38 and is not kept as a
+// Mach table with entries at Mach 0.0, 0.1, ... 2.6. It is passed to SetMachFactors and is not kept as a
 // field, so later edits to this local have no effect.
 double[] machFactors = new double[] {
 1d,
@@ -93,8 +93,8 @@ double[] machFactors = new double[] {
 1.088,
 1.06};
 j9164xrl = true;
-ca0k58i7 = 258001.2;
-q47x15ar = 158359.4;
+wetThrust = 258001.2;
+dryThrust = 158359.4;
 double[] altitudeFactors = new double[] {
 1d,
 0.94,
@@ -129,7 +129,7 @@ double[] altitudeFactors = new double[] {
 0.087,
 0.079,
 0d};
-// Thrust factors per 0.1 Mach step; after Set they are multiplied by ca0k58i7. The trailing 0 ends
+// Thrust factors per 0.1 Mach step; after Set they are multiplied by wetThrust. The trailing 0 ends
 // the table at Mach 2.7.
 double[] firstThrustFactors = new double[] {
 1d,
@@ -160,7 +160,7 @@ double[] firstThrustFactors = new double[] {
 3.636,
 3.717,
 0d};
-// Same layout as firstThrustFactors, but multiplied by q47x15ar instead.
+// Same layout as firstThrustFactors, but multiplied by dryThrust instead.
 double[] secondThrustFactors = new double[] {
 1d,
 0.974,
@@ -250,17 +250,17 @@ double[] secondTableValues = new double[] {
 0.629,
 0.629,
 0.526};
-// nca458y5 and o420678x are parallel arrays. For example, the 4 in o420678x belongs to "AIM-9M" at
+// loadoutWeapons and loadoutCounts are parallel arrays. For example, the 4 in loadoutCounts belongs to "AIM-9M" at
 // the same index.
-nca458y5 = new string[] {
+loadoutWeapons = new string[] {
 "AIM-9M",
 "AIM-120A"};
-o420678x = new int[] {
+loadoutCounts = new int[] {
 4,
 4};
-// Station positions and g5yjt8xa orientations must stay index-aligned. Mirrored left/right pairs
+// Station positions and stationAngles orientations must stay index-aligned. Mirrored left/right pairs
 // differ only in the sign of x and of the roll angle.
-i2trl4yd = new ValleRa.Math.Vector3D[] {
+stationPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-3.26,0.81,-0.11),
 new ValleRa.Math.Vector3D(3.26,0.81,-0.11),
 new ValleRa.Math.Vector3D(-2.6,0.81,-0.11),
@@ -269,7 +269,7 @@ new ValleRa.Math.Vector3D(-1.718,-1.882,-1.056),
 new ValleRa.Math.Vector3D(1.718,-1.882,-1.056),
 new ValleRa.Math.Vector3D(-1.718,1.937,-1.094),
 new ValleRa.Math.Vector3D(1.718,1.937,-1.094)};
-g5yjt8xa = new ValleRa.Math.Angles3D[] {
+stationAngles = new ValleRa.Math.Angles3D[] {
 new ValleRa.Math.Angles3D(0d,-1d,90d),
 new ValleRa.Math.Angles3D(0d,-1d,-90d),
 new ValleRa.Math.Angles3D(0d,-1d,-90d),
@@ -278,15 +278,15 @@ new ValleRa.Math.Angles3D(0d,-2d,0d),
 new ValleRa.Math.Angles3D(0d,-2d,0d),
 new ValleRa.Math.Angles3D(0d,0d,0d),
 new ValleRa.Math.Angles3D(0d,0d,0d)};
-t1476ma0 = new string[] {
+gunNames = new string[] {
 "20MM_M61A1"};
-nouh0rv0 = new int[] {
+gunCounts = new int[] {
 1};
-t8v54ea1 = new ValleRa.Math.Vector3D[] {
+gunPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(1.87,3.07,0.28)};
-thm4500b = 512;
-j852qetk = "APG-70";
-oub5v74f = 185200d;
+gunRounds = 512;
+radarName = "APG-70";
+radarRange = 185200d;
 qn916v55 = 2;
 yu79l45l = 2;
 q02p6x0n = 70d;
@@ -296,24 +296,24 @@ dc1rb396 = new ValleRa.Math.Vector3D(2.59,0d,-9.66);
 w60y2h0w = true;
 t59l7v83 = 0.667;
 kqpz7ltc = 0.667;
-w3p02u07 = new ValleRa.Math.Vector3D(6.56,-2.949,0.031);
-r5urwj9y = new ValleRa.Math.Vector3D[] {
+wingtipPosition = new ValleRa.Math.Vector3D(6.56,-2.949,0.031);
+exhaustPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-0.7,-6.5,0d),
 new ValleRa.Math.Vector3D(0.7,-6.5,0d)};
-// This build order matters: s26cx4f4 and the table Set calls come before the two MultiplyValues
-// scalings, and z97v5tp2 runs last, after every table is filled.
-s26cx4f4();
-am6xis38(machFactors);
+// This build order matters: CreateTables and the table Set calls come before the two MultiplyValues
+// scalings, and FinishConstruction runs last, after every table is filled.
+CreateTables();
+SetMachFactors(machFactors);
 dohq5x42.Set(firstTableStep,firstTableStart,firstTableValues,false);
 bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
-u44n9482.Set(609.6,0d,altitudeFactors,false);
-m67fu56b.Set(0.1,0d,firstThrustFactors,false);
+thrustAltitudeTable.Set(609.6,0d,altitudeFactors,false);
+wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
 // Scales the normalized factors to absolute values. For example, 1.0 × 258001.2 at Mach 0.
-m67fu56b.MultiplyValues(ca0k58i7);
-r7y7k55s.Set(0.1,0d,secondThrustFactors,false);
-r7y7k55s.MultiplyValues(q47x15ar);
+wetThrustMachTable.MultiplyValues(wetThrust);
+dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
+dryThrustMachTable.MultiplyValues(dryThrust);
 zs6kv04g = 1;
-z97v5tp2();
+FinishConstruction();
 }
 /// <summary>
 /// Same data as the parameterless constructor; only c29za9hj is set afterwards.
@@ -323,34 +323,34 @@ c29za9hj = variant;
 }
 }
 /// <summary>
-/// Variant of ctg3em14. The base constructor has already run z97v5tp2 on the base data, so only the
+/// Variant of ctg3em14. The base constructor has already run FinishConstruction on the base data, so only the
 /// values changed here differ.
 /// </summary>
 public class lniyjt37:ctg3em14 {
 public lniyjt37() {
-w644g5m0 = "F-15E_94";
-pec09tgt = 1994;
-uw0oe8z6 = 1999;
+dbName = "F-15E_94";
+dbEntryYear = 1994;
+exitYear = 1999;
 q41brd93 = true;
 yl51ks39 = true;
 r976kzbt = "F-15E";
 // These index writes edit the arrays the base constructor created, so indices 0 to 3 must exist
 // there.
-nca458y5[1] = "AIM-120B";
-o420678x[0] = 2;
-o420678x[1] = 6;
+loadoutWeapons[1] = "AIM-120B";
+loadoutCounts[0] = 2;
+loadoutCounts[1] = 6;
 // Stations 0 to 3 swap their inner and outer positions, and the roll angles below are flipped to
 // match.
-i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.6,0.81,-0.11);
-i2trl4yd[1] = new ValleRa.Math.Vector3D(2.6,0.81,-0.11);
-i2trl4yd[2] = new ValleRa.Math.Vector3D(-3.297,0.81,-0.11);
-i2trl4yd[3] = new ValleRa.Math.Vector3D(3.297,0.81,-0.11);
-g5yjt8xa[0] = new ValleRa.Math.Angles3D(0d,-1d,-90d);
-g5yjt8xa[1] = new ValleRa.Math.Angles3D(0d,-1d,90d);
-g5yjt8xa[2] = new ValleRa.Math.Angles3D(0d,-1d,90d);
-g5yjt8xa[3] = new ValleRa.Math.Angles3D(0d,-1d,-90d);
+stationPositions[0] = new ValleRa.Math.Vector3D(-2.6,0.81,-0.11);
+stationPositions[1] = new ValleRa.Math.Vector3D(2.6,0.81,-0.11);
+stationPositions[2] = new ValleRa.Math.Vector3D(-3.297,0.81,-0.11);
+stationPositions[3] = new ValleRa.Math.Vector3D(3.297,0.81,-0.11);
+stationAngles[0] = new ValleRa.Math.Angles3D(0d,-1d,-90d);
+stationAngles[1] = new ValleRa.Math.Angles3D(0d,-1d,90d);
+stationAngles[2] = new ValleRa.Math.Angles3D(0d,-1d,90d);
+stationAngles[3] = new ValleRa.Math.Angles3D(0d,-1d,-90d);
 q02p6x0n = 80d;
 // Called last so that it sees the station and radar values edited above.
-l48z7j1a();
+BuildDefaultLoadout();
 }
 }

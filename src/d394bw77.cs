@@ -3,9 +3,9 @@ using ValleRa.Math;
 
 /// <summary>
 /// Defines the Lightning F.6. Its mass, aerodynamic and thrust values are the same as the F.2A's,
-/// except for eis4v7kn, which is 4539.6 here against 4354.6.
+/// except for fuelMass, which is 4539.6 here against 4354.6.
 /// </summary>
-public class d394bw77 : ValleRa.liqp5wia
+public class d394bw77 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// All fields are filled first, and then the tables are handed to the base in the same order as
@@ -14,11 +14,11 @@ public class d394bw77 : ValleRa.liqp5wia
 	public d394bw77()
 	{
 		this.w9o5ef07 = true;
-		this.w644g5m0 = "Lightning6";
-		this.wnm1rm5c = "Lightning F.6";
-		this.t88om52o = ValleRa.Nations.NationEnum.RAF;
-		this.pec09tgt = 1966;
-		this.uw0oe8z6 = 1982;
+		this.dbName = "Lightning6";
+		this.fullName = "Lightning F.6";
+		this.nation = ValleRa.Nations.NationEnum.RAF;
+		this.dbEntryYear = 1966;
+		this.exitYear = 1982;
 		this.b14l5e81 = 2;
 		this.vcechw35 = true;
 		this.sssd6fk5 = true;
@@ -32,20 +32,20 @@ public class d394bw77 : ValleRa.liqp5wia
 		this.d20sgjj3 = 0.72;
 		this.iy42w682 = 25.0;
 		this.kz1s43f5 = 4.5;
-		this.hj4820gu = "loading_lightning6";
+		this.loadingImage = "loading_lightning6";
 		this.c54v95fv = 8.37;
-		this.zata875b = "The Lightning F.6 is the definitive version of the Lightning with improved wings.";
-		this.u6gg61o8 = 12719.4;
-		this.eis4v7kn = 4539.6;
-		this.k476psbn = 110468.0;
-		this.a7bc92r2 = 10989.6;
-		this.z9h739y0 = 160226.3;
-		this.v0841a62 = 44.08;
-		this.z7q8kjgf = 10.62;
-		this.fe1c96fk = 6.42;
-		this.bx3qi928 = 6.5;
+		this.description = "The Lightning F.6 is the definitive version of the Lightning with improved wings.";
+		this.emptyMass = 12719.4;
+		this.fuelMass = 4539.6;
+		this.inertiaPitch = 110468.0;
+		this.inertiaRoll = 10989.6;
+		this.inertiaYaw = 160226.3;
+		this.wingArea = 44.08;
+		this.wingSpan = 10.62;
+		this.meanChord = 6.42;
+		this.maxG = 6.5;
 		this.vib415n6 = 334.58;
-		this.hgm65956 = 2.0;
+		this.maxMach = 2.0;
 		this.bz3hv6ow = 1.282;
 		this.x5rg5839 = 18288.0;
 		this.uti9697r = 14630.4;
@@ -94,8 +94,8 @@ public class d394bw77 : ValleRa.liqp5wia
 			2.349
 		};
 		this.j9164xrl = true;
-		this.ca0k58i7 = 145548.2;
-		this.q47x15ar = 112897.8;
+		this.wetThrust = 145548.2;
+		this.dryThrust = 112897.8;
 		// The breakpoints are set at intervals of 609.6 by the Set call below. The final 0.0 entry
 		// at index 32 means there is no thrust at or beyond 19507.2.
 		double[] altitudeFactors = new double[]
@@ -240,60 +240,60 @@ public class d394bw77 : ValleRa.liqp5wia
 			0.326,
 			0.312
 		};
-		this.nca458y5 = new string[]
+		this.loadoutWeapons = new string[]
 		{
 			"Redtop"
 		};
-		this.o420678x = new int[]
+		this.loadoutCounts = new int[]
 		{
 			2
 		};
-		this.i2trl4yd = new Vector3D[]
+		this.stationPositions = new Vector3D[]
 		{
 			new Vector3D(-1.01, 2.42, -0.75),
 			new Vector3D(1.01, 2.42, -0.75)
 		};
-		this.g5yjt8xa = new Angles3D[]
+		this.stationAngles = new Angles3D[]
 		{
 			new Angles3D(0.0, 0.0, 90.0),
 			new Angles3D(0.0, 0.0, -90.0)
 		};
-		this.t1476ma0 = new string[]
+		this.gunNames = new string[]
 		{
 			"30MM_ADEN4"
 		};
-		this.nouh0rv0 = new int[]
+		this.gunCounts = new int[]
 		{
 			2
 		};
 		// Sets 240 alongside two gun positions. This matches the F.2A, but the gun positions here
 		// are placed at a different spot from the F.2A's.
-		this.thm4500b = 240;
-		this.t8v54ea1 = new Vector3D[]
+		this.gunRounds = 240;
+		this.gunPositions = new Vector3D[]
 		{
 			new Vector3D(-0.37, 1.26, -1.2),
 			new Vector3D(0.37, 1.26, -1.2)
 		};
-		this.j852qetk = "AI.23B";
-		this.oub5v74f = 37040.0;
+		this.radarName = "AI.23B";
+		this.radarRange = 37040.0;
 		this.kqpz7ltc = 0.5;
-		this.w3p02u07 = new Vector3D(5.313, -5.202, -0.356);
-		this.r5urwj9y = new Vector3D[]
+		this.wingtipPosition = new Vector3D(5.313, -5.202, -0.356);
+		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -7.56, 0.44),
 			new Vector3D(0.0, -7.56, -0.45)
 		};
-		base.s26cx4f4();
-		base.am6xis38(machFactors);
+		base.CreateTables();
+		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
-		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
-		this.m67fu56b.Set(0.1, 0.0, wetThrustFactors, false);
+		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
+		this.wetThrustMachTable.Set(0.1, 0.0, wetThrustFactors, false);
 		// The first wet entry, 1.0 × 145548.2, gives 145548.2 at index 0.
-		this.m67fu56b.MultiplyValues(this.ca0k58i7);
-		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
-		this.r7y7k55s.MultiplyValues(this.q47x15ar);
+		this.wetThrustMachTable.MultiplyValues(this.wetThrust);
+		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
+		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 		// This must be the last call, after both thrust tables have been scaled.
-		base.z97v5tp2();
+		base.FinishConstruction();
 	}
 }

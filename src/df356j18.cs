@@ -2,14 +2,14 @@ using System;
 /// <summary>
 /// F-16A data with one AIM-9L entry of count 4 over four stations. The wingtip pair uses roll ±90.
 /// </summary>
-public class df356j18:ValleRa.liqp5wia {
+public class df356j18:ValleRa.AircraftSpec {
 public df356j18() {
 w9o5ef07 = true;
-w644g5m0 = "F-16A";
-wnm1rm5c = "F-16A Fighting Falcon";
-t88om52o = ValleRa.Nations.NationEnum.USAF;
-pec09tgt = 1978;
-uw0oe8z6 = 1982;
+dbName = "F-16A";
+fullName = "F-16A Fighting Falcon";
+nation = ValleRa.Nations.NationEnum.USAF;
+dbEntryYear = 1978;
+exitYear = 1982;
 b14l5e81 = 3;
 g605l1zr = 12d;
 he5pui85 = 0.8;
@@ -24,20 +24,20 @@ cewt4ou1 = 3039d;
 d20sgjj3 = 0.73;
 iy42w682 = 21d;
 kz1s43f5 = 4d;
-hj4820gu = "loading80";
+loadingImage = "loading80";
 c54v95fv = 8.2;
-zata875b = "The F-16A is a light-weight, low-cost, air-superiority day fighter for the US Air Force.";
-u6gg61o8 = 6942.8;
-eis4v7kn = 3152.5;
-k476psbn = 56500.5;
-a7bc92r2 = 9613d;
-z9h739y0 = 63876.5;
-v0841a62 = 27.87;
-z7q8kjgf = 9.14;
-fe1c96fk = 3.45;
-bx3qi928 = 9d;
+description = "The F-16A is a light-weight, low-cost, air-superiority day fighter for the US Air Force.";
+emptyMass = 6942.8;
+fuelMass = 3152.5;
+inertiaPitch = 56500.5;
+inertiaRoll = 9613d;
+inertiaYaw = 63876.5;
+wingArea = 27.87;
+wingSpan = 9.14;
+meanChord = 3.45;
+maxG = 9d;
 vib415n6 = 401.5;
-hgm65956 = 2.023;
+maxMach = 2.023;
 bz3hv6ow = 0.98;
 x5rg5839 = 17617d;
 uti9697r = 17678.4;
@@ -85,8 +85,8 @@ double[] machFactors = new double[] {
 2.859,
 2.801};
 j9164xrl = true;
-ca0k58i7 = 106001.1;
-q47x15ar = 65255.4;
+wetThrust = 106001.1;
+dryThrust = 65255.4;
 // Same 609.6 m steps as the other altitude tables. This one has one entry fewer, so it reaches
 // zero at about 18.9 km.
 double[] altitudeFactors = new double[] {
@@ -147,7 +147,7 @@ double[] firstThrustFactors = new double[] {
 3.293,
 0d};
 // This afterburner curve drops at Mach 0.9 and 1.0 (1.176, 0.898) before rising again. After
-// scaling by q47x15ar this gives 0.898 × 65255.4 ≈ 58599 at Mach 1.0.
+// scaling by dryThrust this gives 0.898 × 65255.4 ≈ 58599 at Mach 1.0.
 double[] secondThrustFactors = new double[] {
 1d,
 0.974,
@@ -222,29 +222,29 @@ double[] secondTableValues = new double[] {
 0.423,
 0.414,
 0.405};
-nca458y5 = new string[] {
+loadoutWeapons = new string[] {
 "AIM-9L"};
-o420678x = new int[] {
+loadoutCounts = new int[] {
 4};
-i2trl4yd = new ValleRa.Math.Vector3D[] {
+stationPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(-4.83,-1.31,-0.08),
 new ValleRa.Math.Vector3D(4.83,-1.31,-0.08)};
-g5yjt8xa = new ValleRa.Math.Angles3D[] {
+stationAngles = new ValleRa.Math.Angles3D[] {
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-2.5,90d),
 new ValleRa.Math.Angles3D(0d,-2.5,-90d)};
-t1476ma0 = new string[] {
+gunNames = new string[] {
 "20MM_M61A1"};
-nouh0rv0 = new int[] {
+gunCounts = new int[] {
 1};
-t8v54ea1 = new ValleRa.Math.Vector3D[] {
+gunPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-0.74,2.87,0.17)};
-thm4500b = 515;
-j852qetk = "APG-66";
-oub5v74f = 49448.4;
+gunRounds = 515;
+radarName = "APG-66";
+radarRange = 49448.4;
 qn916v55 = 2;
 yu79l45l = 2;
 q02p6x0n = 50d;
@@ -264,21 +264,21 @@ sj6829k7 = new ValleRa.Math.TablePair(scaleTable,false);
 // about 0.1745.
 sj6829k7.MultiplyScale(Math.PI/180d);
 cez2326i = 2d;
-w3p02u07 = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
-r5urwj9y = new ValleRa.Math.Vector3D[] {
+wingtipPosition = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
+exhaustPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(0d,-6.1,0d)};
-s26cx4f4();
-am6xis38(machFactors);
+CreateTables();
+SetMachFactors(machFactors);
 dohq5x42.Set(firstTableStep,firstTableStart,firstTableValues,false);
 bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
-u44n9482.Set(609.6,0d,altitudeFactors,false);
-m67fu56b.Set(0.1,0d,firstThrustFactors,false);
-m67fu56b.MultiplyValues(ca0k58i7);
-r7y7k55s.Set(0.1,0d,secondThrustFactors,false);
-r7y7k55s.MultiplyValues(q47x15ar);
+thrustAltitudeTable.Set(609.6,0d,altitudeFactors,false);
+wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
+wetThrustMachTable.MultiplyValues(wetThrust);
+dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
+dryThrustMachTable.MultiplyValues(dryThrust);
 // Set to -1 here, while the F-15E sets it to 1.
 zs6kv04g = -1;
-z97v5tp2();
+FinishConstruction();
 }
 /// <summary>
 /// Same data as the parameterless constructor, with s6r6p6tp also set.
@@ -293,12 +293,12 @@ s6r6p6tp = enabled;
 public class k09kmr68:gkm9kyvw {
 public k09kmr68() {
 w9o5ef07 = false;
-w644g5m0 = "F-16AM_BAF";
-t88om52o = ValleRa.Nations.NationEnum.BELGIUM;
-pec09tgt = 1998;
-uw0oe8z6 = 2030;
+dbName = "F-16AM_BAF";
+nation = ValleRa.Nations.NationEnum.BELGIUM;
+dbEntryYear = 1998;
+exitYear = 2030;
 b14l5e81 = 1;
-zata875b = "The F-16AM is the Belgian F-16A modernized with Mid-Life Upgrade (MLU).";
+description = "The F-16AM is the Belgian F-16A modernized with Mid-Life Upgrade (MLU).";
 }
 /// <summary>
 /// Clears w9o5ef07 again after this(), which already sets it to false.
@@ -311,12 +311,12 @@ c29za9hj = variant;
 public class bm5i67yk:gkm9kyvw {
 public bm5i67yk() {
 w9o5ef07 = false;
-w644g5m0 = "F-16AM_RNLAF";
-t88om52o = ValleRa.Nations.NationEnum.NETHERLANDS;
-pec09tgt = 1998;
-uw0oe8z6 = 2030;
+dbName = "F-16AM_RNLAF";
+nation = ValleRa.Nations.NationEnum.NETHERLANDS;
+dbEntryYear = 1998;
+exitYear = 2030;
 b14l5e81 = 1;
-zata875b = "The F-16AM is the Netherlands F-16A modernized with Mid-Life Upgrade (MLU).";
+description = "The F-16AM is the Netherlands F-16A modernized with Mid-Life Upgrade (MLU).";
 }
 public bm5i67yk(int variant):this() {
 w9o5ef07 = false;

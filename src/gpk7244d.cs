@@ -1,16 +1,16 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class gpk7244d:liqp5wia
+public class gpk7244d:AircraftSpec
 {
 	public gpk7244d()
 	{
 		w9o5ef07=false;
-		w644g5m0="Mirage2000C_87";
-		wnm1rm5c="Mirage 2000C";
-		t88om52o=Nations.NationEnum.FRANCE;
-		pec09tgt=1987;
-		uw0oe8z6=2000;
+		dbName="Mirage2000C_87";
+		fullName="Mirage 2000C";
+		nation=Nations.NationEnum.FRANCE;
+		dbEntryYear=1987;
+		exitYear=2000;
 		b14l5e81=1;
 		q41brd93=true;
 		yl51ks39=true;
@@ -27,18 +27,18 @@ public class gpk7244d:liqp5wia
 		iy42w682=21.00;
 		kz1s43f5=4.0;
 		c54v95fv=8.487;
-		zata875b="The Mirage 2000C in 1987 is upgraded with better engine, avionics and weapons.";
-		u6gg61o8=7500.0;
-		eis4v7kn=3160.0;
-		k476psbn=55245.0;
-		a7bc92r2=7567.5;
-		z9h739y0=65437.5;
-		v0841a62=41.00;
-		z7q8kjgf=9.13;
-		fe1c96fk=5.47;
-		bx3qi928=9.00;
+		description="The Mirage 2000C in 1987 is upgraded with better engine, avionics and weapons.";
+		emptyMass=7500.0;
+		fuelMass=3160.0;
+		inertiaPitch=55245.0;
+		inertiaRoll=7567.5;
+		inertiaYaw=65437.5;
+		wingArea=41.00;
+		wingSpan=9.13;
+		meanChord=5.47;
+		maxG=9.00;
 		vib415n6=408.33;
-		hgm65956=2.35;
+		maxMach=2.35;
 		bz3hv6ow=0.98;
 		x5rg5839=18000.0;
 		uti9697r=16459.2;
@@ -69,8 +69,8 @@ public class gpk7244d:liqp5wia
 				1.888,1.832,1.780,1.732,1.686
 			};
 		j9164xrl=true;
-		ca0k58i7=95126.8;
-		q47x15ar=64331.3;
+		wetThrust=95126.8;
+		dryThrust=64331.3;
 		double[] e3=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
@@ -109,26 +109,26 @@ public class gpk7244d:liqp5wia
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298,0.285,0.285
 			};
-		nca458y5=new string[] {"R550-2","S530D"};
-		// The counts 2 and 2 must add up to the four i2trl4yd positions below.
-		o420678x=new int[] {2,2};                                    
-		i2trl4yd=new Vector3D[]
+		loadoutWeapons=new string[] {"R550-2","S530D"};
+		// The counts 2 and 2 must add up to the four stationPositions positions below.
+		loadoutCounts=new int[] {2,2};                                    
+		stationPositions=new Vector3D[]
 			{
 				new Vector3D(-3.356,-1.420,-1.058),
 				new Vector3D( 3.356,-1.420,-1.058),
 				new Vector3D(-2.356, 0.000,-1.080),
 				new Vector3D( 2.356, 0.000,-1.080)
 			};
-		t1476ma0=new string[] {"30MM_DEFA554"};
-		nouh0rv0=new int[] {2};
-		t8v54ea1=new Vector3D[]
+		gunNames=new string[] {"30MM_DEFA554"};
+		gunCounts=new int[] {2};
+		gunPositions=new Vector3D[]
 			{
 				new Vector3D(-0.345,2.740,-0.729),
 				new Vector3D( 0.345,2.740,-0.729)
 			};
-		thm4500b=250;		
-		j852qetk="RDI";
-		oub5v74f=55600.0;
+		gunRounds=250;		
+		radarName="RDI";
+		radarRange=55600.0;
 		qn916v55=2;
 		yu79l45l=2;
 		q02p6x0n=50.0;
@@ -143,23 +143,23 @@ public class gpk7244d:liqp5wia
 		// pi/180 scales the degree table to radians; its upper key is 30.42 - 2.0 = 28.42.
 		sj6829k7.MultiplyScale(0.017453292519943295);
 		cez2326i=2.00;
-		w3p02u07=new Vector3D(4.592,-3.746,-0.740);
-		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
+		wingtipPosition=new Vector3D(4.592,-3.746,-0.740);
+		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
 		// The table calls below read fields assigned above, so any value change must come before
 		// them.
-		s26cx4f4();
-		am6xis38(d);
+		CreateTables();
+		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
-		u44n9482.Set(609.6,0.0,e3,false);
-		m67fu56b.Set(0.1,0.0,e2,false);
+		thrustAltitudeTable.Set(609.6,0.0,e3,false);
+		wetThrustMachTable.Set(0.1,0.0,e2,false);
 		// Scaling after Set turns the relative e2 factors into absolute values: 1.000 becomes
 		// 95126.8, and 4.772 becomes about 453945.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(0.1,0.0,e1,false);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(0.1,0.0,e1,false);
 		// 1.000 becomes 64331.3 here, and the peak 1.889 becomes about 121522.
-		r7y7k55s.MultiplyValues(q47x15ar);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Kept last so that it sees the fully scaled tables.
-		z97v5tp2();
+		FinishConstruction();
 	}
 
 	/// <summary>

@@ -2,14 +2,14 @@
 /// The 1980 F-4F has its own full set of tables instead of inheriting from a3cr199e. A change made
 /// to one of these classes is not picked up by the other.
 /// </summary>
-public class xyt9303q : ValleRa.liqp5wia {
+public class xyt9303q : ValleRa.AircraftSpec {
     public xyt9303q() {
         w9o5ef07 = true;
-        w644g5m0 = "F-4F_80";
-        wnm1rm5c = "F-4F Phantom II";
-        t88om52o = ValleRa.Nations.NationEnum.WGERMANY;
-        pec09tgt = 1980;
-        uw0oe8z6 = 1985;
+        dbName = "F-4F_80";
+        fullName = "F-4F Phantom II";
+        nation = ValleRa.Nations.NationEnum.WGERMANY;
+        dbEntryYear = 1980;
+        exitYear = 1985;
         b14l5e81 = 1;
         q41brd93 = true;
         yl51ks39 = true;
@@ -27,19 +27,19 @@ public class xyt9303q : ValleRa.liqp5wia {
         kz1s43f5 = 4.5;
         // This sign differs from a3cr199e, where the same field is -9.37.
         c54v95fv = 10.03;
-        hj4820gu = "loading60";
-        zata875b = "The F-4F in 1980 is upgraded with decoy dispensers.";
-        u6gg61o8 = 12410d;
-        eis4v7kn = 5221.8;
-        k476psbn = 116440.5;
-        a7bc92r2 = 23826d;
-        z9h739y0 = 133092.3;
-        v0841a62 = 49.24;
-        z7q8kjgf = 11.79;
-        fe1c96fk = 4.89;
-        bx3qi928 = 8.5;
+        loadingImage = "loading60";
+        description = "The F-4F in 1980 is upgraded with decoy dispensers.";
+        emptyMass = 12410d;
+        fuelMass = 5221.8;
+        inertiaPitch = 116440.5;
+        inertiaRoll = 23826d;
+        inertiaYaw = 133092.3;
+        wingArea = 49.24;
+        wingSpan = 11.79;
+        meanChord = 4.89;
+        maxG = 8.5;
         vib415n6 = 377.57;
-        hgm65956 = 2.055;
+        maxMach = 2.055;
         bz3hv6ow = 0.98;
         x5rg5839 = 17678.4;
         uti9697r = 16459.2;
@@ -89,8 +89,8 @@ public class xyt9303q : ValleRa.liqp5wia {
             1.436
         };
         j9164xrl = true;
-        ca0k58i7 = 159246.4;
-        q47x15ar = 105600.8;
+        wetThrust = 159246.4;
+        dryThrust = 105600.8;
         double[] velocityFactors = new double[]
         {
             1.0,
@@ -233,45 +233,45 @@ public class xyt9303q : ValleRa.liqp5wia {
             0.221,
             0.215
         };
-        // A single type with count 4, which must stay aligned with o420678x.
-        nca458y5 = new string[]
+        // A single type with count 4, which must stay aligned with loadoutCounts.
+        loadoutWeapons = new string[]
         {
             "AIM-9L"
         };
-        o420678x = new int[]
+        loadoutCounts = new int[]
         {
             4
         };
-        // Four positions, mirrored in x and matched by index to g5yjt8xa.
-        i2trl4yd = new ValleRa.Math.Vector3D[4];
-        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
-        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
-        g5yjt8xa = new ValleRa.Math.Angles3D[4];
-        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+        // Four positions, mirrored in x and matched by index to stationAngles.
+        stationPositions = new ValleRa.Math.Vector3D[4];
+        stationPositions[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
+        stationPositions[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
+        stationPositions[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
+        stationPositions[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
+        stationAngles = new ValleRa.Math.Angles3D[4];
+        stationAngles[0] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[1] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[2] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[3] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        t1476ma0 = new string[]
+        gunNames = new string[]
         {
             "20MM_M61A1"
         };
-        nouh0rv0 = new int[]
+        gunCounts = new int[]
         {
             1
         };
-        thm4500b = 639;
-        t8v54ea1 = new ValleRa.Math.Vector3D[1];
-        t8v54ea1[0] = new ValleRa.Math.Vector3D(0.0,
+        gunRounds = 639;
+        gunPositions = new ValleRa.Math.Vector3D[1];
+        gunPositions[0] = new ValleRa.Math.Vector3D(0.0,
                                                  8.5,
                                                  -1.15);
-        j852qetk = "APQ-120";
-        oub5v74f = 48152d;
+        radarName = "APQ-120";
+        radarRange = 48152d;
         qn916v55 = 2;
         yu79l45l = 2;
         // This block of settings is absent from a3cr199e. The qf3b757h and dc1rb396 vectors are
@@ -296,97 +296,97 @@ public class xyt9303q : ValleRa.liqp5wia {
         sj6829k7 = new ValleRa.Math.TablePair(angleTable, false);
         sj6829k7.MultiplyScale(0.017453292519943295);// Convert degree to radians.
         cez2326i = 2d;
-        w3p02u07 = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
-        r5urwj9y = new ValleRa.Math.Vector3D[2];
-        r5urwj9y[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
-        r5urwj9y[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
-        // The call order matches a3cr199e: setup, then the tables, then scaling, then z97v5tp2.
-        s26cx4f4();
-        am6xis38(baseFactors);
+        wingtipPosition = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
+        exhaustPositions = new ValleRa.Math.Vector3D[2];
+        exhaustPositions[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
+        exhaustPositions[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
+        // The call order matches a3cr199e: setup, then the tables, then scaling, then FinishConstruction.
+        CreateTables();
+        SetMachFactors(baseFactors);
         dohq5x42.Set(flapLiftStep, flapLiftStart, flapLiftFactors,
                      false);
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
         // 32 velocity entries at 609.6 spacing, from 0 to 18897.6.
-        u44n9482.Set(609.6d, 0.0,
+        thrustAltitudeTable.Set(609.6d, 0.0,
                      velocityFactors, false);
-        m67fu56b.Set(0.1, 0.0,
+        wetThrustMachTable.Set(0.1, 0.0,
                      slatFactors, false);
         // Slat entry 0 becomes 159246.4 after this scaling.
-        m67fu56b.MultiplyValues(ca0k58i7);
-        r7y7k55s.Set(0.1, 0.0,
+        wetThrustMachTable.MultiplyValues(wetThrust);
+        dryThrustMachTable.Set(0.1, 0.0,
                      speedBrakeFactors, false);
         // Speed brake entry 0 becomes 105600.8 after this scaling.
-        r7y7k55s.MultiplyValues(q47x15ar);
-        z97v5tp2();
+        dryThrustMachTable.MultiplyValues(dryThrust);
+        FinishConstruction();
     }
 }
 
 /// <summary>
 /// The base constructor runs first and has already built every table. This class replaces only the
-/// fields below and then calls l48z7j1a.
+/// fields below and then calls BuildDefaultLoadout.
 /// </summary>
 public class r5x3bi4t : xyt9303q {
     public r5x3bi4t() {
         w9o5ef07 = false;
-        w644g5m0 = "F-4F_ICE";
-        wnm1rm5c = "F-4F ICE Phantom II";
-        t88om52o = ValleRa.Nations.NationEnum.GERMANY_NEW;
-        pec09tgt = 1992;
-        uw0oe8z6 = 2013;
-        zata875b = "The F-4F ICE (Improved Combat Efficiency) is a modernized version of the German F-4F.";
-        // Two types now, so o420678x below must also have two counts. Its order matches: 4 then 3.
-        nca458y5 = new string[]
+        dbName = "F-4F_ICE";
+        fullName = "F-4F ICE Phantom II";
+        nation = ValleRa.Nations.NationEnum.GERMANY_NEW;
+        dbEntryYear = 1992;
+        exitYear = 2013;
+        description = "The F-4F ICE (Improved Combat Efficiency) is a modernized version of the German F-4F.";
+        // Two types now, so loadoutCounts below must also have two counts. Its order matches: 4 then 3.
+        loadoutWeapons = new string[]
         {
             "AIM-9L",
             "AIM-120A"
         };
-        o420678x = new int[]
+        loadoutCounts = new int[]
         {
             4,
             3
         };
         // The arrays grow to seven entries. Indexes 0 to 3 repeat the base positions, and 4 to 6
-        // are new. g5yjt8xa must also have 7 entries.
-        i2trl4yd = new ValleRa.Math.Vector3D[7];
-        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
-        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
-        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
+        // are new. stationAngles must also have 7 entries.
+        stationPositions = new ValleRa.Math.Vector3D[7];
+        stationPositions[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.12);
+        stationPositions[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
+        stationPositions[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
+        stationPositions[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
         // Only the +x position at 3.37 is present here. u7q71999 also has its -x mirror.
-        i2trl4yd[4] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.9289999999999999);
-        i2trl4yd[5] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.959);
-        i2trl4yd[6] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.959);
-        g5yjt8xa = new ValleRa.Math.Angles3D[7];
-        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+        stationPositions[4] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.9289999999999999);
+        stationPositions[5] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.959);
+        stationPositions[6] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.959);
+        stationAngles = new ValleRa.Math.Angles3D[7];
+        stationAngles[0] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[1] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[2] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[3] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
         // The new positions use different angle components from the first four.
-        g5yjt8xa[4] = new ValleRa.Math.Angles3D(-2d, 0d,
+        stationAngles[4] = new ValleRa.Math.Angles3D(-2d, 0d,
                                                  43d);
-        g5yjt8xa[5] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[5] = new ValleRa.Math.Angles3D(0.0,
                                                  2d,
                                                  50d);
 
-        g5yjt8xa[6] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[6] = new ValleRa.Math.Angles3D(0.0,
                                                  2d,
                                                  40d);
 
-        j852qetk = "APG-65";
-        oub5v74f = 64820d;
+        radarName = "APG-65";
+        radarRange = 64820d;
         qn916v55 = 2;
         yu79l45l = 2;
         q02p6x0n = 50d;
         l27mlo9y = true;
         h7w8kc5l = 285.76;
         // This runs after the fields above have been replaced, so it sees the updated arrays. The
-        // constructor does not call z97v5tp2 again.
-        l48z7j1a();
+        // constructor does not call FinishConstruction again.
+        BuildDefaultLoadout();
     }
 
     /// <summary>

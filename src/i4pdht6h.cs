@@ -3,14 +3,14 @@ using System;
 /// F-16A with MSIP. It differs from df356j18 in weights, aero coefficients, tables, six AIM-9M
 /// stations and q02p6x0n = 60.
 /// </summary>
-public class i4pdht6h:ValleRa.liqp5wia {
+public class i4pdht6h:ValleRa.AircraftSpec {
 public i4pdht6h() {
 w9o5ef07 = true;
-w644g5m0 = "F-16A_82";
-wnm1rm5c = "F-16A Fighting Falcon";
-t88om52o = ValleRa.Nations.NationEnum.USAF;
-pec09tgt = 1982;
-uw0oe8z6 = 1993;
+dbName = "F-16A_82";
+fullName = "F-16A Fighting Falcon";
+nation = ValleRa.Nations.NationEnum.USAF;
+dbEntryYear = 1982;
+exitYear = 1993;
 b14l5e81 = 4;
 q41brd93 = true;
 yl51ks39 = true;
@@ -28,19 +28,19 @@ d20sgjj3 = 0.73;
 iy42w682 = 21d;
 kz1s43f5 = 4d;
 c54v95fv = 8.2;
-hj4820gu = "loading80";
-zata875b = "The F-16A in 1982 is upgraded with Multinational Staged Improvement Program (MSIP).";
-u6gg61o8 = 7239.9;
-eis4v7kn = 3152.5;
-k476psbn = 58918.3;
-a7bc92r2 = 10024.4;
-z9h739y0 = 66610d;
-v0841a62 = 27.87;
-z7q8kjgf = 9.14;
-fe1c96fk = 3.45;
-bx3qi928 = 9d;
+loadingImage = "loading80";
+description = "The F-16A in 1982 is upgraded with Multinational Staged Improvement Program (MSIP).";
+emptyMass = 7239.9;
+fuelMass = 3152.5;
+inertiaPitch = 58918.3;
+inertiaRoll = 10024.4;
+inertiaYaw = 66610d;
+wingArea = 27.87;
+wingSpan = 9.14;
+meanChord = 3.45;
+maxG = 9d;
 vib415n6 = 401.5;
-hgm65956 = 2.023;
+maxMach = 2.023;
 bz3hv6ow = 0.98;
 x5rg5839 = 17617d;
 uti9697r = 17678.4;
@@ -87,8 +87,8 @@ double[] machFactors = new double[] {
 2.878,
 2.82};
 j9164xrl = true;
-ca0k58i7 = 106001.1;
-q47x15ar = 65255.4;
+wetThrust = 106001.1;
+dryThrust = 65255.4;
 double[] altitudeFactors = new double[] {
 1d,
 0.94,
@@ -220,35 +220,35 @@ double[] secondTableValues = new double[] {
 0.44,
 0.431,
 0.423};
-nca458y5 = new string[] {
+loadoutWeapons = new string[] {
 "AIM-9M"};
-o420678x = new int[] {
+loadoutCounts = new int[] {
 6};
-// Six stations for an o420678x count of 6. Rows 2 and 3 add an inner pair between the original
+// Six stations for an loadoutCounts count of 6. Rows 2 and 3 add an inner pair between the original
 // entries.
-i2trl4yd = new ValleRa.Math.Vector3D[] {
+stationPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(-3.03,-0.72,-0.5),
 new ValleRa.Math.Vector3D(3.03,-0.72,-0.5),
 new ValleRa.Math.Vector3D(-4.83,-1.31,-0.08),
 new ValleRa.Math.Vector3D(4.83,-1.31,-0.08)};
-g5yjt8xa = new ValleRa.Math.Angles3D[] {
+stationAngles = new ValleRa.Math.Angles3D[] {
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-2.5,90d),
 new ValleRa.Math.Angles3D(0d,-2.5,-90d)};
-t1476ma0 = new string[] {
+gunNames = new string[] {
 "20MM_M61A1"};
-nouh0rv0 = new int[] {
+gunCounts = new int[] {
 1};
-t8v54ea1 = new ValleRa.Math.Vector3D[] {
+gunPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-0.74,2.87,0.17)};
-thm4500b = 515;
-j852qetk = "APG-66";
-oub5v74f = 49448.4;
+gunRounds = 515;
+radarName = "APG-66";
+radarRange = 49448.4;
 qn916v55 = 2;
 yu79l45l = 2;
 q02p6x0n = 60d;
@@ -264,20 +264,20 @@ double[,] scaleTable = new double[,] {
 sj6829k7 = new ValleRa.Math.TablePair(scaleTable,false);
 sj6829k7.MultiplyScale(Math.PI/180d);
 cez2326i = 2d;
-w3p02u07 = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
-r5urwj9y = new ValleRa.Math.Vector3D[] {
+wingtipPosition = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
+exhaustPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(0d,-6.1,0d)};
-s26cx4f4();
-am6xis38(machFactors);
+CreateTables();
+SetMachFactors(machFactors);
 dohq5x42.Set(firstTableStep,firstTableStart,firstTableValues,false);
 bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
-u44n9482.Set(609.6,0d,altitudeFactors,false);
-m67fu56b.Set(0.1,0d,firstThrustFactors,false);
-m67fu56b.MultiplyValues(ca0k58i7);
-r7y7k55s.Set(0.1,0d,secondThrustFactors,false);
-r7y7k55s.MultiplyValues(q47x15ar);
+thrustAltitudeTable.Set(609.6,0d,altitudeFactors,false);
+wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
+wetThrustMachTable.MultiplyValues(wetThrust);
+dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
+dryThrustMachTable.MultiplyValues(dryThrust);
 zs6kv04g = -1;
-z97v5tp2();
+FinishConstruction();
 }
 public i4pdht6h(bool enabled):this() {
 s6r6p6tp = enabled;

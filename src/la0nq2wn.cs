@@ -1,16 +1,16 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class la0nq2wn:liqp5wia
+public class la0nq2wn:AircraftSpec
 {
 	public la0nq2wn()
 	{
 		w9o5ef07=true;
-		w644g5m0="Mirage3CJ";
-		wnm1rm5c="Mirage IIICJ Shahak";
-		t88om52o=Nations.NationEnum.ISRAEL;
-		pec09tgt=1962;
-		uw0oe8z6=1979;
+		dbName="Mirage3CJ";
+		fullName="Mirage IIICJ Shahak";
+		nation=Nations.NationEnum.ISRAEL;
+		dbEntryYear=1962;
+		exitYear=1979;
 		b14l5e81=3;
 		u08123kp=120;
 		cewt4ou1=2002;
@@ -18,20 +18,20 @@ public class la0nq2wn:liqp5wia
 		vcechw35=true;
 		iy42w682=21.00;
 		kz1s43f5=4.0;
-		hj4820gu="loading_mirage3c";
+		loadingImage="loading_mirage3c";
 		c54v95fv=8.06;
-		zata875b="The Mirage IIICJ Shahak (Skyblazer) is the first Mach 2 fighter exported to Israel.";
-		u6gg61o8=5915.0;
-		eis4v7kn=2095.2;
-		k476psbn=42517.0;
-		a7bc92r2=5518.1;
-		z9h739y0=49424.6;
-		v0841a62=34.84;
-		z7q8kjgf=8.22;
-		fe1c96fk=5.46;
-		bx3qi928=6.70;
+		description="The Mirage IIICJ Shahak (Skyblazer) is the first Mach 2 fighter exported to Israel.";
+		emptyMass=5915.0;
+		fuelMass=2095.2;
+		inertiaPitch=42517.0;
+		inertiaRoll=5518.1;
+		inertiaYaw=49424.6;
+		wingArea=34.84;
+		wingSpan=8.22;
+		meanChord=5.46;
+		maxG=6.70;
 		vib415n6=386.06;
-		hgm65956=2.161;
+		maxMach=2.161;
 		bz3hv6ow=0.98;
 		x5rg5839=17700.0;
 		ec747z2c=0.0;
@@ -61,8 +61,8 @@ public class la0nq2wn:liqp5wia
 			};
 		j9164xrl=true;
 		// Same factors as the IIIC but a smaller scale: 4.335 × 58716.5 is about 254536.
-		ca0k58i7=58716.5;
-		q47x15ar=41635.4;
+		wetThrust=58716.5;
+		dryThrust=41635.4;
 		// The e3 table ends one step earlier than the IIIC's, at 0.105 before the closing 0.000.
 		double[] e3=new double[]
 			{
@@ -102,45 +102,45 @@ public class la0nq2wn:liqp5wia
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298
 			};
-		nca458y5=new string[] {"AIM-9B","R530"};
+		loadoutWeapons=new string[] {"AIM-9B","R530"};
 		// 2 + 1 must match the three positions and three angles below, entry for entry.
-		o420678x=new int[] {2,1};
-		i2trl4yd=new Vector3D[]
+		loadoutCounts=new int[] {2,1};
+		stationPositions=new Vector3D[]
 			{
 				new Vector3D(-3.070,-2.280,-0.890),
 				new Vector3D( 3.070,-2.280,-0.890),
 				new Vector3D( 0.000,-0.970,-1.100)
 			};
-		g5yjt8xa=new Angles3D[]
+		stationAngles=new Angles3D[]
 			{
 				new Angles3D(0.00,-3.00,0.00),
 				new Angles3D(0.00,-3.00,0.00),
 				new Angles3D(0.00,-3.00,0.00)
 			};
-		t1476ma0=new string[] {"30MM_DEFA552"};
-		nouh0rv0=new int[] {2};
-		t8v54ea1=new Vector3D[]
+		gunNames=new string[] {"30MM_DEFA552"};
+		gunCounts=new int[] {2};
+		gunPositions=new Vector3D[]
 			{
 				new Vector3D(-0.660,2.350,-0.510),
 				new Vector3D( 0.660,2.350,-0.510)
 			};
-		thm4500b=250;		
-		oub5v74f=22200.0;
-		w3p02u07=new Vector3D(4.035,-3.557,-0.484);
-		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
-		s26cx4f4();
+		gunRounds=250;		
+		radarRange=22200.0;
+		wingtipPosition=new Vector3D(4.035,-3.557,-0.484);
+		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
+		CreateTables();
 		// The tables below read the values set above, so field changes must come before this
 		// point.
-		am6xis38(d);
+		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
-		u44n9482.Set(609.6,0.0,e3,false);
-		m67fu56b.Set(0.1,0.0,e2,false);
+		thrustAltitudeTable.Set(609.6,0.0,e3,false);
+		wetThrustMachTable.Set(0.1,0.0,e2,false);
 		// Set runs first; 1.000 then scales to 58716.5.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(0.1,0.0,e1,false);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(0.1,0.0,e1,false);
 		// 1.000 becomes 41635.4.
-		r7y7k55s.MultiplyValues(q47x15ar);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Runs after all tables are set and scaled.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

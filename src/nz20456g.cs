@@ -1,16 +1,16 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class nz20456g:liqp5wia
+public class nz20456g:AircraftSpec
 {
 	public nz20456g()
 	{
 		w9o5ef07=false;
-		w644g5m0="Mirage2000C";
-		wnm1rm5c="Mirage 2000C";
-		t88om52o=Nations.NationEnum.FRANCE;
-		pec09tgt=1984;
-		uw0oe8z6=1990;
+		dbName="Mirage2000C";
+		fullName="Mirage 2000C";
+		nation=Nations.NationEnum.FRANCE;
+		dbEntryYear=1984;
+		exitYear=1990;
 		b14l5e81=1;
 		g605l1zr=12.0;
 		he5pui85=0.90;
@@ -24,20 +24,20 @@ public class nz20456g:liqp5wia
 		d20sgjj3=1.01;
 		iy42w682=21.00;
 		kz1s43f5=4.0;
-		hj4820gu="loading80";
+		loadingImage="loading80";
 		c54v95fv=8.487;
-		zata875b="The Mirage 2000C is the interceptor version of the delta-winged Mirage 2000.";
-		u6gg61o8=7500.0;
-		eis4v7kn=3160.0;
-		k476psbn=55245.0;
-		a7bc92r2=7567.5;
-		z9h739y0=65437.5;
-		v0841a62=41.00;
-		z7q8kjgf=9.13;
-		fe1c96fk=5.47;
-		bx3qi928=9.00;
+		description="The Mirage 2000C is the interceptor version of the delta-winged Mirage 2000.";
+		emptyMass=7500.0;
+		fuelMass=3160.0;
+		inertiaPitch=55245.0;
+		inertiaRoll=7567.5;
+		inertiaYaw=65437.5;
+		wingArea=41.00;
+		wingSpan=9.13;
+		meanChord=5.47;
+		maxG=9.00;
 		vib415n6=408.33;
-		hgm65956=2.35;
+		maxMach=2.35;
 		bz3hv6ow=0.98;
 		x5rg5839=17060.0;
 		uti9697r=15849.6;
@@ -68,8 +68,8 @@ public class nz20456g:liqp5wia
 				1.888,1.832,1.780,1.732,1.686
 			};
 		j9164xrl=true;
-		ca0k58i7=86295.5;
-		q47x15ar=54401.8;
+		wetThrust=86295.5;
+		dryThrust=54401.8;
 		double[] e3=new double[]
 			{
 				1.000,0.940,0.883,0.829,0.777,
@@ -108,28 +108,28 @@ public class nz20456g:liqp5wia
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298,0.285,0.285
 			};
-		nca458y5=new string[] {"R550","S530F"};
-		// Per-type counts follow nca458y5 name by name, and their sum of 4 must equal the number
-		// of i2trl4yd positions.
-		o420678x=new int[] {2,2};                                    
-		i2trl4yd=new Vector3D[]
+		loadoutWeapons=new string[] {"R550","S530F"};
+		// Per-type counts follow loadoutWeapons name by name, and their sum of 4 must equal the number
+		// of stationPositions positions.
+		loadoutCounts=new int[] {2,2};                                    
+		stationPositions=new Vector3D[]
 			{
 				new Vector3D(-3.356,-1.420,-1.058),
 				new Vector3D( 3.356,-1.420,-1.058),
 				new Vector3D(-2.356, 0.000,-1.080),
 				new Vector3D( 2.356, 0.000,-1.080)
 			};
-		t1476ma0=new string[] {"30MM_DEFA554"};
-		// Two rounds per type for the single gun name; t8v54ea1 holds two positions.
-		nouh0rv0=new int[] {2};
-		t8v54ea1=new Vector3D[]
+		gunNames=new string[] {"30MM_DEFA554"};
+		// Two rounds per type for the single gun name; gunPositions holds two positions.
+		gunCounts=new int[] {2};
+		gunPositions=new Vector3D[]
 			{
 				new Vector3D(-0.345,2.740,-0.729),
 				new Vector3D( 0.345,2.740,-0.729)
 			};
-		thm4500b=250;		
-		j852qetk="RDM";
-		oub5v74f=47700.0;
+		gunRounds=250;		
+		radarName="RDM";
+		radarRange=47700.0;
 		qn916v55=1;
 		yu79l45l=2;
 		q02p6x0n=40.0;
@@ -147,22 +147,22 @@ public class nz20456g:liqp5wia
 		// becomes about 0.496.
 		sj6829k7.MultiplyScale(0.017453292519943295);
 		cez2326i=2.00;
-		w3p02u07=new Vector3D(4.592,-3.746,-0.740);
-		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
-		s26cx4f4();
+		wingtipPosition=new Vector3D(4.592,-3.746,-0.740);
+		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
+		CreateTables();
 		// d must already be filled when it is passed here.
-		am6xis38(d);
+		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
-		u44n9482.Set(609.6,0.0,e3,false);
-		m67fu56b.Set(0.1,0.0,e2,false);
+		thrustAltitudeTable.Set(609.6,0.0,e3,false);
+		wetThrustMachTable.Set(0.1,0.0,e2,false);
 		// e2 holds relative factors. This must run after Set, so that 1.000 becomes 86295.5 and
 		// the peak 3.545 becomes about 305917.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(0.1,0.0,e1,false);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(0.1,0.0,e1,false);
 		// Scaled the same way, so 1.000 becomes 54401.8.
-		r7y7k55s.MultiplyValues(q47x15ar);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Runs last, after every table it may read has been set and scaled.
-		z97v5tp2();
+		FinishConstruction();
 	}
 
 	/// <summary>

@@ -1,26 +1,26 @@
 /// <summary>
-/// The parent constructor already built all tables. Only the fields below change before l48z7j1a
+/// The parent constructor already built all tables. Only the fields below change before BuildDefaultLoadout
 /// runs.
 /// </summary>
 public class g1y803ch : u7q71999 {
     public g1y803ch() {
-        w644g5m0 = "F-4J_72";
-        pec09tgt = 1972;
-        uw0oe8z6 = 1975;
+        dbName = "F-4J_72";
+        dbEntryYear = 1972;
+        exitYear = 1975;
         q41brd93 = true;
         yl51ks39 = true;
         r976kzbt = "F-4J";
         he5pui85 = 1.2;
         // Set explicitly to empty, replacing the parent's text.
-        zata875b = string.Empty;
-        nca458y5 = new string[]
+        description = string.Empty;
+        loadoutWeapons = new string[]
         {
             "AIM-9H",
             "AIM-7E-2"
         };
         rp7eu7b4 = 0;
         zs6kv04g = 1;
-        l48z7j1a();
+        BuildDefaultLoadout();
     }
 }
 
@@ -30,9 +30,9 @@ public class g1y803ch : u7q71999 {
 public class vw3w55w8 : g1y803ch { 
     public vw3w55w8() {
         w9o5ef07 = true;
-        w644g5m0 = "F-4J_74";
-        pec09tgt = 1974;
-        uw0oe8z6 = 1976;
+        dbName = "F-4J_74";
+        dbEntryYear = 1974;
+        exitYear = 1976;
         b14l5e81 = 3;
         q41brd93 = true;
         yl51ks39 = true;
@@ -41,8 +41,8 @@ public class vw3w55w8 : g1y803ch {
         // Clears the "F-4J" value that g1y803ch set.
         r976kzbt = string.Empty;
 
-        zata875b = "The F-4J in 1974 is upgraded with improved ECM gear.";
-        nca458y5 = new string[]
+        description = "The F-4J in 1974 is upgraded with improved ECM gear.";
+        loadoutWeapons = new string[]
         {
             "AIM-9H",
             "AIM-7E-2"
@@ -55,6 +55,6 @@ public class vw3w55w8 : g1y803ch {
         w60y2h0w = true;
         // Resets the value of 1 set by g1y803ch.
         zs6kv04g = 0;
-        l48z7j1a();
+        BuildDefaultLoadout();
     }
 }

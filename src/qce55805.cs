@@ -5,7 +5,7 @@ using ValleRa.Math;
 /// Defines the MiG-17F. It shares the MiG-17's aerodynamics and guns but adds a wet thrust table
 /// and radar.
 /// </summary>
-public class qce55805 : ValleRa.liqp5wia
+public class qce55805 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// Here the dry table is set before the wet one, unlike the Lightning types. The two are
@@ -14,11 +14,11 @@ public class qce55805 : ValleRa.liqp5wia
 	public qce55805()
 	{
 		this.w9o5ef07 = true;
-		this.w644g5m0 = "MiG-17F";
-		this.wnm1rm5c = "MiG-17F 'Fresco-C'";
-		this.t88om52o = ValleRa.Nations.NationEnum.SOVIET;
-		this.pec09tgt = 1953;
-		this.uw0oe8z6 = 1970;
+		this.dbName = "MiG-17F";
+		this.fullName = "MiG-17F 'Fresco-C'";
+		this.nation = ValleRa.Nations.NationEnum.SOVIET;
+		this.dbEntryYear = 1953;
+		this.exitYear = 1970;
 		this.b14l5e81 = 4;
 		this.he5pui85 = 1.1;
 		this.g90g0f75 = 0.8;
@@ -31,18 +31,18 @@ public class qce55805 : ValleRa.liqp5wia
 		this.iy42w682 = 18.5;
 		this.kz1s43f5 = 4.0;
 		this.c54v95fv = -6.27;
-		this.zata875b = "The MiG-17F is an improved version of the MiG-17 with afterburning engine.";
-		this.u6gg61o8 = 3919.0;
-		this.eis4v7kn = 1173.0;
-		this.k476psbn = 9950.3;
-		this.a7bc92r2 = 6427.2;
-		this.z9h739y0 = 13908.5;
-		this.v0841a62 = 22.6;
-		this.z7q8kjgf = 9.6;
-		this.fe1c96fk = 2.36;
-		this.bx3qi928 = 8.0;
+		this.description = "The MiG-17F is an improved version of the MiG-17 with afterburning engine.";
+		this.emptyMass = 3919.0;
+		this.fuelMass = 1173.0;
+		this.inertiaPitch = 9950.3;
+		this.inertiaRoll = 6427.2;
+		this.inertiaYaw = 13908.5;
+		this.wingArea = 22.6;
+		this.wingSpan = 9.6;
+		this.meanChord = 2.36;
+		this.maxG = 8.0;
 		this.vib415n6 = 294.44;
-		this.hgm65956 = 0.98;
+		this.maxMach = 0.98;
 		this.bz3hv6ow = 0.955;
 		this.x5rg5839 = 16470.0;
 		this.uti9697r = 14700.0;
@@ -79,10 +79,10 @@ public class qce55805 : ValleRa.liqp5wia
 			1.011,
 			2.588
 		};
-		// Set to true because this type assigns ca0k58i7 and builds m67fu56b below.
+		// Set to true because this type assigns wetThrust and builds wetThrustMachTable below.
 		this.j9164xrl = true;
-		this.ca0k58i7 = 33146.5;
-		this.q47x15ar = 25497.3;
+		this.wetThrust = 33146.5;
+		this.dryThrust = 25497.3;
 		// Has 31 entries at steps of 609.6, so the final 0.0 entry falls at 18288.0.
 		double[] altitudeFactors = new double[]
 		{
@@ -194,18 +194,18 @@ public class qce55805 : ValleRa.liqp5wia
 			0.475,
 			0.4
 		};
-		this.t1476ma0 = new string[]
+		this.gunNames = new string[]
 		{
 			"37MM_N37D",
 			"23MM_NR23"
 		};
-		this.nouh0rv0 = new int[]
+		this.gunCounts = new int[]
 		{
 			1,
 			2
 		};
 		this.j9ecd25u = false;
-		this.t8v54ea1 = new Vector3D[]
+		this.gunPositions = new Vector3D[]
 		{
 			new Vector3D(0.36, 4.41, -0.6),
 			new Vector3D(-0.34, 4.53, -0.52),
@@ -217,28 +217,28 @@ public class qce55805 : ValleRa.liqp5wia
 			80,
 			80
 		};
-		this.j852qetk = "SRD-1";
+		this.radarName = "SRD-1";
 		this.tgw8k0vg = true;
 		this.yu79l45l = 1;
-		this.w3p02u07 = new Vector3D(4.799, -2.224, -0.275);
-		this.r5urwj9y = new Vector3D[]
+		this.wingtipPosition = new Vector3D(4.799, -2.224, -0.275);
+		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -3.94, -0.17)
 		};
 		this.kj78n291 = true;
-		base.s26cx4f4();
-		base.am6xis38(machFactors);
+		base.CreateTables();
+		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
-		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
-		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
-		this.r7y7k55s.MultiplyValues(this.q47x15ar);
-		this.m67fu56b.Set(0.1, 0.0, wetThrustFactors, false);
+		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
+		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
+		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
+		this.wetThrustMachTable.Set(0.1, 0.0, wetThrustFactors, false);
 		// For example, at index 10 the wet thrust is 1.024 × 33146.5, or about 33942.0.
-		this.m67fu56b.MultiplyValues(this.ca0k58i7);
+		this.wetThrustMachTable.MultiplyValues(this.wetThrust);
 		this.v4vwk39n.Set(speedTableStep, speedTableStart, speedTableValues, false);
 		// This comes after the speed table is set, so every table is in place before it runs.
-		base.z97v5tp2();
+		base.FinishConstruction();
 	}
 
 	/// <summary>

@@ -5,19 +5,19 @@ using ValleRa.Math;
 /// Defines the MiG-17, which has a dry engine only. It builds no wet thrust table, and it adds an
 /// extra table indexed by speed.
 /// </summary>
-public class t5c3n17p : ValleRa.liqp5wia
+public class t5c3n17p : ValleRa.AircraftSpec
 {
 	/// <summary>
-	/// Unlike the afterburning types, this one calls no Set or MultiplyValues on m67fu56b.
+	/// Unlike the afterburning types, this one calls no Set or MultiplyValues on wetThrustMachTable.
 	/// </summary>
 	public t5c3n17p()
 	{
 		this.w9o5ef07 = true;
-		this.w644g5m0 = "MiG-17";
-		this.wnm1rm5c = "MiG-17 'Fresco-A'";
-		this.t88om52o = ValleRa.Nations.NationEnum.SOVIET;
-		this.pec09tgt = 1952;
-		this.uw0oe8z6 = 1959;
+		this.dbName = "MiG-17";
+		this.fullName = "MiG-17 'Fresco-A'";
+		this.nation = ValleRa.Nations.NationEnum.SOVIET;
+		this.dbEntryYear = 1952;
+		this.exitYear = 1959;
 		this.b14l5e81 = 4;
 		this.q41brd93 = true;
 		this.he5pui85 = 1.0;
@@ -31,18 +31,18 @@ public class t5c3n17p : ValleRa.liqp5wia
 		this.iy42w682 = 18.5;
 		this.kz1s43f5 = 4.0;
 		this.c54v95fv = -6.27;
-		this.zata875b = "The MiG-17 is a transonic fighter developed from the MiG-15.";
-		this.u6gg61o8 = 3798.0;
-		this.eis4v7kn = 1173.0;
-		this.k476psbn = 9643.1;
-		this.a7bc92r2 = 6228.7;
-		this.z9h739y0 = 13479.1;
-		this.v0841a62 = 22.6;
-		this.z7q8kjgf = 9.6;
-		this.fe1c96fk = 2.36;
-		this.bx3qi928 = 8.0;
+		this.description = "The MiG-17 is a transonic fighter developed from the MiG-15.";
+		this.emptyMass = 3798.0;
+		this.fuelMass = 1173.0;
+		this.inertiaPitch = 9643.1;
+		this.inertiaRoll = 6228.7;
+		this.inertiaYaw = 13479.1;
+		this.wingArea = 22.6;
+		this.wingSpan = 9.6;
+		this.meanChord = 2.36;
+		this.maxG = 8.0;
 		this.vib415n6 = 294.44;
-		this.hgm65956 = 0.955;
+		this.maxMach = 0.955;
 		this.bz3hv6ow = 0.955;
 		this.x5rg5839 = 14700.0;
 		this.ec747z2c = 0.0498;
@@ -79,9 +79,9 @@ public class t5c3n17p : ValleRa.liqp5wia
 			1.011,
 			2.588
 		};
-		// Set to false because no wet table or ca0k58i7 value is given for this type.
+		// Set to false because no wet table or wetThrust value is given for this type.
 		this.j9164xrl = false;
-		this.q47x15ar = 26478.0;
+		this.dryThrust = 26478.0;
 		double[] altitudeFactors = new double[]
 		{
 			1.0,
@@ -175,12 +175,12 @@ public class t5c3n17p : ValleRa.liqp5wia
 			0.475,
 			0.4
 		};
-		this.t1476ma0 = new string[]
+		this.gunNames = new string[]
 		{
 			"37MM_N37D",
 			"23MM_NR23"
 		};
-		this.nouh0rv0 = new int[]
+		this.gunCounts = new int[]
 		{
 			1,
 			2
@@ -188,13 +188,13 @@ public class t5c3n17p : ValleRa.liqp5wia
 		// The three gun positions are listed against two types with counts of 1 and 2, which
 		// together make the three entries.
 		this.j9ecd25u = false;
-		this.t8v54ea1 = new Vector3D[]
+		this.gunPositions = new Vector3D[]
 		{
 			new Vector3D(0.36, 4.41, -0.6),
 			new Vector3D(-0.34, 4.53, -0.52),
 			new Vector3D(-0.24, 4.22, -0.63)
 		};
-		// There is one entry per gun position, in the same order as t8v54ea1.
+		// There is one entry per gun position, in the same order as gunPositions.
 		this.sfv37f88 = new int[]
 		{
 			40,
@@ -202,21 +202,21 @@ public class t5c3n17p : ValleRa.liqp5wia
 			80
 		};
 		this.yu79l45l = 1;
-		this.w3p02u07 = new Vector3D(4.799, -2.224, -0.275);
-		this.r5urwj9y = new Vector3D[]
+		this.wingtipPosition = new Vector3D(4.799, -2.224, -0.275);
+		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -3.94, -0.17)
 		};
-		base.s26cx4f4();
-		base.am6xis38(machFactors);
+		base.CreateTables();
+		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
-		this.u44n9482.Set(609.6, 0.0, altitudeFactors, false);
-		this.r7y7k55s.Set(0.1, 0.0, dryThrustFactors, false);
+		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
+		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
 		// For example, at index 10 the dry thrust is 1.024 × 26478.0, or about 27113.5.
-		this.r7y7k55s.MultiplyValues(this.q47x15ar);
+		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 		this.v4vwk39n.Set(speedTableStep, speedTableStart, speedTableValues, false);
-		base.z97v5tp2();
+		base.FinishConstruction();
 	}
 
 	/// <summary>

@@ -1,14 +1,14 @@
 /// <summary>
 /// Unlike the F-4F classes, this one does not set the angle table sj6829k7 or cez2326i.
 /// </summary>
-public class u7q71999 : ValleRa.liqp5wia {
+public class u7q71999 : ValleRa.AircraftSpec {
     public u7q71999() {
         w9o5ef07 = true;
-        w644g5m0 = "F-4J";
-        wnm1rm5c = "F-4J Phantom II";
-        t88om52o = ValleRa.Nations.NationEnum.USN;
-        pec09tgt = 1966;
-        uw0oe8z6 = 1978;
+        dbName = "F-4J";
+        fullName = "F-4J Phantom II";
+        nation = ValleRa.Nations.NationEnum.USN;
+        dbEntryYear = 1966;
+        exitYear = 1978;
         b14l5e81 = 3;
         he5pui85 = 1.1;
         b6xk7y6t = 6.5;
@@ -25,18 +25,18 @@ public class u7q71999 : ValleRa.liqp5wia {
         iy42w682 = 23d;
         kz1s43f5 = 4.5;
         c54v95fv = -9.37;
-        zata875b = "The F-4J is the definitive production version of F-4 for the US Navy.";
-        u6gg61o8 = 13960.9;
-        eis4v7kn = 6163.1;
-        k476psbn = 130992.3;
-        a7bc92r2 = 26803.5;
-        z9h739y0 = 149725.1;
-        v0841a62 = 49.24;
-        z7q8kjgf = 11.79;
-        fe1c96fk = 4.89;
-        bx3qi928 = 8.5;
+        description = "The F-4J is the definitive production version of F-4 for the US Navy.";
+        emptyMass = 13960.9;
+        fuelMass = 6163.1;
+        inertiaPitch = 130992.3;
+        inertiaRoll = 26803.5;
+        inertiaYaw = 149725.1;
+        wingArea = 49.24;
+        wingSpan = 11.79;
+        meanChord = 4.89;
+        maxG = 8.5;
         vib415n6 = 391.18;
-        hgm65956 = 2.145;
+        maxMach = 2.145;
         bz3hv6ow = 0.98;
         x5rg5839 = 17617.4;
         uti9697r = 15849.6;
@@ -85,8 +85,8 @@ public class u7q71999 : ValleRa.liqp5wia {
             1.756
         };
         j9164xrl = true;
-        ca0k58i7 = 158881.6;
-        q47x15ar = 105600.8;
+        wetThrust = 158881.6;
+        dryThrust = 105600.8;
         double[] velocityFactors = new double[]
         {
             1.0,
@@ -150,7 +150,7 @@ public class u7q71999 : ValleRa.liqp5wia {
             4.335,
             0.0
         };
-        // 24 entries. Entry 22 (1.849) becomes about 195254.5 after scaling by q47x15ar.
+        // 24 entries. Entry 22 (1.849) becomes about 195254.5 after scaling by dryThrust.
         double[] speedBrakeFactors = new double[]
         {
             1.0,
@@ -236,52 +236,52 @@ public class u7q71999 : ValleRa.liqp5wia {
             0.215,
             0.208
         };
-        // Two types, with counts in o420678x in the same order.
-        nca458y5 = new string[]
+        // Two types, with counts in loadoutCounts in the same order.
+        loadoutWeapons = new string[]
         {
             "AIM-9G",
             "AIM-7E-2"
         };
-        o420678x = new int[]
+        loadoutCounts = new int[]
         {
             4,
             4
         };
-        // Eight positions in four mirrored pairs. g5yjt8xa must have eight matching angles.
-        i2trl4yd = new ValleRa.Math.Vector3D[8];
+        // Eight positions in four mirrored pairs. stationAngles must have eight matching angles.
+        stationPositions = new ValleRa.Math.Vector3D[8];
         // The z value here is -1.18, against -1.12 on the F-4F positions.
-        i2trl4yd[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.18);
-        i2trl4yd[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.18);
-        i2trl4yd[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.18);
-        i2trl4yd[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.18);
-        i2trl4yd[4] = new ValleRa.Math.Vector3D(-0.5, 3.37, -0.94);
-        i2trl4yd[5] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.94);
-        i2trl4yd[6] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.97);
-        i2trl4yd[7] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.97);
-        g5yjt8xa = new ValleRa.Math.Angles3D[8];
-        g5yjt8xa[0] = new ValleRa.Math.Angles3D(0.0,
+        stationPositions[0] = new ValleRa.Math.Vector3D(-2.39, 0.9299999999999999, -1.18);
+        stationPositions[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.18);
+        stationPositions[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.18);
+        stationPositions[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.18);
+        stationPositions[4] = new ValleRa.Math.Vector3D(-0.5, 3.37, -0.94);
+        stationPositions[5] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.94);
+        stationPositions[6] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.97);
+        stationPositions[7] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.97);
+        stationAngles = new ValleRa.Math.Angles3D[8];
+        stationAngles[0] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
-        g5yjt8xa[1] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[1] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[2] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[2] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, -90.0);
-        g5yjt8xa[3] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[3] = new ValleRa.Math.Angles3D(0.0,
                                                  -1.0, 90.0);
         // Angles for the mirrored pair at y = 3.37 differ between the two sides: 2 and 47 against
         // -2 and 43.
-        g5yjt8xa[4] = new ValleRa.Math.Angles3D(2d, 0d, 47d);
-        g5yjt8xa[5] = new ValleRa.Math.Angles3D(-2d, 0d,
+        stationAngles[4] = new ValleRa.Math.Angles3D(2d, 0d, 47d);
+        stationAngles[5] = new ValleRa.Math.Angles3D(-2d, 0d,
                                                  43d);
-        g5yjt8xa[6] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[6] = new ValleRa.Math.Angles3D(0.0,
                                                  2d,
                                                  50d);
 
-        g5yjt8xa[7] = new ValleRa.Math.Angles3D(0.0,
+        stationAngles[7] = new ValleRa.Math.Angles3D(0.0,
                                                  2d,
                                                  40d);
 
-        j852qetk = "AWG-10";
-        oub5v74f = 48152d;
+        radarName = "AWG-10";
+        radarRange = 48152d;
         qn916v55 = 2;
         yu79l45l = 2;
         q02p6x0n = 40d;
@@ -290,24 +290,24 @@ public class u7q71999 : ValleRa.liqp5wia {
         dc1rb396 = new ValleRa.Math.Vector3D(5d, 0d, 8.66);
         w60y2h0w = true;
         // The same call order as the F-4F classes, without the angle table setup.
-        w3p02u07 = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
-        r5urwj9y = new ValleRa.Math.Vector3D[2];
-        r5urwj9y[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
-        r5urwj9y[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
-        s26cx4f4();
-        am6xis38(baseFactors);
+        wingtipPosition = new ValleRa.Math.Vector3D(5.838, -4.681, -0.395);
+        exhaustPositions = new ValleRa.Math.Vector3D[2];
+        exhaustPositions[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
+        exhaustPositions[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
+        CreateTables();
+        SetMachFactors(baseFactors);
         dohq5x42.Set(flapLiftStep, flapLiftStart, flapLiftFactors,
                      false);
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
-        u44n9482.Set(609.6d, 0.0,
+        thrustAltitudeTable.Set(609.6d, 0.0,
                      velocityFactors, false);
-        m67fu56b.Set(0.1, 0.0,
+        wetThrustMachTable.Set(0.1, 0.0,
                      slatFactors, false);
-        m67fu56b.MultiplyValues(ca0k58i7);
-        r7y7k55s.Set(0.1, 0.0,
+        wetThrustMachTable.MultiplyValues(wetThrust);
+        dryThrustMachTable.Set(0.1, 0.0,
                      speedBrakeFactors, false);
-        r7y7k55s.MultiplyValues(q47x15ar);
-        z97v5tp2();
+        dryThrustMachTable.MultiplyValues(dryThrust);
+        FinishConstruction();
     }
 }

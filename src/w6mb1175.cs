@@ -1,16 +1,16 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class w6mb1175:liqp5wia
+public class w6mb1175:AircraftSpec
 {
 	public w6mb1175()
 	{
 		w9o5ef07=true;
-		w644g5m0="Mirage3C";
-		wnm1rm5c="Mirage IIIC";
-		t88om52o=Nations.NationEnum.FRANCE;
-		pec09tgt=1961;
-		uw0oe8z6=1974;
+		dbName="Mirage3C";
+		fullName="Mirage IIIC";
+		nation=Nations.NationEnum.FRANCE;
+		dbEntryYear=1961;
+		exitYear=1974;
 		b14l5e81=1;
 		vcechw35=true;
 		dlv52w2o=0.3;
@@ -21,20 +21,20 @@ public class w6mb1175:liqp5wia
 		d20sgjj3=1.01;
 		iy42w682=21.00;
 		kz1s43f5=4.0;
-		hj4820gu="loading_mirage3c";
+		loadingImage="loading_mirage3c";
 		c54v95fv=8.06;
-		zata875b="The Mirage III is a French-built Mach 2 fighter. The Mirage IIIC is the interceptor version.";
-		u6gg61o8=6141.7;
-		eis4v7kn=2095.2;
-		k476psbn=44146.5;
-		a7bc92r2=5729.6;
-		z9h739y0=51318.8;
-		v0841a62=34.84;
-		z7q8kjgf=8.22;
-		fe1c96fk=5.46;
-		bx3qi928=6.70;
+		description="The Mirage III is a French-built Mach 2 fighter. The Mirage IIIC is the interceptor version.";
+		emptyMass=6141.7;
+		fuelMass=2095.2;
+		inertiaPitch=44146.5;
+		inertiaRoll=5729.6;
+		inertiaYaw=51318.8;
+		wingArea=34.84;
+		wingSpan=8.22;
+		meanChord=5.46;
+		maxG=6.70;
 		vib415n6=386.06;
-		hgm65956=2.161;
+		maxMach=2.161;
 		bz3hv6ow=0.98;
 		x5rg5839=17700.0;
 		uti9697r=15240.0;
@@ -65,8 +65,8 @@ public class w6mb1175:liqp5wia
 				1.679,1.636,1.596
 			};
 		j9164xrl=true;
-		ca0k58i7=58841.1;
-		q47x15ar=41635.4;
+		wetThrust=58841.1;
+		dryThrust=41635.4;
 		double[] e3=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
@@ -103,49 +103,49 @@ public class w6mb1175:liqp5wia
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298
 			};
-		nca458y5=new string[] {"AIM-9B","R530"};
-		// The counts 2 and 1 add up to the three i2trl4yd positions and the three g5yjt8xa angles,
+		loadoutWeapons=new string[] {"AIM-9B","R530"};
+		// The counts 2 and 1 add up to the three stationPositions positions and the three stationAngles angles,
 		// matched by index.
-		o420678x=new int[] {2,1};                                    
-		i2trl4yd=new Vector3D[]
+		loadoutCounts=new int[] {2,1};                                    
+		stationPositions=new Vector3D[]
 			{
 				new Vector3D(-3.070,-2.280,-0.890),
 				new Vector3D( 3.070,-2.280,-0.890),
  				new Vector3D( 0.000,-0.970,-1.100)
 			};
-		g5yjt8xa=new Angles3D[]
+		stationAngles=new Angles3D[]
 			{
 				new Angles3D(0.00,-3.00,0.00),
 				new Angles3D(0.00,-3.00,0.00),
 				new Angles3D(0.00,-3.00,0.00)
 			};
-		t1476ma0=new string[] {"30MM_DEFA552"};
-		// Two rounds for the one gun type, matching the two t8v54ea1 positions.
-		nouh0rv0=new int[] {2};
-		t8v54ea1=new Vector3D[]
+		gunNames=new string[] {"30MM_DEFA552"};
+		// Two rounds for the one gun type, matching the two gunPositions positions.
+		gunCounts=new int[] {2};
+		gunPositions=new Vector3D[]
 			{
 				new Vector3D(-0.660,2.350,-0.510),
 				new Vector3D( 0.660,2.350,-0.510)
 			};
-		thm4500b=250;		
+		gunRounds=250;		
 
-		j852qetk="Cyrano Ibis";
-		oub5v74f=22200.0;
-		w3p02u07=new Vector3D(4.035,-3.557,-0.484);
-		r5urwj9y=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
-		s26cx4f4();
+		radarName="Cyrano Ibis";
+		radarRange=22200.0;
+		wingtipPosition=new Vector3D(4.035,-3.557,-0.484);
+		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
+		CreateTables();
 		// The tables below draw on fields set above, so assignments must come first.
-		am6xis38(d);
+		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
-		u44n9482.Set(609.6,0.0,e3,false);
-		m67fu56b.Set(0.1,0.0,e2,false);
+		thrustAltitudeTable.Set(609.6,0.0,e3,false);
+		wetThrustMachTable.Set(0.1,0.0,e2,false);
 		// Relative e2 factors are scaled after Set; 1.000 becomes 58841.1, and 4.335 becomes about
 		// 255076.
-		m67fu56b.MultiplyValues(ca0k58i7);
-		r7y7k55s.Set(0.1,0.0,e1,false);
+		wetThrustMachTable.MultiplyValues(wetThrust);
+		dryThrustMachTable.Set(0.1,0.0,e1,false);
 		// Here 1.000 becomes 41635.4.
-		r7y7k55s.MultiplyValues(q47x15ar);
+		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Last, once every table is filled and scaled.
-		z97v5tp2();
+		FinishConstruction();
 	}
 }

@@ -33,7 +33,7 @@ namespace ValleRa
     
     public abstract int GetTypeId();
 
-    public abstract System.Collections.Generic.List<Nations.NationEnum> CreatePlayerCards(liqp5wia owner, int cardId);
+    public abstract System.Collections.Generic.List<Nations.NationEnum> CreatePlayerCards(AircraftSpec owner, int cardId);
 
     public PlayerRegistration()
     {

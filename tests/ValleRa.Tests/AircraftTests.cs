@@ -81,15 +81,15 @@ public class AircraftTests
     {
         var f16 = new df356j18();
         Assert.Equal(new[] { "AIM-9L", "AIM-9L", "AIM-9L", "AIM-9L" }, f16.stationWeapons);
-        Assert.Equal(106001.1, f16.m67fu56b.values[0], 6);
-        Assert.Equal(0.898 * 65255.4, f16.r7y7k55s.values[10], 6);
+        Assert.Equal(106001.1, f16.wetThrustMachTable.values[0], 6);
+        Assert.Equal(0.898 * 65255.4, f16.dryThrustMachTable.values[10], 6);
         Assert.Equal(3.321, f16.machFactorTable.values[10]);
         Assert.Equal(0.1, f16.machFactorTable.step);
         Assert.Equal(10 * Math.PI / 180, f16.sj6829k7.rows[0, 0], 9);
         Assert.Equal(27.65 * Math.PI / 180, f16.sj6829k7.rows[1, 0], 9);
         Assert.Equal(1.0, f16.sj6829k7.rows[1, 1]);
 
-        // A variant that changes weapons and stations rebuilds its loadout with l48z7j1a.
+        // A variant that changes weapons and stations rebuilds its loadout with BuildDefaultLoadout.
         var external = new e0g1dm2g();
         Assert.Equal(14, external.stationWeapons.Length);
         Assert.Equal("AIM-9X", external.stationWeapons[1]);
@@ -97,8 +97,8 @@ public class AircraftTests
         Assert.Equal("AIM-120D", external.stationWeapons[13]);
         var mlu = new bm5i67yk();
         Assert.Equal(new[] { "AIM-9M", "AIM-9M", "AIM-120B", "AIM-120B", "AIM-120B", "AIM-120B" }, mlu.stationWeapons);
-        Assert.Equal(Nations.NationEnum.NETHERLANDS, mlu.t88om52o);
-        Assert.Equal("APG-66(V)2", mlu.j852qetk);
+        Assert.Equal(Nations.NationEnum.NETHERLANDS, mlu.nation);
+        Assert.Equal("APG-66(V)2", mlu.radarName);
         // Guns only: no stations, no loadout.
         Assert.Empty(new HarrierGR1().stationWeapons);
     }

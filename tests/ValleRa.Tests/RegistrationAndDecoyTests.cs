@@ -13,7 +13,7 @@ public class RegistrationAndDecoyTests
         public override string GetLabel(int id) { return ""; }
         public override string GetProgressLabel() { return ""; }
         public override int GetTypeId() { return 0; }
-        public override List<Nations.NationEnum> CreatePlayerCards(liqp5wia owner, int cardId) { return null; }
+        public override List<Nations.NationEnum> CreatePlayerCards(AircraftSpec owner, int cardId) { return null; }
     }
 
     [Fact]

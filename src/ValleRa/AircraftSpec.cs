@@ -6,20 +6,12 @@ namespace ValleRa
     /// Base of the aircraft classes: each constructor sets the fields, creates and fills the tables
     /// and builds the default loadout.
     /// </summary>
-    public class liqp5wia : AircraftData
+    public class AircraftSpec : AircraftData
     {
-        /// <summary>
-        /// The short name (such as "F-35A"), kept as the catalogue's dbName.
-        /// </summary>
-        public string w644g5m0 { get { return dbName; } set { dbName = value; } }
-        /// <summary>
-        /// The entry year, kept as the catalogue's dbEntryYear.
-        /// </summary>
-        public int pec09tgt { get { return dbEntryYear; } set { dbEntryYear = value; } }
         public bool w9o5ef07;
-        public string wnm1rm5c;
-        public Nations.NationEnum t88om52o;
-        public int uw0oe8z6;
+        public string fullName;
+        public Nations.NationEnum nation;
+        public int exitYear;
         public int b14l5e81;
         public bool s9n1509u;
         public bool n511pl4u;
@@ -39,18 +31,18 @@ namespace ValleRa
         public double iy42w682;
         public double kz1s43f5;
         public double c54v95fv;
-        public string zata875b;
-        public double u6gg61o8;
-        public double eis4v7kn;
-        public double k476psbn;
-        public double a7bc92r2;
-        public double z9h739y0;
-        public double v0841a62;
-        public double z7q8kjgf;
-        public double fe1c96fk;
-        public double bx3qi928;
+        public string description;
+        public double emptyMass;
+        public double fuelMass;
+        public double inertiaPitch;
+        public double inertiaRoll;
+        public double inertiaYaw;
+        public double wingArea;
+        public double wingSpan;
+        public double meanChord;
+        public double maxG;
         public double vib415n6;
-        public double hgm65956;
+        public double maxMach;
         public double bz3hv6ow;
         public double x5rg5839;
         public double ec747z2c;
@@ -72,12 +64,12 @@ namespace ValleRa
         public double lk2762l7;
         public double sod85zl8;
         public bool j9164xrl;
-        public double ca0k58i7;
-        public double q47x15ar;
-        public string[] nca458y5;
-        public int[] o420678x;
-        public Vector3D[] i2trl4yd;
-        public Angles3D[] g5yjt8xa;
+        public double wetThrust;
+        public double dryThrust;
+        public string[] loadoutWeapons;
+        public int[] loadoutCounts;
+        public Vector3D[] stationPositions;
+        public Angles3D[] stationAngles;
         public bool[] jqj8liz4;
         public bool r41enbtq;
         public int cyf9nds8;
@@ -85,14 +77,14 @@ namespace ValleRa
         public float x3i6l661;
         public float wej9oocm;
         public float n6ym12bp;
-        public string[] t1476ma0;
-        public int[] nouh0rv0;
-        public int thm4500b;
-        public Vector3D[] t8v54ea1;
+        public string[] gunNames;
+        public int[] gunCounts;
+        public int gunRounds;
+        public Vector3D[] gunPositions;
         public float galc949u;
         public float r2vrp681;
-        public string j852qetk;
-        public double oub5v74f;
+        public string radarName;
+        public double radarRange;
         public int qn916v55;
         public int yu79l45l;
         public double q02p6x0n;
@@ -104,13 +96,13 @@ namespace ValleRa
         public double j9w9zj56;
         public TablePair sj6829k7;
         public double cez2326i;
-        public Vector3D w3p02u07;
-        public Vector3D[] r5urwj9y;
+        public Vector3D wingtipPosition;
+        public Vector3D[] exhaustPositions;
         public Table1D dohq5x42;
         public Table1D bl7i5f38;
-        public Table1D u44n9482;
-        public Table1D m67fu56b;
-        public Table1D r7y7k55s;
+        public Table1D thrustAltitudeTable;
+        public Table1D wetThrustMachTable;
+        public Table1D dryThrustMachTable;
         public int zs6kv04g;
         public int c29za9hj;
         public bool tu82j2rp;
@@ -124,7 +116,7 @@ namespace ValleRa
         public double b6xk7y6t;
         public int wa1b1v7q;
         public double m0940tn8;
-        public string hj4820gu;
+        public string loadingImage;
         public double kqpz7ltc;
         public double t59l7v83;
         public bool l27mlo9y;
@@ -144,11 +136,11 @@ namespace ValleRa
         public bool c6729364;
 
         /// <summary>
-        /// The Mach factors given to am6xis38: one per 0.1 step from Mach 0.
+        /// The Mach factors given to SetMachFactors: one per 0.1 step from Mach 0.
         /// </summary>
         public Table1D machFactorTable;
         /// <summary>
-        /// The default loadout: the weapon name on each station of i2trl4yd.
+        /// The default loadout: the weapon name on each station of stationPositions.
         /// </summary>
         public string[] stationWeapons;
 
@@ -156,38 +148,39 @@ namespace ValleRa
         /// Creates the tables that the constructors then fill with Set (ue842w53 and strat005 are
         /// created by the classes that use them).
         /// </summary>
-        protected void s26cx4f4()
+        protected void CreateTables()
         {
             dohq5x42 = new Table1D();
             bl7i5f38 = new Table1D();
-            u44n9482 = new Table1D();
-            m67fu56b = new Table1D();
-            r7y7k55s = new Table1D();
+            thrustAltitudeTable = new Table1D();
+            wetThrustMachTable = new Table1D();
+            dryThrustMachTable = new Table1D();
             v4vwk39n = new Table1D();
         }
 
         /// <summary>
         /// Keeps the Mach factors as a table of step 0.1 from 0, so entry 10 lines up with Mach 1.0.
         /// </summary>
-        protected void am6xis38(double[] factors)
+        protected void SetMachFactors(double[] factors)
         {
             machFactorTable = new Table1D();
             machFactorTable.Set(0.1, 0.0, factors, false);
         }
 
         /// <summary>
-        /// Builds the default loadout: the stations of i2trl4yd take the names of nca458y5 in order,
-        /// each as many times as its count in o420678x. An aircraft with no stations gets none.
+        /// Builds the default loadout: the stations of stationPositions take the names of
+        /// loadoutWeapons in order, each as many times as its count in loadoutCounts. An aircraft
+        /// with no stations gets none.
         /// </summary>
-        protected void l48z7j1a()
+        protected void BuildDefaultLoadout()
         {
-            stationWeapons = new string[i2trl4yd == null ? 0 : i2trl4yd.Length];
+            stationWeapons = new string[stationPositions == null ? 0 : stationPositions.Length];
             int station = 0;
-            for (int i = 0; nca458y5 != null && i < nca458y5.Length; i++)
+            for (int i = 0; loadoutWeapons != null && i < loadoutWeapons.Length; i++)
             {
-                for (int n = 0; n < o420678x[i]; n++)
+                for (int n = 0; n < loadoutCounts[i]; n++)
                 {
-                    stationWeapons[station++] = nca458y5[i];
+                    stationWeapons[station++] = loadoutWeapons[i];
                 }
             }
         }
@@ -195,9 +188,9 @@ namespace ValleRa
         /// <summary>
         /// Ends a base class's constructor, after every table is filled.
         /// </summary>
-        protected void z97v5tp2()
+        protected void FinishConstruction()
         {
-            l48z7j1a();
+            BuildDefaultLoadout();
         }
     }
 }
