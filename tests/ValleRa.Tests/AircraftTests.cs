@@ -15,7 +15,7 @@ public class AircraftTests
         Assert.Same(AircraftDatabase.GetAircraft("F-35A"), AircraftDatabase.GetAircraftAt(index));
         // A variant that only sets its short name is found under that name.
         AircraftData variant = AircraftDatabase.GetAircraft("F-16AM_BAF");
-        Assert.IsType<k09kmr68>(variant);
+        Assert.IsType<F16AM_BAF>(variant);
         Assert.Equal(1998, variant.dbEntryYear);
         Assert.Null(AircraftDatabase.GetAircraft("no such aircraft"));
         Assert.Equal(-1, AircraftDatabase.GetAircraftIndex("no such aircraft"));
@@ -79,7 +79,7 @@ public class AircraftTests
     [Fact]
     public void AircraftDataBuildsTablesAndLoadout()
     {
-        var f16 = new df356j18();
+        var f16 = new F16A();
         Assert.Equal(new[] { "AIM-9L", "AIM-9L", "AIM-9L", "AIM-9L" }, f16.stationWeapons);
         Assert.Equal(106001.1, f16.wetThrustMachTable.values[0], 6);
         Assert.Equal(0.898 * 65255.4, f16.dryThrustMachTable.values[10], 6);
@@ -90,12 +90,12 @@ public class AircraftTests
         Assert.Equal(1.0, f16.sj6829k7.rows[1, 1]);
 
         // A variant that changes weapons and stations rebuilds its loadout with BuildDefaultLoadout.
-        var external = new e0g1dm2g();
+        var external = new F35A_EXT();
         Assert.Equal(14, external.stationWeapons.Length);
         Assert.Equal("AIM-9X", external.stationWeapons[1]);
         Assert.Equal("AIM-120D", external.stationWeapons[2]);
         Assert.Equal("AIM-120D", external.stationWeapons[13]);
-        var mlu = new bm5i67yk();
+        var mlu = new F16AM_RNLAF();
         Assert.Equal(new[] { "AIM-9M", "AIM-9M", "AIM-120B", "AIM-120B", "AIM-120B", "AIM-120B" }, mlu.stationWeapons);
         Assert.Equal(Nations.NationEnum.NETHERLANDS, mlu.nation);
         Assert.Equal("APG-66(V)2", mlu.radarName);

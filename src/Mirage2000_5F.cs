@@ -1,13 +1,13 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class mq84tpmu:gpk7244d
+public class Mirage2000_5F:Mirage2000C1987
 {
 	/// <summary>
-	/// The base constructor has already run and built its tables from gpk7244d values; this only
+	/// The base constructor has already run and built its tables from Mirage2000C1987 values; this only
 	/// overrides fields afterwards.
 	/// </summary>
-	public mq84tpmu()
+	public Mirage2000_5F()
 	{
 		w9o5ef07=false;
 		dbName="Mirage2000_5F";
@@ -51,7 +51,7 @@ public class mq84tpmu:gpk7244d
 		BuildDefaultLoadout();
 	}
 	
-	public mq84tpmu(int p_reg):this()
+	public Mirage2000_5F(int p_reg):this()
 	{
 		w9o5ef07=false;
 		c29za9hj=p_reg;

@@ -2,9 +2,9 @@ using ValleRa;
 using ValleRa.Math;
 
 
-public class a8d1zq26 : AircraftSpec
+public class F35A : AircraftSpec
 {
-    public a8d1zq26() : base()
+    public F35A() : base()
     {
         this.w9o5ef07 = true;
         this.dbName = "F-35A";
@@ -278,7 +278,7 @@ public class a8d1zq26 : AircraftSpec
         this.wetThrustMachTable.MultiplyValues(this.wetThrust);
         this.dryThrustMachTable.MultiplyValues(this.dryThrust);
 
-        // Set to -1 before FinishConstruction runs in this type only; b77zxszy does not set it here.
+        // Set to -1 before FinishConstruction runs in this type only; F35B does not set it here.
         this.zs6kv04g = -1;
         FinishConstruction();
     }
@@ -287,7 +287,7 @@ public class a8d1zq26 : AircraftSpec
     /// Runs the parameterless constructor first, then stores the id; w9o5ef07 is set again in case
     /// it changed.
     /// </summary>
-    public a8d1zq26(int id) : this()
+    public F35A(int id) : this()
     {
         this.w9o5ef07 = true;
         this.c29za9hj = id;
@@ -295,9 +295,9 @@ public class a8d1zq26 : AircraftSpec
 }
 
 
-public class s5301jme : a8d1zq26
+public class F35A_AMI : F35A
 {
-    public s5301jme() : base()
+    public F35A_AMI() : base()
     {
         // Variants clear w9o5ef07 while the base types set it to true.
         this.w9o5ef07 = false;
@@ -316,7 +316,7 @@ public class s5301jme : a8d1zq26
         this.BuildDefaultLoadout();
     }
 
-    public s5301jme(int id) : this()
+    public F35A_AMI(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;
@@ -324,9 +324,9 @@ public class s5301jme : a8d1zq26
 }
 
 
-public class e0g1dm2g : a8d1zq26
+public class F35A_EXT : F35A
 {
-    public e0g1dm2g() : base()
+    public F35A_EXT() : base()
     {
         this.w9o5ef07 = false;
         this.dbName = "F-35A_EXT";
@@ -396,7 +396,7 @@ public class e0g1dm2g : a8d1zq26
         this.BuildDefaultLoadout();
     }
 
-    public e0g1dm2g(int id) : this()
+    public F35A_EXT(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;
@@ -404,9 +404,9 @@ public class e0g1dm2g : a8d1zq26
 }
 
 
-public class nn7218u9 : a8d1zq26
+public class F35A_RNLAF : F35A
 {
-    public nn7218u9() : base()
+    public F35A_RNLAF() : base()
     {
         this.w9o5ef07 = false;
         this.dbName = "F-35A_RNLAF";
@@ -424,7 +424,7 @@ public class nn7218u9 : a8d1zq26
         this.BuildDefaultLoadout();
     }
 
-    public nn7218u9(int id) : this()
+    public F35A_RNLAF(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;
@@ -435,13 +435,13 @@ public class nn7218u9 : a8d1zq26
 
 
 /// <summary>
-/// Same layout as a8d1zq26 with different mass, thrust and control values, plus r8lc387u, x53jah63
+/// Same layout as F35A with different mass, thrust and control values, plus r8lc387u, x53jah63
 /// and uti9697r that only this type sets.
 /// </summary>
-public class b77zxszy : AircraftSpec
+public class F35B : AircraftSpec
 {
 
-    public b77zxszy() : base()
+    public F35B() : base()
     {
         this.w9o5ef07 = true;
         this.dbName = "F-35B";
@@ -648,7 +648,7 @@ public class b77zxszy : AircraftSpec
 		{
 			1,
 		};
-        // Differs from a8d1zq26, which uses 180.
+        // Differs from F35A, which uses 180.
         this.gunRounds = 220;
         this.gunPositions = new[] {
 			new Vector3D (0.000, 0.964, -1.321),             //Reserved
@@ -681,7 +681,7 @@ public class b77zxszy : AircraftSpec
         this.exhaustPositions = new Vector3D[] { new Vector3D(0.00, -4.422, 0.000) }; //    engine exhaust position
 
         CreateTables();
-        // Same order as a8d1zq26: CreateTables first, then the Mach factors, then the tables; Set must
+        // Same order as F35A: CreateTables first, then the Mach factors, then the tables; Set must
         // come before MultiplyValues.
         this.SetMachFactors(machFactors);
 
@@ -699,7 +699,7 @@ public class b77zxszy : AircraftSpec
         this.FinishConstruction();
     }
 
-    public b77zxszy(int id) : this()
+    public F35B(int id) : this()
     {
         this.w9o5ef07 = true;
         this.c29za9hj = id;
@@ -707,9 +707,9 @@ public class b77zxszy : AircraftSpec
 
 }
 
-public class iz1td3hq : b77zxszy
+public class F35B_EXT : F35B
 {
-    public iz1td3hq() : base()
+    public F35B_EXT() : base()
     {
         this.w9o5ef07 = false;
         this.dbName = "F-35B_EXT";
@@ -774,16 +774,16 @@ public class iz1td3hq : b77zxszy
         this.BuildDefaultLoadout();
     }
 
-    public iz1td3hq(int id) : this()
+    public F35B_EXT(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;
     }
 }
 
-public class dd50ht35 : b77zxszy
+public class F35B_MMI : F35B
 {
-    public dd50ht35() : base()
+    public F35B_MMI() : base()
     {
         this.w9o5ef07 = false;
         this.dbName = "F-35B_MMI";
@@ -801,16 +801,16 @@ public class dd50ht35 : b77zxszy
         this.BuildDefaultLoadout();
     }
 
-    public dd50ht35(int id) : this()
+    public F35B_MMI(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;
     }
 }
 
-public class aapb4s9v : b77zxszy
+public class F35B_RAF : F35B
 {
-    public aapb4s9v() : base()
+    public F35B_RAF() : base()
     {
         this.w9o5ef07 = false;
         this.dbName = "F-35B_RAF";
@@ -840,7 +840,7 @@ public class aapb4s9v : b77zxszy
         this.BuildDefaultLoadout();
     }
 
-    public aapb4s9v(int id) : this()
+    public F35B_RAF(int id) : this()
     {
         this.w9o5ef07 = false;
         this.c29za9hj = id;

@@ -1,8 +1,8 @@
 /// <summary>
 /// Unlike the F-4F classes, this one does not set the angle table sj6829k7 or cez2326i.
 /// </summary>
-public class u7q71999 : ValleRa.AircraftSpec {
-    public u7q71999() {
+public class F4J : ValleRa.AircraftSpec {
+    public F4J() {
         w9o5ef07 = true;
         dbName = "F-4J";
         fullName = "F-4J Phantom II";

@@ -5,13 +5,13 @@ using ValleRa.Math;
 /// Defines the MiG-17F. It shares the MiG-17's aerodynamics and guns but adds a wet thrust table
 /// and radar.
 /// </summary>
-public class qce55805 : ValleRa.AircraftSpec
+public class MiG17F : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// Here the dry table is set before the wet one, unlike the Lightning types. The two are
 	/// independent fields, so the order between them does not matter.
 	/// </summary>
-	public qce55805()
+	public MiG17F()
 	{
 		this.w9o5ef07 = true;
 		this.dbName = "MiG-17F";
@@ -244,7 +244,7 @@ public class qce55805 : ValleRa.AircraftSpec
 	/// <summary>
 	/// Runs the default setup and then overrides s6r6p6tp with the value passed in.
 	/// </summary>
-	public qce55805(bool f97562d4) : this()
+	public MiG17F(bool f97562d4) : this()
 	{
 		this.s6r6p6tp = f97562d4;
 	}

@@ -5,12 +5,12 @@ using ValleRa.Math;
 /// Defines the MiG-17, which has a dry engine only. It builds no wet thrust table, and it adds an
 /// extra table indexed by speed.
 /// </summary>
-public class t5c3n17p : ValleRa.AircraftSpec
+public class MiG17 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// Unlike the afterburning types, this one calls no Set or MultiplyValues on wetThrustMachTable.
 	/// </summary>
-	public t5c3n17p()
+	public MiG17()
 	{
 		this.w9o5ef07 = true;
 		this.dbName = "MiG-17";
@@ -222,7 +222,7 @@ public class t5c3n17p : ValleRa.AircraftSpec
 	/// <summary>
 	/// Runs the full default setup first through this(), and only then sets s6r6p6tp.
 	/// </summary>
-	public t5c3n17p(bool f97562d4) : this()
+	public MiG17(bool f97562d4) : this()
 	{
 		this.s6r6p6tp = f97562d4;
 	}

@@ -2,8 +2,8 @@
 /// The parent constructor already built all tables. Only the fields below change before BuildDefaultLoadout
 /// runs.
 /// </summary>
-public class g1y803ch : u7q71999 {
-    public g1y803ch() {
+public class F4J1972 : F4J {
+    public F4J1972() {
         dbName = "F-4J_72";
         dbEntryYear = 1972;
         exitYear = 1975;
@@ -25,10 +25,10 @@ public class g1y803ch : u7q71999 {
 }
 
 /// <summary>
-/// The g1y803ch constructor runs first, so its values apply unless they are set again here.
+/// The F4J1972 constructor runs first, so its values apply unless they are set again here.
 /// </summary>
-public class vw3w55w8 : g1y803ch { 
-    public vw3w55w8() {
+public class F4J1974 : F4J1972 { 
+    public F4J1974() {
         w9o5ef07 = true;
         dbName = "F-4J_74";
         dbEntryYear = 1974;
@@ -38,7 +38,7 @@ public class vw3w55w8 : g1y803ch {
         yl51ks39 = true;
         he5pui85 = 1.2;
 
-        // Clears the "F-4J" value that g1y803ch set.
+        // Clears the "F-4J" value that F4J1972 set.
         r976kzbt = string.Empty;
 
         description = "The F-4J in 1974 is upgraded with improved ECM gear.";
@@ -53,7 +53,7 @@ public class vw3w55w8 : g1y803ch {
         qf3b757h = new ValleRa.Math.Vector3D(0.91, -1.77, 0.43);
         dc1rb396 = new ValleRa.Math.Vector3D(5d, 0d, 8.66);
         w60y2h0w = true;
-        // Resets the value of 1 set by g1y803ch.
+        // Resets the value of 1 set by F4J1972.
         zs6kv04g = 0;
         BuildDefaultLoadout();
     }

@@ -1,10 +1,10 @@
 using System;
 /// <summary>
-/// F-16AM, the F-16A with the Mid-Life Upgrade (MLU): df356j18 with its own names, years, loadout,
-/// stations and radar. The base of k09kmr68 and bm5i67yk.
+/// F-16AM, the F-16A with the Mid-Life Upgrade (MLU): F16A with its own names, years, loadout,
+/// stations and radar. The base of F16AM_BAF and F16AM_RNLAF.
 /// </summary>
-public class gkm9kyvw:df356j18 {
-public gkm9kyvw() {
+public class F16A_MLU:F16A {
+public F16A_MLU() {
 dbName = "F-16A_MLU";
 fullName = "F-16AM Fighting Falcon";
 dbEntryYear = 1998;

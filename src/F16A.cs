@@ -1,23 +1,20 @@
 using System;
 /// <summary>
-/// F-16A with MSIP. It differs from df356j18 in weights, aero coefficients, tables, six AIM-9M
-/// stations and q02p6x0n = 60.
+/// F-16A data with one AIM-9L entry of count 4 over four stations. The wingtip pair uses roll ±90.
 /// </summary>
-public class i4pdht6h:ValleRa.AircraftSpec {
-public i4pdht6h() {
+public class F16A:ValleRa.AircraftSpec {
+public F16A() {
 w9o5ef07 = true;
-dbName = "F-16A_82";
+dbName = "F-16A";
 fullName = "F-16A Fighting Falcon";
 nation = ValleRa.Nations.NationEnum.USAF;
-dbEntryYear = 1982;
-exitYear = 1993;
-b14l5e81 = 4;
-q41brd93 = true;
-yl51ks39 = true;
-vcechw35 = true;
+dbEntryYear = 1978;
+exitYear = 1982;
+b14l5e81 = 3;
 g605l1zr = 12d;
-he5pui85 = 0.9;
+he5pui85 = 0.8;
 z30qcb1s = 1.5;
+vcechw35 = true;
 dlv52w2o = 0.5;
 sy6vzg0w = 10d;
 l5oxt2u5 = 10d;
@@ -27,14 +24,14 @@ cewt4ou1 = 3039d;
 d20sgjj3 = 0.73;
 iy42w682 = 21d;
 kz1s43f5 = 4d;
-c54v95fv = 8.2;
 loadingImage = "loading80";
-description = "The F-16A in 1982 is upgraded with Multinational Staged Improvement Program (MSIP).";
-emptyMass = 7239.9;
+c54v95fv = 8.2;
+description = "The F-16A is a light-weight, low-cost, air-superiority day fighter for the US Air Force.";
+emptyMass = 6942.8;
 fuelMass = 3152.5;
-inertiaPitch = 58918.3;
-inertiaRoll = 10024.4;
-inertiaYaw = 66610d;
+inertiaPitch = 56500.5;
+inertiaRoll = 9613d;
+inertiaYaw = 63876.5;
 wingArea = 27.87;
 wingSpan = 9.14;
 meanChord = 3.45;
@@ -44,25 +41,26 @@ maxMach = 2.023;
 bz3hv6ow = 0.98;
 x5rg5839 = 17617d;
 uti9697r = 17678.4;
-ec747z2c = 0.0175;
-q79928iu = 4.5435;
-r0woeqkg = 0.0159;
-o6zflzr3 = -18.7311;
-xw1dte8r = -1.9743;
-b23w402q = -0.7956;
-p8219wey = -0.0995;
-n23cp5l8 = -0.2719;
-qq373n7n = 0.0722;
-pnh5m62g = 0.1344;
+ec747z2c = 0.0189;
+q79928iu = 4.5191;
+r0woeqkg = 0.0161;
+o6zflzr3 = -17.2393;
+xw1dte8r = -1.7779;
+b23w402q = -0.7938;
+p8219wey = -0.0993;
+n23cp5l8 = -0.271;
+qq373n7n = 0.072;
+pnh5m62g = 0.1328;
 u6414h5l = 0.0163;
-mw08l9bb = -1.5075;
+mw08l9bb = -1.472;
 f14vv8c9 = 0.794;
 w18mf0k5 = 0.1;
 cl3v62d3 = 29.65;
 r4im22i9 = 350d;
 lk2762l7 = 231.6;
 sod85zl8 = 3d;
-// Same layout as in df356j18, with values about 0.5% higher above Mach 1.
+// 22 Mach entries, covering 0.0 to 2.1 in steps of 0.1. Mach 1.0 jumps to 3.321 and Mach 1.1 dips
+// to 1.561.
 double[] machFactors = new double[] {
 1d,
 1d,
@@ -74,21 +72,23 @@ double[] machFactors = new double[] {
 0.994,
 1d,
 1d,
-3.335,
-1.555,
+3.321,
+1.561,
+3.424,
 3.439,
-3.455,
-3.371,
-3.273,
-3.178,
-3.087,
-3.01,
-2.939,
-2.878,
-2.82};
+3.354,
+3.256,
+3.16,
+3.069,
+2.992,
+2.921,
+2.859,
+2.801};
 j9164xrl = true;
 wetThrust = 106001.1;
 dryThrust = 65255.4;
+// Same 609.6 m steps as the other altitude tables. This one has one entry fewer, so it reaches
+// zero at about 18.9 km.
 double[] altitudeFactors = new double[] {
 1d,
 0.94,
@@ -146,6 +146,8 @@ double[] firstThrustFactors = new double[] {
 3.131,
 3.293,
 0d};
+// This afterburner curve drops at Mach 0.9 and 1.0 (1.176, 0.898) before rising again. After
+// scaling by dryThrust this gives 0.898 × 65255.4 ≈ 58599 at Mach 1.0.
 double[] secondThrustFactors = new double[] {
 1d,
 0.974,
@@ -179,63 +181,57 @@ double[] firstTableValues = new double[] {
 1d,
 1d,
 1d,
-0.984,
-0.962,
-0.934,
-0.934,
-0.771,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749,
-0.749};
+0.979,
+0.95,
+0.916,
+0.916,
+0.738,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725,
+0.725};
 double secondTableStart=0d;
 double secondTableStep=0.1;
 double[] secondTableValues = new double[] {
-1.178,
-1.167,
-1.134,
-1.078,
+1.184,
+1.172,
+1.139,
+1.081,
 1d,
-0.99,
-0.98,
-0.963,
-0.954,
-0.964,
-0.824,
-0.741,
-0.675,
-0.617,
-0.569,
-0.533,
-0.502,
-0.476,
-0.462,
-0.44,
-0.431,
-0.423};
+0.989,
+0.978,
+0.959,
+0.949,
+0.96,
+0.816,
+0.734,
+0.665,
+0.606,
+0.556,
+0.519,
+0.487,
+0.46,
+0.446,
+0.423,
+0.414,
+0.405};
 loadoutWeapons = new string[] {
-"AIM-9M"};
+"AIM-9L"};
 loadoutCounts = new int[] {
-6};
-// Six stations for an loadoutCounts count of 6. Rows 2 and 3 add an inner pair between the original
-// entries.
+4};
 stationPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(3.9,-1.1,-0.49),
-new ValleRa.Math.Vector3D(-3.03,-0.72,-0.5),
-new ValleRa.Math.Vector3D(3.03,-0.72,-0.5),
 new ValleRa.Math.Vector3D(-4.83,-1.31,-0.08),
 new ValleRa.Math.Vector3D(4.83,-1.31,-0.08)};
 stationAngles = new ValleRa.Math.Angles3D[] {
-new ValleRa.Math.Angles3D(0d,-3d,0d),
-new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-2.5,90d),
@@ -251,17 +247,21 @@ radarName = "APG-66";
 radarRange = 49448.4;
 qn916v55 = 2;
 yu79l45l = 2;
-q02p6x0n = 60d;
+q02p6x0n = 50d;
 l27mlo9y = true;
-h7w8kc5l = 298.9;
+h7w8kc5l = 285.76;
 qc22upk8 = 6;
 qf3b757h = new ValleRa.Math.Vector3D(0.92,-3.91,-0.16);
 dc1rb396 = new ValleRa.Math.Vector3D(2.59,0d,-9.66);
 w60y2h0w = true;
+// Two rows for TablePair. The first column is in degrees and is converted to radians by
+// MultiplyScale. With cl3v62d3 = 29.65 the rows are (10, 0) and (27.65, 1).
 double[,] scaleTable = new double[,] {
 {10d,0d},
 {cl3v62d3-2d,1d}};
 sj6829k7 = new ValleRa.Math.TablePair(scaleTable,false);
+// Call after construction, while the first column still holds degrees. For example, 10° becomes
+// about 0.1745.
 sj6829k7.MultiplyScale(Math.PI/180d);
 cez2326i = 2d;
 wingtipPosition = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
@@ -276,18 +276,50 @@ wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
 wetThrustMachTable.MultiplyValues(wetThrust);
 dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
 dryThrustMachTable.MultiplyValues(dryThrust);
+// Set to -1 here, while the F-15E sets it to 1.
 zs6kv04g = -1;
 FinishConstruction();
 }
-public i4pdht6h(bool enabled):this() {
+/// <summary>
+/// Same data as the parameterless constructor, with s6r6p6tp also set.
+/// </summary>
+public F16A(bool enabled):this() {
 s6r6p6tp = enabled;
 }
+}
 /// <summary>
-/// Sets w9o5ef07 to true, which the parameterless constructor has already done, and then records
-/// c29za9hj.
+/// Only identity fields are changed; the flight model comes from the F16A_MLU constructor.
 /// </summary>
-public i4pdht6h(int variant):this() {
-w9o5ef07 = true;
+public class F16AM_BAF:F16A_MLU {
+public F16AM_BAF() {
+w9o5ef07 = false;
+dbName = "F-16AM_BAF";
+nation = ValleRa.Nations.NationEnum.BELGIUM;
+dbEntryYear = 1998;
+exitYear = 2030;
+b14l5e81 = 1;
+description = "The F-16AM is the Belgian F-16A modernized with Mid-Life Upgrade (MLU).";
+}
+/// <summary>
+/// Clears w9o5ef07 again after this(), which already sets it to false.
+/// </summary>
+public F16AM_BAF(int variant):this() {
+w9o5ef07 = false;
+c29za9hj = variant;
+}
+}
+public class F16AM_RNLAF:F16A_MLU {
+public F16AM_RNLAF() {
+w9o5ef07 = false;
+dbName = "F-16AM_RNLAF";
+nation = ValleRa.Nations.NationEnum.NETHERLANDS;
+dbEntryYear = 1998;
+exitYear = 2030;
+b14l5e81 = 1;
+description = "The F-16AM is the Netherlands F-16A modernized with Mid-Life Upgrade (MLU).";
+}
+public F16AM_RNLAF(int variant):this() {
+w9o5ef07 = false;
 c29za9hj = variant;
 }
 }

@@ -4,8 +4,8 @@ using System;
 /// the lookup tables are built at the end, so a subclass that edits fields after base() must
 /// rebuild them itself.
 /// </summary>
-public class ctg3em14:ValleRa.AircraftSpec {
-public ctg3em14() {
+public class F15E1991:ValleRa.AircraftSpec {
+public F15E1991() {
 b6xk7y6t = 8d;
 w9o5ef07 = true;
 dbName = "F-15E_91";
@@ -318,16 +318,16 @@ FinishConstruction();
 /// <summary>
 /// Same data as the parameterless constructor; only c29za9hj is set afterwards.
 /// </summary>
-public ctg3em14(int variant):this() {
+public F15E1991(int variant):this() {
 c29za9hj = variant;
 }
 }
 /// <summary>
-/// Variant of ctg3em14. The base constructor has already run FinishConstruction on the base data, so only the
+/// Variant of F15E1991. The base constructor has already run FinishConstruction on the base data, so only the
 /// values changed here differ.
 /// </summary>
-public class lniyjt37:ctg3em14 {
-public lniyjt37() {
+public class F15E1994:F15E1991 {
+public F15E1994() {
 dbName = "F-15E_94";
 dbEntryYear = 1994;
 exitYear = 1999;

@@ -2,8 +2,8 @@
 /// Each variant is built only by this constructor, which assigns fields and then runs the setup
 /// calls at the end in a fixed order.
 /// </summary>
-public class a3cr199e : ValleRa.AircraftSpec {
-    public a3cr199e() {
+public class F4F : ValleRa.AircraftSpec {
+    public F4F() {
         w9o5ef07 = true;
         dbName = "F-4F";
         fullName = "F-4F Phantom II";

@@ -1,20 +1,23 @@
 using System;
 /// <summary>
-/// F-16A data with one AIM-9L entry of count 4 over four stations. The wingtip pair uses roll ±90.
+/// F-16A with MSIP. It differs from F16A in weights, aero coefficients, tables, six AIM-9M
+/// stations and q02p6x0n = 60.
 /// </summary>
-public class df356j18:ValleRa.AircraftSpec {
-public df356j18() {
+public class F16A1982:ValleRa.AircraftSpec {
+public F16A1982() {
 w9o5ef07 = true;
-dbName = "F-16A";
+dbName = "F-16A_82";
 fullName = "F-16A Fighting Falcon";
 nation = ValleRa.Nations.NationEnum.USAF;
-dbEntryYear = 1978;
-exitYear = 1982;
-b14l5e81 = 3;
-g605l1zr = 12d;
-he5pui85 = 0.8;
-z30qcb1s = 1.5;
+dbEntryYear = 1982;
+exitYear = 1993;
+b14l5e81 = 4;
+q41brd93 = true;
+yl51ks39 = true;
 vcechw35 = true;
+g605l1zr = 12d;
+he5pui85 = 0.9;
+z30qcb1s = 1.5;
 dlv52w2o = 0.5;
 sy6vzg0w = 10d;
 l5oxt2u5 = 10d;
@@ -24,14 +27,14 @@ cewt4ou1 = 3039d;
 d20sgjj3 = 0.73;
 iy42w682 = 21d;
 kz1s43f5 = 4d;
-loadingImage = "loading80";
 c54v95fv = 8.2;
-description = "The F-16A is a light-weight, low-cost, air-superiority day fighter for the US Air Force.";
-emptyMass = 6942.8;
+loadingImage = "loading80";
+description = "The F-16A in 1982 is upgraded with Multinational Staged Improvement Program (MSIP).";
+emptyMass = 7239.9;
 fuelMass = 3152.5;
-inertiaPitch = 56500.5;
-inertiaRoll = 9613d;
-inertiaYaw = 63876.5;
+inertiaPitch = 58918.3;
+inertiaRoll = 10024.4;
+inertiaYaw = 66610d;
 wingArea = 27.87;
 wingSpan = 9.14;
 meanChord = 3.45;
@@ -41,26 +44,25 @@ maxMach = 2.023;
 bz3hv6ow = 0.98;
 x5rg5839 = 17617d;
 uti9697r = 17678.4;
-ec747z2c = 0.0189;
-q79928iu = 4.5191;
-r0woeqkg = 0.0161;
-o6zflzr3 = -17.2393;
-xw1dte8r = -1.7779;
-b23w402q = -0.7938;
-p8219wey = -0.0993;
-n23cp5l8 = -0.271;
-qq373n7n = 0.072;
-pnh5m62g = 0.1328;
+ec747z2c = 0.0175;
+q79928iu = 4.5435;
+r0woeqkg = 0.0159;
+o6zflzr3 = -18.7311;
+xw1dte8r = -1.9743;
+b23w402q = -0.7956;
+p8219wey = -0.0995;
+n23cp5l8 = -0.2719;
+qq373n7n = 0.0722;
+pnh5m62g = 0.1344;
 u6414h5l = 0.0163;
-mw08l9bb = -1.472;
+mw08l9bb = -1.5075;
 f14vv8c9 = 0.794;
 w18mf0k5 = 0.1;
 cl3v62d3 = 29.65;
 r4im22i9 = 350d;
 lk2762l7 = 231.6;
 sod85zl8 = 3d;
-// 22 Mach entries, covering 0.0 to 2.1 in steps of 0.1. Mach 1.0 jumps to 3.321 and Mach 1.1 dips
-// to 1.561.
+// Same layout as in F16A, with values about 0.5% higher above Mach 1.
 double[] machFactors = new double[] {
 1d,
 1d,
@@ -72,23 +74,21 @@ double[] machFactors = new double[] {
 0.994,
 1d,
 1d,
-3.321,
-1.561,
-3.424,
+3.335,
+1.555,
 3.439,
-3.354,
-3.256,
-3.16,
-3.069,
-2.992,
-2.921,
-2.859,
-2.801};
+3.455,
+3.371,
+3.273,
+3.178,
+3.087,
+3.01,
+2.939,
+2.878,
+2.82};
 j9164xrl = true;
 wetThrust = 106001.1;
 dryThrust = 65255.4;
-// Same 609.6 m steps as the other altitude tables. This one has one entry fewer, so it reaches
-// zero at about 18.9 km.
 double[] altitudeFactors = new double[] {
 1d,
 0.94,
@@ -146,8 +146,6 @@ double[] firstThrustFactors = new double[] {
 3.131,
 3.293,
 0d};
-// This afterburner curve drops at Mach 0.9 and 1.0 (1.176, 0.898) before rising again. After
-// scaling by dryThrust this gives 0.898 × 65255.4 ≈ 58599 at Mach 1.0.
 double[] secondThrustFactors = new double[] {
 1d,
 0.974,
@@ -181,57 +179,63 @@ double[] firstTableValues = new double[] {
 1d,
 1d,
 1d,
-0.979,
-0.95,
-0.916,
-0.916,
-0.738,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725,
-0.725};
+0.984,
+0.962,
+0.934,
+0.934,
+0.771,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749,
+0.749};
 double secondTableStart=0d;
 double secondTableStep=0.1;
 double[] secondTableValues = new double[] {
-1.184,
-1.172,
-1.139,
-1.081,
+1.178,
+1.167,
+1.134,
+1.078,
 1d,
-0.989,
-0.978,
-0.959,
-0.949,
-0.96,
-0.816,
-0.734,
-0.665,
-0.606,
-0.556,
-0.519,
-0.487,
-0.46,
-0.446,
-0.423,
-0.414,
-0.405};
+0.99,
+0.98,
+0.963,
+0.954,
+0.964,
+0.824,
+0.741,
+0.675,
+0.617,
+0.569,
+0.533,
+0.502,
+0.476,
+0.462,
+0.44,
+0.431,
+0.423};
 loadoutWeapons = new string[] {
-"AIM-9L"};
+"AIM-9M"};
 loadoutCounts = new int[] {
-4};
+6};
+// Six stations for an loadoutCounts count of 6. Rows 2 and 3 add an inner pair between the original
+// entries.
 stationPositions = new ValleRa.Math.Vector3D[] {
 new ValleRa.Math.Vector3D(-3.9,-1.1,-0.49),
 new ValleRa.Math.Vector3D(3.9,-1.1,-0.49),
+new ValleRa.Math.Vector3D(-3.03,-0.72,-0.5),
+new ValleRa.Math.Vector3D(3.03,-0.72,-0.5),
 new ValleRa.Math.Vector3D(-4.83,-1.31,-0.08),
 new ValleRa.Math.Vector3D(4.83,-1.31,-0.08)};
 stationAngles = new ValleRa.Math.Angles3D[] {
+new ValleRa.Math.Angles3D(0d,-3d,0d),
+new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-3d,0d),
 new ValleRa.Math.Angles3D(0d,-2.5,90d),
@@ -247,21 +251,17 @@ radarName = "APG-66";
 radarRange = 49448.4;
 qn916v55 = 2;
 yu79l45l = 2;
-q02p6x0n = 50d;
+q02p6x0n = 60d;
 l27mlo9y = true;
-h7w8kc5l = 285.76;
+h7w8kc5l = 298.9;
 qc22upk8 = 6;
 qf3b757h = new ValleRa.Math.Vector3D(0.92,-3.91,-0.16);
 dc1rb396 = new ValleRa.Math.Vector3D(2.59,0d,-9.66);
 w60y2h0w = true;
-// Two rows for TablePair. The first column is in degrees and is converted to radians by
-// MultiplyScale. With cl3v62d3 = 29.65 the rows are (10, 0) and (27.65, 1).
 double[,] scaleTable = new double[,] {
 {10d,0d},
 {cl3v62d3-2d,1d}};
 sj6829k7 = new ValleRa.Math.TablePair(scaleTable,false);
-// Call after construction, while the first column still holds degrees. For example, 10° becomes
-// about 0.1745.
 sj6829k7.MultiplyScale(Math.PI/180d);
 cez2326i = 2d;
 wingtipPosition = new ValleRa.Math.Vector3D(4.57,-2.652,-0.05);
@@ -276,50 +276,18 @@ wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
 wetThrustMachTable.MultiplyValues(wetThrust);
 dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
 dryThrustMachTable.MultiplyValues(dryThrust);
-// Set to -1 here, while the F-15E sets it to 1.
 zs6kv04g = -1;
 FinishConstruction();
 }
-/// <summary>
-/// Same data as the parameterless constructor, with s6r6p6tp also set.
-/// </summary>
-public df356j18(bool enabled):this() {
+public F16A1982(bool enabled):this() {
 s6r6p6tp = enabled;
 }
-}
 /// <summary>
-/// Only identity fields are changed; the flight model comes from the gkm9kyvw constructor.
+/// Sets w9o5ef07 to true, which the parameterless constructor has already done, and then records
+/// c29za9hj.
 /// </summary>
-public class k09kmr68:gkm9kyvw {
-public k09kmr68() {
-w9o5ef07 = false;
-dbName = "F-16AM_BAF";
-nation = ValleRa.Nations.NationEnum.BELGIUM;
-dbEntryYear = 1998;
-exitYear = 2030;
-b14l5e81 = 1;
-description = "The F-16AM is the Belgian F-16A modernized with Mid-Life Upgrade (MLU).";
-}
-/// <summary>
-/// Clears w9o5ef07 again after this(), which already sets it to false.
-/// </summary>
-public k09kmr68(int variant):this() {
-w9o5ef07 = false;
-c29za9hj = variant;
-}
-}
-public class bm5i67yk:gkm9kyvw {
-public bm5i67yk() {
-w9o5ef07 = false;
-dbName = "F-16AM_RNLAF";
-nation = ValleRa.Nations.NationEnum.NETHERLANDS;
-dbEntryYear = 1998;
-exitYear = 2030;
-b14l5e81 = 1;
-description = "The F-16AM is the Netherlands F-16A modernized with Mid-Life Upgrade (MLU).";
-}
-public bm5i67yk(int variant):this() {
-w9o5ef07 = false;
+public F16A1982(int variant):this() {
+w9o5ef07 = true;
 c29za9hj = variant;
 }
 }

@@ -1,31 +1,34 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class la0nq2wn:AircraftSpec
+public class Mirage3C:AircraftSpec
 {
-	public la0nq2wn()
+	public Mirage3C()
 	{
 		w9o5ef07=true;
-		dbName="Mirage3CJ";
-		fullName="Mirage IIICJ Shahak";
-		nation=Nations.NationEnum.ISRAEL;
-		dbEntryYear=1962;
-		exitYear=1979;
-		b14l5e81=3;
-		u08123kp=120;
-		cewt4ou1=2002;
-		d20sgjj3=1.01;
+		dbName="Mirage3C";
+		fullName="Mirage IIIC";
+		nation=Nations.NationEnum.FRANCE;
+		dbEntryYear=1961;
+		exitYear=1974;
+		b14l5e81=1;
 		vcechw35=true;
+		dlv52w2o=0.3;
+		sy6vzg0w=1.0;
+		l5oxt2u5=2.0;
+		u08123kp=120;
+		cewt4ou1=990;
+		d20sgjj3=1.01;
 		iy42w682=21.00;
 		kz1s43f5=4.0;
 		loadingImage="loading_mirage3c";
 		c54v95fv=8.06;
-		description="The Mirage IIICJ Shahak (Skyblazer) is the first Mach 2 fighter exported to Israel.";
-		emptyMass=5915.0;
+		description="The Mirage III is a French-built Mach 2 fighter. The Mirage IIIC is the interceptor version.";
+		emptyMass=6141.7;
 		fuelMass=2095.2;
-		inertiaPitch=42517.0;
-		inertiaRoll=5518.1;
-		inertiaYaw=49424.6;
+		inertiaPitch=44146.5;
+		inertiaRoll=5729.6;
+		inertiaYaw=51318.8;
 		wingArea=34.84;
 		wingSpan=8.22;
 		meanChord=5.46;
@@ -34,14 +37,15 @@ public class la0nq2wn:AircraftSpec
 		maxMach=2.161;
 		bz3hv6ow=0.98;
 		x5rg5839=17700.0;
+		uti9697r=15240.0;
 		ec747z2c=0.0;
-		q79928iu=2.4820;
+		q79928iu=2.4852;
 		r0woeqkg=0.0134;
-		o6zflzr3=-6.8527;
-		xw1dte8r=-0.2467;
+		o6zflzr3=-6.8525;
+		xw1dte8r=-0.2473;
 		b23w402q=-0.4209;
 		p8219wey=-0.0714;
-		n23cp5l8=-0.1694;
+		n23cp5l8=-0.1692;
 		qq373n7n=0.0263;
 		pnh5m62g=0.0719;
 		u6414h5l=-0.0008;
@@ -49,30 +53,29 @@ public class la0nq2wn:AircraftSpec
 		f14vv8c9=0.585;
 		w18mf0k5=0.15;
 		cl3v62d3=27.58;
-		r4im22i9=216.75;
-		lk2762l7=177.12;
+		r4im22i9=216.58;
+		lk2762l7=177.61;
+		// This d has 23 entries rather than 25; the call below takes whatever length is given.
 		double[] d=new double[]
 			{
 				1.000,1.000,1.000,1.000,1.000,
 				1.000,1.005,1.018,1.030,1.030,
-				1.904,1.931,1.950,1.975,1.945,
-				1.919,1.897,1.865,1.836,1.810,
-				1.785,1.736,1.690
+				1.799,1.825,1.844,1.869,1.839,
+				1.814,1.791,1.759,1.730,1.704,
+				1.679,1.636,1.596
 			};
 		j9164xrl=true;
-		// Same factors as the IIIC but a smaller scale: 4.335 × 58716.5 is about 254536.
-		wetThrust=58716.5;
+		wetThrust=58841.1;
 		dryThrust=41635.4;
-		// The e3 table ends one step earlier than the IIIC's, at 0.105 before the closing 0.000.
 		double[] e3=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
 				0.773,0.731,0.691,0.652,0.614,
-				0.578,0.543,0.509,0.477,0.446,
-				0.416,0.388,0.361,0.335,0.303,
-				0.275,0.249,0.227,0.206,0.187,
-				0.170,0.154,0.140,0.127,0.115,
-				0.105,0.000
+				0.578,0.543,0.509,0.477,0.445,
+				0.406,0.372,0.339,0.309,0.281,
+				0.256,0.233,0.212,0.193,0.176,
+				0.161,0.147,0.135,0.123,0.115,
+				0.105,0.096,0.000
 			};
 		double[] e2=new double[]
 			{
@@ -90,26 +93,25 @@ public class la0nq2wn:AircraftSpec
 				1.626,1.701,1.770,1.827,1.868,
 				1.889,1.884,1.849,0.000
 			};
-		fopq9a98=-0.1738;
-		jh44dx59=0.0127;
 		double m2=0.0;
 		double k1=0.1;
 		double[] f2=new double[]
 			{
-				1.283,1.266,1.213,1.124,1.000,
+				1.281,1.264,1.212,1.123,1.000,
 				0.985,0.978,0.963,0.963,0.978,
 				0.970,0.844,0.733,0.637,0.556,
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298
 			};
 		loadoutWeapons=new string[] {"AIM-9B","R530"};
-		// 2 + 1 must match the three positions and three angles below, entry for entry.
-		loadoutCounts=new int[] {2,1};
+		// The counts 2 and 1 add up to the three stationPositions positions and the three stationAngles angles,
+		// matched by index.
+		loadoutCounts=new int[] {2,1};                                    
 		stationPositions=new Vector3D[]
 			{
 				new Vector3D(-3.070,-2.280,-0.890),
 				new Vector3D( 3.070,-2.280,-0.890),
-				new Vector3D( 0.000,-0.970,-1.100)
+ 				new Vector3D( 0.000,-0.970,-1.100)
 			};
 		stationAngles=new Angles3D[]
 			{
@@ -118,6 +120,7 @@ public class la0nq2wn:AircraftSpec
 				new Angles3D(0.00,-3.00,0.00)
 			};
 		gunNames=new string[] {"30MM_DEFA552"};
+		// Two rounds for the one gun type, matching the two gunPositions positions.
 		gunCounts=new int[] {2};
 		gunPositions=new Vector3D[]
 			{
@@ -125,22 +128,24 @@ public class la0nq2wn:AircraftSpec
 				new Vector3D( 0.660,2.350,-0.510)
 			};
 		gunRounds=250;		
+
+		radarName="Cyrano Ibis";
 		radarRange=22200.0;
 		wingtipPosition=new Vector3D(4.035,-3.557,-0.484);
 		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
 		CreateTables();
-		// The tables below read the values set above, so field changes must come before this
-		// point.
+		// The tables below draw on fields set above, so assignments must come first.
 		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
 		thrustAltitudeTable.Set(609.6,0.0,e3,false);
 		wetThrustMachTable.Set(0.1,0.0,e2,false);
-		// Set runs first; 1.000 then scales to 58716.5.
+		// Relative e2 factors are scaled after Set; 1.000 becomes 58841.1, and 4.335 becomes about
+		// 255076.
 		wetThrustMachTable.MultiplyValues(wetThrust);
 		dryThrustMachTable.Set(0.1,0.0,e1,false);
-		// 1.000 becomes 41635.4.
+		// Here 1.000 becomes 41635.4.
 		dryThrustMachTable.MultiplyValues(dryThrust);
-		// Runs after all tables are set and scaled.
+		// Last, once every table is filled and scaled.
 		FinishConstruction();
 	}
 }

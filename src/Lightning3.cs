@@ -2,73 +2,72 @@ using ValleRa;
 using ValleRa.Math;
 
 /// <summary>
-/// Defines the Lightning F.2A by filling base-class fields and then building its lookup tables;
-/// everything happens in the constructor.
+/// Defines the Lightning F.3. Most of its tables match the F.2A and F.6, but it assigns no guns, so
+/// gunNames, gunCounts, gunRounds and gunPositions keep their base-class defaults.
 /// </summary>
-public class bmtlp905 : ValleRa.AircraftSpec
+public class Lightning3 : ValleRa.AircraftSpec
 {
 	/// <summary>
-	/// The fields are all assigned before the base calls at the end, so those calls see the
-	/// finished values.
+	/// The tables are built in the same order as the other Lightning types, and the base calls come
+	/// after all the fields are set.
 	/// </summary>
-	public bmtlp905()
+	public Lightning3()
 	{
 		this.w9o5ef07 = true;
-		this.dbName = "Lightning2A";
-		this.fullName = "Lightning F.2A";
+		this.dbName = "Lightning3";
+		this.fullName = "Lightning F.3";
 		this.nation = ValleRa.Nations.NationEnum.RAF;
-		this.dbEntryYear = 1968;
-		this.exitYear = 1977;
+		this.dbEntryYear = 1964;
+		this.exitYear = 1971;
 		this.b14l5e81 = 2;
-		this.q41brd93 = true;
 		this.vcechw35 = true;
 		this.sssd6fk5 = true;
 		this.m0940tn8 = 400.0;
 		this.dlv52w2o = 0.5;
 		this.sy6vzg0w = 2.0;
 		this.l5oxt2u5 = 2.0;
-		this.u08123kp = 150.0;
+		this.u08123kp = 120.0;
 		this.ro31v71p = true;
-		this.cewt4ou1 = 1746.4;
+		// Unlike the F.2A and F.6, this type leaves cewt4ou1 and q41brd93 unassigned.
 		this.d20sgjj3 = 0.72;
 		this.iy42w682 = 25.0;
 		this.kz1s43f5 = 4.5;
-		this.loadingImage = "loading_lightning2";
+		this.loadingImage = "loading_lightning6";
 		this.c54v95fv = 8.37;
-		this.description = "The Lightning F.2A is the F.2 airframes fitted with the improved F.6 wings.";
-		this.emptyMass = 12719.4;
-		this.fuelMass = 4354.6;
-		this.inertiaPitch = 110468.0;
-		this.inertiaRoll = 10989.6;
-		this.inertiaYaw = 160226.3;
-		this.wingArea = 44.08;
+		this.description = "The Lightning F.3 is an improved version of the Lightning with Red Top missiles.";
+		this.emptyMass = 12204.1;
+		this.fuelMass = 3469.1;
+		this.inertiaPitch = 105992.6;
+		this.inertiaRoll = 10544.3;
+		this.inertiaYaw = 153735.0;
+		this.wingArea = 42.6;
 		this.wingSpan = 10.62;
-		this.meanChord = 6.42;
-		this.maxG = 6.5;
+		this.meanChord = 6.34;
+		this.maxG = 6.0;
 		this.vib415n6 = 334.58;
 		this.maxMach = 2.0;
 		this.bz3hv6ow = 1.282;
 		this.x5rg5839 = 18288.0;
-		this.uti9697r = 14630.4;
-		this.ec747z2c = -0.0038;
-		this.q79928iu = 4.6774;
-		this.r0woeqkg = 0.0204;
-		this.o6zflzr3 = -9.6267;
-		this.xw1dte8r = -0.7672;
-		this.b23w402q = -0.7994;
-		this.p8219wey = -0.1272;
-		this.n23cp5l8 = -0.2287;
-		this.qq373n7n = 0.0711;
-		this.pnh5m62g = 0.2222;
-		this.u6414h5l = 0.0105;
-		this.mw08l9bb = -1.8616;
-		this.f14vv8c9 = 0.71;
+		this.uti9697r = 15240.0;
+		this.ec747z2c = -0.0056;
+		this.q79928iu = 4.7409;
+		this.r0woeqkg = 0.0199;
+		this.o6zflzr3 = -10.1455;
+		this.xw1dte8r = -0.8545;
+		this.b23w402q = -0.7849;
+		this.p8219wey = -0.1293;
+		this.n23cp5l8 = -0.2303;
+		this.qq373n7n = 0.0743;
+		this.pnh5m62g = 0.2492;
+		this.u6414h5l = 0.0106;
+		this.mw08l9bb = -1.9493;
+		this.f14vv8c9 = 0.7;
 		this.w18mf0k5 = 0.11;
-		this.cl3v62d3 = 24.94;
-		this.r4im22i9 = 210.0;
+		this.cl3v62d3 = 25.17;
+		this.r4im22i9 = 220.0;
 		this.lk2762l7 = 177.1;
-		// Has 22 entries, which at a step of 0.1 covers index 0 to 21, about Mach 0 to 2.1 if the
-		// base class steps it that way.
+		// There is one factor per 0.1 step up to index 21. The entries around index 10 and 11 jump
+		// and then dip, and this is entered on purpose in the same way on every type.
 		double[] machFactors = new double[]
 		{
 			1.0,
@@ -77,30 +76,26 @@ public class bmtlp905 : ValleRa.AircraftSpec
 			1.0,
 			1.0,
 			1.0,
-			1.003,
-			1.016,
-			1.029,
-			1.029,
-			2.254,
-			1.345,
-			2.533,
-			2.564,
-			2.592,
-			2.573,
-			2.556,
-			2.539,
-			2.516,
-			2.488,
-			2.415,
-			2.349
+			1.006,
+			1.022,
+			1.037,
+			1.037,
+			2.005,
+			1.175,
+			2.173,
+			2.209,
+			2.205,
+			2.189,
+			2.169,
+			2.149,
+			2.131,
+			2.112,
+			2.064,
+			1.997
 		};
-		// Marked true because this aircraft has both wet and dry thrust tables, and both are built
-		// below.
 		this.j9164xrl = true;
 		this.wetThrust = 145548.2;
 		this.dryThrust = 112897.8;
-		// The step given to Set is 609.6, so the 33 entries span 0 to 19507.2 in altitude, and the
-		// last entry of 0.0 ends thrust there.
 		double[] altitudeFactors = new double[]
 		{
 			1.0,
@@ -137,8 +132,6 @@ public class bmtlp905 : ValleRa.AircraftSpec
 			0.044,
 			0.0
 		};
-		// At a step of 0.1 the 23 entries span 0 to 2.2, with a final 0.0 entry that drops wet
-		// thrust to nothing at the end of the range.
 		double[] wetThrustFactors = new double[]
 		{
 			1.0,
@@ -191,9 +184,10 @@ public class bmtlp905 : ValleRa.AircraftSpec
 			1.884,
 			0.0
 		};
-		// The breakpoints here are the same as for the thrust tables, from 0.0 in steps of 0.1.
 		double machTableStart = 0.0;
 		double machTableStep = 0.1;
+		// Holds steady at 0.845 from index 10 to 21, so the value stays flat over that part of the
+		// range.
 		double[] machTableValues = new double[]
 		{
 			1.0,
@@ -202,10 +196,10 @@ public class bmtlp905 : ValleRa.AircraftSpec
 			1.0,
 			1.0,
 			1.0,
-			0.988,
-			0.969,
-			0.945,
-			0.945,
+			0.987,
+			0.967,
+			0.943,
+			0.943,
 			0.845,
 			0.845,
 			0.845,
@@ -223,10 +217,10 @@ public class bmtlp905 : ValleRa.AircraftSpec
 		double machTable2Step = 0.1;
 		double[] machTable2Values = new double[]
 		{
-			1.29,
-			1.272,
-			1.218,
-			1.127,
+			1.289,
+			1.271,
+			1.217,
+			1.126,
 			1.0,
 			0.985,
 			0.978,
@@ -248,7 +242,7 @@ public class bmtlp905 : ValleRa.AircraftSpec
 		};
 		this.loadoutWeapons = new string[]
 		{
-			"Firestreak"
+			"Redtop"
 		};
 		this.loadoutCounts = new int[]
 		{
@@ -264,46 +258,30 @@ public class bmtlp905 : ValleRa.AircraftSpec
 			new Angles3D(0.0, 0.0, 90.0),
 			new Angles3D(0.0, 0.0, -90.0)
 		};
-		this.gunNames = new string[]
-		{
-			"30MM_ADEN4"
-		};
-		this.gunCounts = new int[]
-		{
-			2
-		};
-		this.gunRounds = 240;
-		this.gunPositions = new Vector3D[]
-		{
-			new Vector3D(-0.46, 5.54, 0.47),
-			new Vector3D(0.46, 5.54, 0.47)
-		};
-		this.radarName = "AI.23";
-		this.radarRange = 33336.0;
+		// Compared with the F.2A, this type uses a different radar string and a larger radarRange
+		// value, 37040.0 against 33336.0.
+		this.radarName = "AI.23B";
+		this.radarRange = 37040.0;
 		this.kqpz7ltc = 0.5;
-		this.wingtipPosition = new Vector3D(5.313, -5.202, -0.356);
+		this.wingtipPosition = new Vector3D(5.307, -4.672, -0.343);
 		this.exhaustPositions = new Vector3D[]
 		{
 			new Vector3D(0.0, -7.56, 0.44),
 			new Vector3D(0.0, -7.56, -0.45)
 		};
-		// This base call runs before the tables are set, and SetMachFactors takes machFactors next, so
-		// keep this order.
+		// The order of these calls is the same as in the F.2A. The base setup runs first, then the
+		// tables are set, then the wet and dry tables are scaled, then FinishConstruction runs.
 		base.CreateTables();
 		base.SetMachFactors(machFactors);
 		this.dohq5x42.Set(machTableStep, machTableStart, machTableValues, false);
 		this.bl7i5f38.Set(machTable2Step, machTable2Start, machTable2Values, false);
 		this.thrustAltitudeTable.Set(609.6, 0.0, altitudeFactors, false);
 		this.wetThrustMachTable.Set(0.1, 0.0, wetThrustFactors, false);
-		// Set stores the unit factors, and scaling by wetThrust turns them into absolute wet
-		// thrust. For example, 1.448 × 145548.2 gives about 210754. The scaling has to come after
+		// This step scales wet thrust from factors into absolute values, and it must come after
 		// Set.
 		this.wetThrustMachTable.MultiplyValues(this.wetThrust);
 		this.dryThrustMachTable.Set(0.1, 0.0, dryThrustFactors, false);
-		// The dry table is scaled by dryThrust in the same way. For example, 1.231 × 112897.8 gives
-		// about 138977.
 		this.dryThrustMachTable.MultiplyValues(this.dryThrust);
-		// This is called last, after every table has been filled.
 		base.FinishConstruction();
 	}
 }

@@ -1,9 +1,9 @@
 /// <summary>
-/// The 1980 F-4F has its own full set of tables instead of inheriting from a3cr199e. A change made
+/// The 1980 F-4F has its own full set of tables instead of inheriting from F4F. A change made
 /// to one of these classes is not picked up by the other.
 /// </summary>
-public class xyt9303q : ValleRa.AircraftSpec {
-    public xyt9303q() {
+public class F4F1980 : ValleRa.AircraftSpec {
+    public F4F1980() {
         w9o5ef07 = true;
         dbName = "F-4F_80";
         fullName = "F-4F Phantom II";
@@ -25,7 +25,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         d20sgjj3 = 0.84;
         iy42w682 = 23d;
         kz1s43f5 = 4.5;
-        // This sign differs from a3cr199e, where the same field is -9.37.
+        // This sign differs from F4F, where the same field is -9.37.
         c54v95fv = 10.03;
         loadingImage = "loading60";
         description = "The F-4F in 1980 is upgraded with decoy dispensers.";
@@ -43,7 +43,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         bz3hv6ow = 0.98;
         x5rg5839 = 17678.4;
         uti9697r = 16459.2;
-        // This differs from a3cr199e, where the value is 0.016.
+        // This differs from F4F, where the value is 0.016.
         ec747z2c = 0.015;
         q79928iu = 3.3878;
         r0woeqkg = 0.0242;
@@ -55,7 +55,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         qq373n7n = 0.015;
         pnh5m62g = 0.1086;
         u6414h5l = -0.0079;
-        // This differs from a3cr199e, where the value is -0.9353.
+        // This differs from F4F, where the value is -0.9353.
         mw08l9bb = -0.9447;
         f14vv8c9 = 0.585;
         w18mf0k5 = 0.25;
@@ -180,7 +180,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         };
         double flapLiftStart = 0.0;
         double flapLiftStep = 0.1;
-        // These values differ slightly from a3cr199e, for example 0.991 against 0.989 at entry 6.
+        // These values differ slightly from F4F, for example 0.991 against 0.989 at entry 6.
         double[] flapLiftFactors = new double[]
         {
             1.0,
@@ -274,7 +274,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         radarRange = 48152d;
         qn916v55 = 2;
         yu79l45l = 2;
-        // This block of settings is absent from a3cr199e. The qf3b757h and dc1rb396 vectors are
+        // This block of settings is absent from F4F. The qf3b757h and dc1rb396 vectors are
         // set together with w60y2h0w.
         qc22upk8 = 6;
         qf3b757h = new ValleRa.Math.Vector3D(2.17, -0.75, -1.11);
@@ -300,7 +300,7 @@ public class xyt9303q : ValleRa.AircraftSpec {
         exhaustPositions = new ValleRa.Math.Vector3D[2];
         exhaustPositions[0] = new ValleRa.Math.Vector3D(-0.65, -5.33, -0.58);
         exhaustPositions[1] = new ValleRa.Math.Vector3D(0.65, -5.33, -0.58);
-        // The call order matches a3cr199e: setup, then the tables, then scaling, then FinishConstruction.
+        // The call order matches F4F: setup, then the tables, then scaling, then FinishConstruction.
         CreateTables();
         SetMachFactors(baseFactors);
         dohq5x42.Set(flapLiftStep, flapLiftStart, flapLiftFactors,
@@ -326,8 +326,8 @@ public class xyt9303q : ValleRa.AircraftSpec {
 /// The base constructor runs first and has already built every table. This class replaces only the
 /// fields below and then calls BuildDefaultLoadout.
 /// </summary>
-public class r5x3bi4t : xyt9303q {
-    public r5x3bi4t() {
+public class F4F_ICE : F4F1980 {
+    public F4F_ICE() {
         w9o5ef07 = false;
         dbName = "F-4F_ICE";
         fullName = "F-4F ICE Phantom II";
@@ -353,7 +353,7 @@ public class r5x3bi4t : xyt9303q {
         stationPositions[1] = new ValleRa.Math.Vector3D(2.39, 0.9299999999999999, -1.12);
         stationPositions[2] = new ValleRa.Math.Vector3D(-1.71, 0.9299999999999999, -1.12);
         stationPositions[3] = new ValleRa.Math.Vector3D(1.71, 0.9299999999999999, -1.12);
-        // Only the +x position at 3.37 is present here. u7q71999 also has its -x mirror.
+        // Only the +x position at 3.37 is present here. F4J also has its -x mirror.
         stationPositions[4] = new ValleRa.Math.Vector3D(0.5, 3.37, -0.9289999999999999);
         stationPositions[5] = new ValleRa.Math.Vector3D(-1.08, -2.35, -0.959);
         stationPositions[6] = new ValleRa.Math.Vector3D(1.08, -2.35, -0.959);
@@ -393,7 +393,7 @@ public class r5x3bi4t : xyt9303q {
     /// this() runs the full default setup first. Afterwards w9o5ef07 is set again, and only
     /// c29za9hj depends on the argument.
     /// </summary>
-    public r5x3bi4t(int variant) : this() {
+    public F4F_ICE(int variant) : this() {
         w9o5ef07 = false;
         c29za9hj = variant;
     }

@@ -5,13 +5,13 @@ using ValleRa.Math;
 /// Defines the Lightning F.6. Its mass, aerodynamic and thrust values are the same as the F.2A's,
 /// except for fuelMass, which is 4539.6 here against 4354.6.
 /// </summary>
-public class d394bw77 : ValleRa.AircraftSpec
+public class Lightning6 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// All fields are filled first, and then the tables are handed to the base in the same order as
 	/// the other Lightning types.
 	/// </summary>
-	public d394bw77()
+	public Lightning6()
 	{
 		this.w9o5ef07 = true;
 		this.dbName = "Lightning6";

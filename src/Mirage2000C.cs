@@ -1,33 +1,32 @@
 using ValleRa;
 using ValleRa.Math;
 
-public class gpk7244d:AircraftSpec
+public class Mirage2000C:AircraftSpec
 {
-	public gpk7244d()
+	public Mirage2000C()
 	{
 		w9o5ef07=false;
-		dbName="Mirage2000C_87";
+		dbName="Mirage2000C";
 		fullName="Mirage 2000C";
 		nation=Nations.NationEnum.FRANCE;
-		dbEntryYear=1987;
-		exitYear=2000;
+		dbEntryYear=1984;
+		exitYear=1990;
 		b14l5e81=1;
-		q41brd93=true;
-		yl51ks39=true;
 		g605l1zr=12.0;
-		he5pui85=1.00;
+		he5pui85=0.90;
 		z30qcb1s=1.50;
 		vcechw35=true;		
 		dlv52w2o=0.50;
 		sy6vzg0w=10.0;
 		l5oxt2u5=10.0;
-		u08123kp=240;
+		u08123kp=270.0;
 		cewt4ou1=3003;
 		d20sgjj3=1.01;
 		iy42w682=21.00;
 		kz1s43f5=4.0;
+		loadingImage="loading80";
 		c54v95fv=8.487;
-		description="The Mirage 2000C in 1987 is upgraded with better engine, avionics and weapons.";
+		description="The Mirage 2000C is the interceptor version of the delta-winged Mirage 2000.";
 		emptyMass=7500.0;
 		fuelMass=3160.0;
 		inertiaPitch=55245.0;
@@ -40,8 +39,8 @@ public class gpk7244d:AircraftSpec
 		vib415n6=408.33;
 		maxMach=2.35;
 		bz3hv6ow=0.98;
-		x5rg5839=18000.0;
-		uti9697r=16459.2;
+		x5rg5839=17060.0;
+		uti9697r=15849.6;
 		ec747z2c=0.0;
 		q79928iu=2.5763;
 		r0woeqkg=0.0128;
@@ -69,34 +68,34 @@ public class gpk7244d:AircraftSpec
 				1.888,1.832,1.780,1.732,1.686
 			};
 		j9164xrl=true;
-		wetThrust=95126.8;
-		dryThrust=64331.3;
+		wetThrust=86295.5;
+		dryThrust=54401.8;
 		double[] e3=new double[]
 			{
-				1.000,0.952,0.906,0.860,0.816,
-				0.773,0.731,0.691,0.652,0.614,
-				0.578,0.543,0.509,0.477,0.446,
-				0.416,0.388,0.361,0.335,0.303,
-				0.275,0.249,0.227,0.206,0.187,
-				0.170,0.154,0.140,0.127,0.115,
-				0.105,0.096,0.000
+				1.000,0.940,0.883,0.829,0.777,
+				0.727,0.680,0.636,0.593,0.553,
+				0.515,0.479,0.444,0.412,0.382,
+				0.353,0.326,0.300,0.277,0.250,
+				0.227,0.206,0.187,0.170,0.155,
+				0.140,0.128,0.116,0.105,0.096,
+				0.000
 			};
 		double[] e2=new double[]
 			{
-				1.000,0.979,0.972,0.979,1.000,
-				1.035,1.084,1.149,1.230,1.329,
-				1.448,1.581,1.734,1.908,2.105,
-				2.328,2.579,2.859,3.170,3.480,
-				3.782,4.069,4.335,4.571,4.772,
+				1.000,0.980,0.980,0.990,1.020,
+				1.071,1.131,1.212,1.323,1.444,
+				1.596,1.768,1.970,2.192,2.424,
+				2.505,2.616,2.727,2.848,2.990,
+				3.131,3.293,3.404,3.475,3.545,
 				0.000
 			};
 		double[] e1=new double[]
 			{
-				1.000,0.968,0.952,0.948,0.955,
-				0.975,1.006,1.046,1.098,1.160,
-				1.231,1.305,1.382,1.463,1.545,
-				1.626,1.701,1.770,1.827,1.868,
-				1.889,1.884,1.849,1.814,1.781,
+				1.000,0.974,0.957,0.965,0.983,
+				1.017,1.070,1.139,1.226,1.357,
+				1.496,1.678,1.896,2.148,2.400,
+				2.443,2.487,2.530,2.583,2.643,
+				2.704,2.765,2.696,2.557,2.391,
 				0.000
 			};
 		double m2=0.0;
@@ -109,8 +108,9 @@ public class gpk7244d:AircraftSpec
 				0.496,0.444,0.400,0.378,0.341,
 				0.326,0.312,0.298,0.285,0.285
 			};
-		loadoutWeapons=new string[] {"R550-2","S530D"};
-		// The counts 2 and 2 must add up to the four stationPositions positions below.
+		loadoutWeapons=new string[] {"R550","S530F"};
+		// Per-type counts follow loadoutWeapons name by name, and their sum of 4 must equal the number
+		// of stationPositions positions.
 		loadoutCounts=new int[] {2,2};                                    
 		stationPositions=new Vector3D[]
 			{
@@ -120,6 +120,7 @@ public class gpk7244d:AircraftSpec
 				new Vector3D( 2.356, 0.000,-1.080)
 			};
 		gunNames=new string[] {"30MM_DEFA554"};
+		// Two rounds per type for the single gun name; gunPositions holds two positions.
 		gunCounts=new int[] {2};
 		gunPositions=new Vector3D[]
 			{
@@ -127,11 +128,11 @@ public class gpk7244d:AircraftSpec
 				new Vector3D( 0.345,2.740,-0.729)
 			};
 		gunRounds=250;		
-		radarName="RDI";
-		radarRange=55600.0;
-		qn916v55=2;
+		radarName="RDM";
+		radarRange=47700.0;
+		qn916v55=1;
 		yu79l45l=2;
-		q02p6x0n=50.0;
+		q02p6x0n=40.0;
 		qc22upk8=6;
 		qf3b757h=new Vector3D(0.92,-3.91,-0.16);
 		dc1rb396=new Vector3D(2.59,0.0,-9.66);
@@ -139,33 +140,35 @@ public class gpk7244d:AircraftSpec
 		double[,] table=new double[,]{
 		{10.0,0.0},
 		{cl3v62d3-2.0,1.0}};
+		// The second key is derived from cl3v62d3: 30.42 - 2.0 = 28.42, so the table runs from 0.0
+		// at 10.0 to 1.0 at 28.42.
 		sj6829k7=new TablePair(table,false);
-		// pi/180 scales the degree table to radians; its upper key is 30.42 - 2.0 = 28.42.
+		// 0.017453292519943295 is pi/180, so the degree figures above are scaled to radians; 28.42
+		// becomes about 0.496.
 		sj6829k7.MultiplyScale(0.017453292519943295);
 		cez2326i=2.00;
 		wingtipPosition=new Vector3D(4.592,-3.746,-0.740);
 		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
-		// The table calls below read fields assigned above, so any value change must come before
-		// them.
 		CreateTables();
+		// d must already be filled when it is passed here.
 		SetMachFactors(d);
 		bl7i5f38.Set(k1,m2,f2,false);
 		thrustAltitudeTable.Set(609.6,0.0,e3,false);
 		wetThrustMachTable.Set(0.1,0.0,e2,false);
-		// Scaling after Set turns the relative e2 factors into absolute values: 1.000 becomes
-		// 95126.8, and 4.772 becomes about 453945.
+		// e2 holds relative factors. This must run after Set, so that 1.000 becomes 86295.5 and
+		// the peak 3.545 becomes about 305917.
 		wetThrustMachTable.MultiplyValues(wetThrust);
 		dryThrustMachTable.Set(0.1,0.0,e1,false);
-		// 1.000 becomes 64331.3 here, and the peak 1.889 becomes about 121522.
+		// Scaled the same way, so 1.000 becomes 54401.8.
 		dryThrustMachTable.MultiplyValues(dryThrust);
-		// Kept last so that it sees the fully scaled tables.
+		// Runs last, after every table it may read has been set and scaled.
 		FinishConstruction();
 	}
 
 	/// <summary>
-	/// this() builds the full aircraft before c29za9hj is stored.
+	/// this() runs the whole setup first; only c29za9hj depends on the argument.
 	/// </summary>
-	public gpk7244d(int p_reg):this()
+	public Mirage2000C(int p_reg):this()
 	{
 		w9o5ef07=false;
 		c29za9hj=p_reg;
