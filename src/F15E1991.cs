@@ -131,7 +131,7 @@ double[] altitudeFactors = new double[] {
 0d};
 // Thrust factors per 0.1 Mach step; after Set they are multiplied by wetThrust. The trailing 0 ends
 // the table at Mach 2.7.
-double[] firstThrustFactors = new double[] {
+double[] wetThrustFactors = new double[] {
 1d,
 0.98,
 0.98,
@@ -160,8 +160,8 @@ double[] firstThrustFactors = new double[] {
 3.636,
 3.717,
 0d};
-// Same layout as firstThrustFactors, but multiplied by dryThrust instead.
-double[] secondThrustFactors = new double[] {
+// Same layout as wetThrustFactors, but multiplied by dryThrust instead.
+double[] dryThrustFactors = new double[] {
 1d,
 0.974,
 0.957,
@@ -307,10 +307,10 @@ SetMachFactors(machFactors);
 dohq5x42.Set(firstTableStep,firstTableStart,firstTableValues,false);
 bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
 thrustAltitudeTable.Set(609.6,0d,altitudeFactors,false);
-wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
+wetThrustMachTable.Set(0.1,0d,wetThrustFactors,false);
 // Scales the normalized factors to absolute values. For example, 1.0 × 258001.2 at Mach 0.
 wetThrustMachTable.MultiplyValues(wetThrust);
-dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
+dryThrustMachTable.Set(0.1,0d,dryThrustFactors,false);
 dryThrustMachTable.MultiplyValues(dryThrust);
 zs6kv04g = 1;
 FinishConstruction();

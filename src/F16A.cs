@@ -122,7 +122,7 @@ double[] altitudeFactors = new double[] {
 0.096,
 0.087,
 0d};
-double[] firstThrustFactors = new double[] {
+double[] wetThrustFactors = new double[] {
 1d,
 0.98,
 0.98,
@@ -148,7 +148,7 @@ double[] firstThrustFactors = new double[] {
 0d};
 // This afterburner curve drops at Mach 0.9 and 1.0 (1.176, 0.898) before rising again. After
 // scaling by dryThrust this gives 0.898 × 65255.4 ≈ 58599 at Mach 1.0.
-double[] secondThrustFactors = new double[] {
+double[] dryThrustFactors = new double[] {
 1d,
 0.974,
 0.957,
@@ -272,9 +272,9 @@ SetMachFactors(machFactors);
 dohq5x42.Set(firstTableStep,firstTableStart,firstTableValues,false);
 bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
 thrustAltitudeTable.Set(609.6,0d,altitudeFactors,false);
-wetThrustMachTable.Set(0.1,0d,firstThrustFactors,false);
+wetThrustMachTable.Set(0.1,0d,wetThrustFactors,false);
 wetThrustMachTable.MultiplyValues(wetThrust);
-dryThrustMachTable.Set(0.1,0d,secondThrustFactors,false);
+dryThrustMachTable.Set(0.1,0d,dryThrustFactors,false);
 dryThrustMachTable.MultiplyValues(dryThrust);
 // Set to -1 here, while the F-15E sets it to 1.
 zs6kv04g = -1;

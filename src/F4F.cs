@@ -90,7 +90,7 @@ public class F4F : ValleRa.AircraftSpec {
         dryThrust = 105600.8;
         // 32 entries for thrustAltitudeTable, spaced 609.6 apart from 0. The last point is at 31 * 609.6 =
         // 18897.6, where the factor is 0.0.
-        double[] velocityFactors = new double[]
+        double[] altitudeFactors = new double[]
         {
             1.0,
             0.952,
@@ -127,7 +127,7 @@ public class F4F : ValleRa.AircraftSpec {
         };
         // 23 entries for wetThrustMachTable at steps of 0.1 from 0, so 0 to 2.2. The final 0.0 becomes zero
         // after scaling by wetThrust.
-        double[] slatFactors = new double[]
+        double[] wetThrustFactors = new double[]
         {
             1.0,
             0.979,
@@ -155,7 +155,7 @@ public class F4F : ValleRa.AircraftSpec {
         };
         // 23 entries for dryThrustMachTable at steps of 0.1. They are later scaled by dryThrust, so 1.0 at
         // entry 0 gives 105600.8.
-        double[] speedBrakeFactors = new double[]
+        double[] dryThrustFactors = new double[]
         {
             1.0,
             0.968,
@@ -315,15 +315,15 @@ public class F4F : ValleRa.AircraftSpec {
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
         thrustAltitudeTable.Set(609.6d, 0.0,
-                     velocityFactors, false);
+                     altitudeFactors, false);
         wetThrustMachTable.Set(0.1, 0.0,
-                     slatFactors, false);
-        // Scaling must follow Set. Slat entry 4 (1.0) becomes 159246.4, and entry 21 (4.069)
+                     wetThrustFactors, false);
+        // Scaling must follow Set. Wet thrust entry 4 (1.0) becomes 159246.4, and entry 21 (4.069)
         // becomes about 647973.6.
         wetThrustMachTable.MultiplyValues(wetThrust);
         dryThrustMachTable.Set(0.1, 0.0,
-                     speedBrakeFactors, false);
-        // Speed brake entry 3 (0.948) becomes about 100109.6 after this scaling.
+                     dryThrustFactors, false);
+        // Dry thrust entry 3 (0.948) becomes about 100109.6 after this scaling.
         dryThrustMachTable.MultiplyValues(dryThrust);
         FinishConstruction();
     }

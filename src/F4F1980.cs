@@ -91,7 +91,7 @@ public class F4F1980 : ValleRa.AircraftSpec {
         j9164xrl = true;
         wetThrust = 159246.4;
         dryThrust = 105600.8;
-        double[] velocityFactors = new double[]
+        double[] altitudeFactors = new double[]
         {
             1.0,
             0.952,
@@ -126,7 +126,7 @@ public class F4F1980 : ValleRa.AircraftSpec {
             0.105,
             0.0
         };
-        double[] slatFactors = new double[]
+        double[] wetThrustFactors = new double[]
         {
             1.0,
             0.979,
@@ -152,7 +152,7 @@ public class F4F1980 : ValleRa.AircraftSpec {
             4.069,
             0.0
         };
-        double[] speedBrakeFactors = new double[]
+        double[] dryThrustFactors = new double[]
         {
             1.0,
             0.968,
@@ -307,16 +307,16 @@ public class F4F1980 : ValleRa.AircraftSpec {
                      false);
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
-        // 32 velocity entries at 609.6 spacing, from 0 to 18897.6.
+        // 32 altitude entries at 609.6 spacing, from 0 to 18897.6.
         thrustAltitudeTable.Set(609.6d, 0.0,
-                     velocityFactors, false);
+                     altitudeFactors, false);
         wetThrustMachTable.Set(0.1, 0.0,
-                     slatFactors, false);
-        // Slat entry 0 becomes 159246.4 after this scaling.
+                     wetThrustFactors, false);
+        // Wet thrust entry 0 becomes 159246.4 after this scaling.
         wetThrustMachTable.MultiplyValues(wetThrust);
         dryThrustMachTable.Set(0.1, 0.0,
-                     speedBrakeFactors, false);
-        // Speed brake entry 0 becomes 105600.8 after this scaling.
+                     dryThrustFactors, false);
+        // Dry thrust entry 0 becomes 105600.8 after this scaling.
         dryThrustMachTable.MultiplyValues(dryThrust);
         FinishConstruction();
     }

@@ -87,7 +87,7 @@ public class F4J : ValleRa.AircraftSpec {
         j9164xrl = true;
         wetThrust = 158881.6;
         dryThrust = 105600.8;
-        double[] velocityFactors = new double[]
+        double[] altitudeFactors = new double[]
         {
             1.0,
             0.952,
@@ -122,8 +122,8 @@ public class F4J : ValleRa.AircraftSpec {
             0.105,
             0.0
         };
-        // 24 slat entries at steps of 0.1 cover 0 to 2.3. The last one is 0.0.
-        double[] slatFactors = new double[]
+        // 24 wet thrust entries at steps of 0.1 cover 0 to 2.3. The last one is 0.0.
+        double[] wetThrustFactors = new double[]
         {
             1.0,
             0.979,
@@ -151,7 +151,7 @@ public class F4J : ValleRa.AircraftSpec {
             0.0
         };
         // 24 entries. Entry 22 (1.849) becomes about 195254.5 after scaling by dryThrust.
-        double[] speedBrakeFactors = new double[]
+        double[] dryThrustFactors = new double[]
         {
             1.0,
             0.968,
@@ -301,12 +301,12 @@ public class F4J : ValleRa.AircraftSpec {
         bl7i5f38.Set(flapDragStep, flapDragStart, flapDragFactors,
                      false);
         thrustAltitudeTable.Set(609.6d, 0.0,
-                     velocityFactors, false);
+                     altitudeFactors, false);
         wetThrustMachTable.Set(0.1, 0.0,
-                     slatFactors, false);
+                     wetThrustFactors, false);
         wetThrustMachTable.MultiplyValues(wetThrust);
         dryThrustMachTable.Set(0.1, 0.0,
-                     speedBrakeFactors, false);
+                     dryThrustFactors, false);
         dryThrustMachTable.MultiplyValues(dryThrust);
         FinishConstruction();
     }

@@ -79,7 +79,7 @@ public class F8H1969 : ValleRa.AircraftSpec
 
 		// There are 30 entries at a step of 609.6 (2000 ft in metres). The table spans 0 to 29 ×
 		// 609.6 = 17678.4, and the final 0 ends it at zero.
-		double[] AltitudeLiftMultTableX = new double[] {
+		double[] AltitudeThrustMultTableX = new double[] {
 			1, 0.837, 0.575, 0.477, 0.697, 0.773, 0.731,
 			0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.477, 0.446, 0.416,
 			0.388, 0.361, 0.335, 0.285, 0.242, 0.205, 0.173, 0.145, 0.120, 0.099,
@@ -88,12 +88,12 @@ public class F8H1969 : ValleRa.AircraftSpec
 		// There are 20 entries at a step of 0.1, covering x from 0.0 to 1.9. These are ratios that
 		// are scaled later by MultiplyValues(wetThrust), so 3.170 becomes 3.170 × 87185.2 ≈
 		// 276377.1.
-		double[] LiftMultTableXatMach091 = new double[] {
+		double[] WetThrustMultTableX = new double[] {
 			1.000, 0.979, 0.972, 0.979, 1.000, 1.035, 1.084,
 			1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328,
 			2.579, 2.859, 3.170, 0
 		};
-		double[] LiftMultTableXatMach1 = new double[] {
+		double[] DryThrustMultTableX = new double[] {
 			1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006,
 			1.046, 1.098, 1.083, 0.985, 1.044, 1.106, 1.170, 1.236, 1.301,
 			1.361, 1.416, 1.462, 0
@@ -178,12 +178,12 @@ public class F8H1969 : ValleRa.AircraftSpec
 		// CreateTables has run, so the calls must stay after it.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeThrustMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, WetThrustMultTableX, false);
 		// Scaling must come after Set, because it multiplies the values Set just stored. Calling
 		// Set again would drop the scaling.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, DryThrustMultTableX, false);
 		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// This runs last, after every field and table above has its value. Anything assigned after

@@ -78,20 +78,20 @@ public class F8J : ValleRa.AircraftSpec
 		dryThrust = 47596;
 
 		// There are 30 entries at a 609.6 step, spanning 0 to 17678.4, with a final 0.
-		double[] AltitudeLiftMultTableX = new double[] {
+		double[] AltitudeThrustMultTableX = new double[] {
 			1.000, 0.952, 0.858, 0.722, 0.581, 0.435, 0.349,
 			0.482, 0.620, 0.614, 0.578, 0.543, 0.509, 0.477, 0.446, 0.416,
 			0.388, 0.361, 0.335, 0.285, 0.242, 0.205, 0.173, 0.145, 0.120, 0.099,
 			0.081, 0.065, 0.051, 0
 		};
-		double[] LiftMultTableXatMach091 = new double[] {
+		double[] WetThrustMultTableX = new double[] {
 			1.000, 0.979, 0.972, 0.979, 1.000, 1.035, 1.084,
 			1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328,
 			2.579, 2.859, 3.170, 0
 		};
 		// From index 9 (x = 0.9) this table falls well below the 1969 variants. At x = 1.0 it
 		// gives 0.431 × 47596 ≈ 20513.9 after scaling.
-		double[] LiftMultTableXatMach1 = new double[] {
+		double[] DryThrustMultTableX = new double[] {
 			1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006,
 			1.046, 1.098, 0.909, 0.431, 0.457, 0.484, 0.512, 0.541, 0.569,
 			0.595, 0.619, 0.639, 0.0
@@ -173,12 +173,12 @@ public class F8J : ValleRa.AircraftSpec
 		// These tables were not newed here. They must follow CreateTables.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeThrustMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, WetThrustMultTableX, false);
 		// Scaled after Set: 1.000 × 80068 = 80068 at x = 0, and 3.170 × 80068 ≈ 253815.6 at x =
 		// 1.8.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, DryThrustMultTableX, false);
 		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// Must stay last, after every table has been set and scaled.

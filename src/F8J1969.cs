@@ -76,7 +76,7 @@ public class F8J1969 : ValleRa.AircraftSpec
 		wetThrust = 87185.2;
 		dryThrust = 55158;
 
-		double[] AltitudeLiftMultTableX = new double[] {
+		double[] AltitudeThrustMultTableX = new double[] {
 			1, 0.836, 0.574, 0.476, 0.696, 0.773, 0.731,
 			0.691, 0.652, 0.614, 0.578, 0.543, 0.509, 0.477, 0.446, 0.416,
 			0.388, 0.361, 0.335, 0.285, 0.242, 0.205, 0.173, 0.145, 0.120, 0.099,
@@ -84,13 +84,13 @@ public class F8J1969 : ValleRa.AircraftSpec
 		};
 		// The trailing comma after 0 is legal C#. The array still holds 20 entries, covering x
 		// from 0.0 to 1.9.
-		double[] LiftMultTableXatMach091 = new double[] {
+		double[] WetThrustMultTableX = new double[] {
 			1.000, 0.979, 0.972, 0.979, 1.000, 1.035, 1.084,
 			1.149, 1.230, 1.329, 1.448, 1.581, 1.734, 1.908, 2.105, 2.328,
 			2.579, 2.859, 3.170, 0,
 		};
 		// Same shape as F8H1969's table. Scaled by dryThrust = 55158, so 1.462 becomes ≈ 80641.
-		double[] LiftMultTableXatMach1 = new double[] {
+		double[] DryThrustMultTableX = new double[] {
 			1.000, 0.968, 0.952, 0.948, 0.955, 0.975, 1.006,
 			1.046, 1.098, 1.083, 0.985, 1.044, 1.106, 1.170, 1.236, 1.301,
 			1.361, 1.416, 1.462, 0
@@ -170,11 +170,11 @@ public class F8J1969 : ValleRa.AircraftSpec
 		// Must follow CreateTables, since these tables are not created here.
 		dohq5x42.Set(0.1, 0.0, AirbrakeCurveRangeTableX, false);
 		bl7i5f38.Set(0.1, 0.0, AirbrakeCurveMomTableX, false);
-		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		wetThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach091, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeThrustMultTableX, false);
+		wetThrustMachTable.Set(1.0 / 10.0, 0.0, WetThrustMultTableX, false);
 		// Scaled after Set: 1.000 becomes 87185.2 and 3.170 becomes ≈ 276377.1.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMach1, false);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, DryThrustMultTableX, false);
 		dryThrustMachTable.MultiplyValues(dryThrust);
 
 		// Last call, after all tables are final.

@@ -8,7 +8,7 @@ public class HarrierGR1 : ValleRa.AircraftSpec
 {
 	/// <summary>
 	/// This has a shorter layout than the Crusaders. It sets j9164xrl = false and never fills
-	/// wetThrustMachTable or strat005. Only dryThrustMachTable receives a lift table.
+	/// wetThrustMachTable or strat005. Only dryThrustMachTable receives a thrust table.
 	/// </summary>
 	public HarrierGR1()
 	{
@@ -74,14 +74,14 @@ public class HarrierGR1 : ValleRa.AircraftSpec
 		dryThrust = 84516.2;
 
 		// There are 28 entries at a 609.6 step, spanning 0 to 27 × 609.6 = 16459.2, ending at 0.
-		double[] AltitudeLiftMultTableX = new double[] {
+		double[] AltitudeThrustMultTableX = new double[] {
 			1, 0.940, 0.883, 0.829, 0.777, 0.727, 0.68, 0.636, 0.593, 0.553, 0.515, 0.479, 0.444, 0.412,
 			0.382, 0.353, 0.326, 0.3, 0.277, 0.231, 0.193, 0.159, 0.130, 0.106, 0.085, 0.066, 0.050, 0,
 		};
 
 		// There are 12 entries at a step of 0.1, covering x from 0.0 to 1.1. It is scaled by
 		// dryThrust, so 1.496 becomes ≈ 126436.2.
-		double[] LiftMultTableXatMachGrovePIlot = new double[] {
+		double[] DryThrustMultTableX = new double[] {
 			1.000, 0.974, 0.957, 0.965, 0.983, 1.017, 1.070, 1.139, 1.226, 1.357, 1.496, 0
 		};
 		double airbrakeRangeStart = 0;
@@ -126,8 +126,8 @@ public class HarrierGR1 : ValleRa.AircraftSpec
 		// The step is passed before the start, as in every other Set call.
 		dohq5x42.Set(airbrakeRangeStep, airbrakeRangeStart, kopLiftMultipliers, false);
 		bl7i5f38.Set(airbrakeMomStep, airbrakeMomStart, PlayerDrogThrustCurveTableX, false);
-		thrustAltitudeTable.Set(609.6, 0.0, AltitudeLiftMultTableX, false);
-		dryThrustMachTable.Set(1.0 / 10.0, 0.0, LiftMultTableXatMachGrovePIlot, false);
+		thrustAltitudeTable.Set(609.6, 0.0, AltitudeThrustMultTableX, false);
+		dryThrustMachTable.Set(1.0 / 10.0, 0.0, DryThrustMultTableX, false);
 		// Scaling follows Set so that the ratios become absolute values.
 		dryThrustMachTable.MultiplyValues(dryThrust);
 

@@ -59,7 +59,7 @@ public class Mirage2000C:AircraftSpec
 		r4im22i9=270.0;
 		lk2762l7=216.9;
 		sod85zl8=3.0;
-		double[] d=new double[]
+		double[] machFactors=new double[]
 			{
 				1.000,1.000,1.000,1.000,1.000,
 				1.000,1.001,1.012,1.023,1.023,
@@ -70,7 +70,7 @@ public class Mirage2000C:AircraftSpec
 		j9164xrl=true;
 		wetThrust=86295.5;
 		dryThrust=54401.8;
-		double[] e3=new double[]
+		double[] altitudeFactors=new double[]
 			{
 				1.000,0.940,0.883,0.829,0.777,
 				0.727,0.680,0.636,0.593,0.553,
@@ -80,7 +80,7 @@ public class Mirage2000C:AircraftSpec
 				0.140,0.128,0.116,0.105,0.096,
 				0.000
 			};
-		double[] e2=new double[]
+		double[] wetThrustFactors=new double[]
 			{
 				1.000,0.980,0.980,0.990,1.020,
 				1.071,1.131,1.212,1.323,1.444,
@@ -89,7 +89,7 @@ public class Mirage2000C:AircraftSpec
 				3.131,3.293,3.404,3.475,3.545,
 				0.000
 			};
-		double[] e1=new double[]
+		double[] dryThrustFactors=new double[]
 			{
 				1.000,0.974,0.957,0.965,0.983,
 				1.017,1.070,1.139,1.226,1.357,
@@ -98,9 +98,9 @@ public class Mirage2000C:AircraftSpec
 				2.704,2.765,2.696,2.557,2.391,
 				0.000
 			};
-		double m2=0.0;
-		double k1=0.1;
-		double[] f2=new double[]
+		double secondTableStart=0.0;
+		double secondTableStep=0.1;
+		double[] secondTableValues=new double[]
 			{
 				1.276,1.259,1.207,1.121,1.000,
 				0.985,0.978,0.963,0.963,0.978,
@@ -150,15 +150,15 @@ public class Mirage2000C:AircraftSpec
 		wingtipPosition=new Vector3D(4.592,-3.746,-0.740);
 		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-5.649,-0.001)};
 		CreateTables();
-		// d must already be filled when it is passed here.
-		SetMachFactors(d);
-		bl7i5f38.Set(k1,m2,f2,false);
-		thrustAltitudeTable.Set(609.6,0.0,e3,false);
-		wetThrustMachTable.Set(0.1,0.0,e2,false);
-		// e2 holds relative factors. This must run after Set, so that 1.000 becomes 86295.5 and
-		// the peak 3.545 becomes about 305917.
+		// machFactors must already be filled when it is passed here.
+		SetMachFactors(machFactors);
+		bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
+		thrustAltitudeTable.Set(609.6,0.0,altitudeFactors,false);
+		wetThrustMachTable.Set(0.1,0.0,wetThrustFactors,false);
+		// wetThrustFactors holds relative factors. This must run after Set, so that 1.000 becomes
+		// 86295.5 and the peak 3.545 becomes about 305917.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(0.1,0.0,e1,false);
+		dryThrustMachTable.Set(0.1,0.0,dryThrustFactors,false);
 		// Scaled the same way, so 1.000 becomes 54401.8.
 		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Runs last, after every table it may read has been set and scaled.

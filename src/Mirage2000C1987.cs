@@ -60,7 +60,7 @@ public class Mirage2000C1987:AircraftSpec
 		r4im22i9=270.0;
 		lk2762l7=216.9;
 		sod85zl8=3.0;
-		double[] d=new double[]
+		double[] machFactors=new double[]
 			{
 				1.000,1.000,1.000,1.000,1.000,
 				1.000,1.001,1.012,1.023,1.023,
@@ -71,7 +71,7 @@ public class Mirage2000C1987:AircraftSpec
 		j9164xrl=true;
 		wetThrust=95126.8;
 		dryThrust=64331.3;
-		double[] e3=new double[]
+		double[] altitudeFactors=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
 				0.773,0.731,0.691,0.652,0.614,
@@ -81,7 +81,7 @@ public class Mirage2000C1987:AircraftSpec
 				0.170,0.154,0.140,0.127,0.115,
 				0.105,0.096,0.000
 			};
-		double[] e2=new double[]
+		double[] wetThrustFactors=new double[]
 			{
 				1.000,0.979,0.972,0.979,1.000,
 				1.035,1.084,1.149,1.230,1.329,
@@ -90,7 +90,7 @@ public class Mirage2000C1987:AircraftSpec
 				3.782,4.069,4.335,4.571,4.772,
 				0.000
 			};
-		double[] e1=new double[]
+		double[] dryThrustFactors=new double[]
 			{
 				1.000,0.968,0.952,0.948,0.955,
 				0.975,1.006,1.046,1.098,1.160,
@@ -99,9 +99,9 @@ public class Mirage2000C1987:AircraftSpec
 				1.889,1.884,1.849,1.814,1.781,
 				0.000
 			};
-		double m2=0.0;
-		double k1=0.1;
-		double[] f2=new double[]
+		double secondTableStart=0.0;
+		double secondTableStep=0.1;
+		double[] secondTableValues=new double[]
 			{
 				1.276,1.259,1.207,1.121,1.000,
 				0.985,0.978,0.963,0.963,0.978,
@@ -148,14 +148,14 @@ public class Mirage2000C1987:AircraftSpec
 		// The table calls below read fields assigned above, so any value change must come before
 		// them.
 		CreateTables();
-		SetMachFactors(d);
-		bl7i5f38.Set(k1,m2,f2,false);
-		thrustAltitudeTable.Set(609.6,0.0,e3,false);
-		wetThrustMachTable.Set(0.1,0.0,e2,false);
-		// Scaling after Set turns the relative e2 factors into absolute values: 1.000 becomes
+		SetMachFactors(machFactors);
+		bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
+		thrustAltitudeTable.Set(609.6,0.0,altitudeFactors,false);
+		wetThrustMachTable.Set(0.1,0.0,wetThrustFactors,false);
+		// Scaling after Set turns the relative wetThrustFactors into absolute values: 1.000 becomes
 		// 95126.8, and 4.772 becomes about 453945.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(0.1,0.0,e1,false);
+		dryThrustMachTable.Set(0.1,0.0,dryThrustFactors,false);
 		// 1.000 becomes 64331.3 here, and the peak 1.889 becomes about 121522.
 		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Kept last so that it sees the fully scaled tables.

@@ -55,8 +55,9 @@ public class Mirage3C:AircraftSpec
 		cl3v62d3=27.58;
 		r4im22i9=216.58;
 		lk2762l7=177.61;
-		// This d has 23 entries rather than 25; the call below takes whatever length is given.
-		double[] d=new double[]
+		// This machFactors has 23 entries rather than 25; the call below takes whatever length is
+		// given.
+		double[] machFactors=new double[]
 			{
 				1.000,1.000,1.000,1.000,1.000,
 				1.000,1.005,1.018,1.030,1.030,
@@ -67,7 +68,7 @@ public class Mirage3C:AircraftSpec
 		j9164xrl=true;
 		wetThrust=58841.1;
 		dryThrust=41635.4;
-		double[] e3=new double[]
+		double[] altitudeFactors=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
 				0.773,0.731,0.691,0.652,0.614,
@@ -77,7 +78,7 @@ public class Mirage3C:AircraftSpec
 				0.161,0.147,0.135,0.123,0.115,
 				0.105,0.096,0.000
 			};
-		double[] e2=new double[]
+		double[] wetThrustFactors=new double[]
 			{
 				1.000,0.979,0.972,0.979,1.000,
 				1.035,1.084,1.149,1.230,1.329,
@@ -85,7 +86,7 @@ public class Mirage3C:AircraftSpec
 				2.328,2.579,2.859,3.170,3.480,
 				3.782,4.069,4.335,0.000
 			};
-		double[] e1=new double[]
+		double[] dryThrustFactors=new double[]
 			{
 				1.000,0.968,0.952,0.948,0.955,
 				0.975,1.006,1.046,1.098,1.160,
@@ -93,9 +94,9 @@ public class Mirage3C:AircraftSpec
 				1.626,1.701,1.770,1.827,1.868,
 				1.889,1.884,1.849,0.000
 			};
-		double m2=0.0;
-		double k1=0.1;
-		double[] f2=new double[]
+		double secondTableStart=0.0;
+		double secondTableStep=0.1;
+		double[] secondTableValues=new double[]
 			{
 				1.281,1.264,1.212,1.123,1.000,
 				0.985,0.978,0.963,0.963,0.978,
@@ -135,14 +136,14 @@ public class Mirage3C:AircraftSpec
 		exhaustPositions=new Vector3D[] {new Vector3D(0.000,-6.490,-0.000)};
 		CreateTables();
 		// The tables below draw on fields set above, so assignments must come first.
-		SetMachFactors(d);
-		bl7i5f38.Set(k1,m2,f2,false);
-		thrustAltitudeTable.Set(609.6,0.0,e3,false);
-		wetThrustMachTable.Set(0.1,0.0,e2,false);
-		// Relative e2 factors are scaled after Set; 1.000 becomes 58841.1, and 4.335 becomes about
-		// 255076.
+		SetMachFactors(machFactors);
+		bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
+		thrustAltitudeTable.Set(609.6,0.0,altitudeFactors,false);
+		wetThrustMachTable.Set(0.1,0.0,wetThrustFactors,false);
+		// The relative wetThrustFactors are scaled after Set; 1.000 becomes 58841.1, and 4.335
+		// becomes about 255076.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(0.1,0.0,e1,false);
+		dryThrustMachTable.Set(0.1,0.0,dryThrustFactors,false);
 		// Here 1.000 becomes 41635.4.
 		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Last, once every table is filled and scaled.

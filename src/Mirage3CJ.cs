@@ -51,7 +51,7 @@ public class Mirage3CJ:AircraftSpec
 		cl3v62d3=27.58;
 		r4im22i9=216.75;
 		lk2762l7=177.12;
-		double[] d=new double[]
+		double[] machFactors=new double[]
 			{
 				1.000,1.000,1.000,1.000,1.000,
 				1.000,1.005,1.018,1.030,1.030,
@@ -63,8 +63,9 @@ public class Mirage3CJ:AircraftSpec
 		// Same factors as the IIIC but a smaller scale: 4.335 × 58716.5 is about 254536.
 		wetThrust=58716.5;
 		dryThrust=41635.4;
-		// The e3 table ends one step earlier than the IIIC's, at 0.105 before the closing 0.000.
-		double[] e3=new double[]
+		// The altitudeFactors table ends one step earlier than the IIIC's, at 0.105 before the
+		// closing 0.000.
+		double[] altitudeFactors=new double[]
 			{
 				1.000,0.952,0.906,0.860,0.816,
 				0.773,0.731,0.691,0.652,0.614,
@@ -74,7 +75,7 @@ public class Mirage3CJ:AircraftSpec
 				0.170,0.154,0.140,0.127,0.115,
 				0.105,0.000
 			};
-		double[] e2=new double[]
+		double[] wetThrustFactors=new double[]
 			{
 				1.000,0.979,0.972,0.979,1.000,
 				1.035,1.084,1.149,1.230,1.329,
@@ -82,7 +83,7 @@ public class Mirage3CJ:AircraftSpec
 				2.328,2.579,2.859,3.170,3.480,
 				3.782,4.069,4.335,0.000
 			};
-		double[] e1=new double[]
+		double[] dryThrustFactors=new double[]
 			{
 				1.000,0.968,0.952,0.948,0.955,
 				0.975,1.006,1.046,1.098,1.160,
@@ -92,9 +93,9 @@ public class Mirage3CJ:AircraftSpec
 			};
 		fopq9a98=-0.1738;
 		jh44dx59=0.0127;
-		double m2=0.0;
-		double k1=0.1;
-		double[] f2=new double[]
+		double secondTableStart=0.0;
+		double secondTableStep=0.1;
+		double[] secondTableValues=new double[]
 			{
 				1.283,1.266,1.213,1.124,1.000,
 				0.985,0.978,0.963,0.963,0.978,
@@ -131,13 +132,13 @@ public class Mirage3CJ:AircraftSpec
 		CreateTables();
 		// The tables below read the values set above, so field changes must come before this
 		// point.
-		SetMachFactors(d);
-		bl7i5f38.Set(k1,m2,f2,false);
-		thrustAltitudeTable.Set(609.6,0.0,e3,false);
-		wetThrustMachTable.Set(0.1,0.0,e2,false);
+		SetMachFactors(machFactors);
+		bl7i5f38.Set(secondTableStep,secondTableStart,secondTableValues,false);
+		thrustAltitudeTable.Set(609.6,0.0,altitudeFactors,false);
+		wetThrustMachTable.Set(0.1,0.0,wetThrustFactors,false);
 		// Set runs first; 1.000 then scales to 58716.5.
 		wetThrustMachTable.MultiplyValues(wetThrust);
-		dryThrustMachTable.Set(0.1,0.0,e1,false);
+		dryThrustMachTable.Set(0.1,0.0,dryThrustFactors,false);
 		// 1.000 becomes 41635.4.
 		dryThrustMachTable.MultiplyValues(dryThrust);
 		// Runs after all tables are set and scaled.

@@ -19,13 +19,13 @@ namespace ValleRa
             {
                 Initialize();
             }
-            foreach (AircraftData i in aircraftList)
+            foreach (AircraftData aircraft in aircraftList)
             {
                 // The match ignores case, and with duplicate names the first entry in list order
                 // is returned.
-                if (i.dbName.Equals(name, System.StringComparison.OrdinalIgnoreCase))
+                if (aircraft.dbName.Equals(name, System.StringComparison.OrdinalIgnoreCase))
                 {
-                    return i;
+                    return aircraft;
                 }
             }
             return null;
@@ -41,14 +41,14 @@ namespace ValleRa
             {
                 Initialize();
             }
-            int i = 0;
-            foreach (AircraftData i2 in aircraftList)
+            int index = 0;
+            foreach (AircraftData aircraft in aircraftList)
             {
-                if (i2.dbName.Equals(name, System.StringComparison.OrdinalIgnoreCase))
+                if (aircraft.dbName.Equals(name, System.StringComparison.OrdinalIgnoreCase))
                 {
-                    return i;
+                    return index;
                 }
-                i++;
+                index++;
             }
             return -1;
         }
@@ -66,10 +66,10 @@ namespace ValleRa
             {
                 return null;
             }
-            AircraftData i = aircraftList[index];
-            if (i != null)
+            AircraftData aircraft = aircraftList[index];
+            if (aircraft != null)
             {
-                return i.dbName;
+                return aircraft.dbName;
             }
             return null;
         }
@@ -110,19 +110,19 @@ namespace ValleRa
             {
                 Initialize();
             }
-            int i = 0;
-            foreach (AircraftData i2 in aircraftList)
+            int count = 0;
+            foreach (AircraftData aircraft in aircraftList)
             {
-                if (!i2.isHidden)
+                if (!aircraft.isHidden)
                 {
-                    i++;
+                    count++;
                 }
                 else
                 {
                     break;
                 }
             }
-            return i;
+            return count;
         }
 
         /// <summary>
@@ -140,13 +140,13 @@ namespace ValleRa
             filteredIndices = new List<int>();
             for (int i = 0; i < aircraftList.Count; i++)
             {
-                AircraftData i2 = aircraftList[i];
+                AircraftData aircraft = aircraftList[i];
                 // An entry whose entry year equals maxYear is kept.
-                if ((maxYear == -1) || (i2.dbEntryYear <= maxYear))
+                if ((maxYear == -1) || (aircraft.dbEntryYear <= maxYear))
                 {
-                    if (includeExperimental || (!i2.isExperimental))
+                    if (includeExperimental || (!aircraft.isExperimental))
                     {
-                        if (!i2.isHidden)
+                        if (!aircraft.isHidden)
                         {
                             filteredIndices.Add(i);
                         }
@@ -179,12 +179,12 @@ namespace ValleRa
         /// </summary>
         public static int GetNextFiltered(int index)
         {
-            int i2 = FindFilteredPosition(index) + 1;
-            if (i2 >= filteredIndices.Count)
+            int position = FindFilteredPosition(index) + 1;
+            if (position >= filteredIndices.Count)
             {
-                i2 = 0;
+                position = 0;
             }
-            return filteredIndices[i2];
+            return filteredIndices[position];
         }
 
         /// <summary>
@@ -193,12 +193,12 @@ namespace ValleRa
         /// </summary>
         public static int GetPreviousFiltered(int index)
         {
-            int i2 = FindFilteredPosition(index) - 1;
-            if (i2 < 0)
+            int position = FindFilteredPosition(index) - 1;
+            if (position < 0)
             {
-                i2 = filteredIndices.Count - 1;
+                position = filteredIndices.Count - 1;
             }
-            return filteredIndices[i2];
+            return filteredIndices[position];
         }
 
         /// <summary>
@@ -217,17 +217,17 @@ namespace ValleRa
         /// </summary>
         private static int FindFilteredPosition(int index)
         {
-            int i = 0;
-            for (int i2 = 0; i2 < filteredIndices.Count; i2++)
+            int nearest = 0;
+            for (int position = 0; position < filteredIndices.Count; position++)
             {
-                int i3 = filteredIndices[i2];
-                if (index == i3)
+                int filteredIndex = filteredIndices[position];
+                if (index == filteredIndex)
                 {
-                    return i2;
+                    return position;
                 }
-                if (index > i3)
+                if (index > filteredIndex)
                 {
-                    i = i2;
+                    nearest = position;
                 }
                 else
                 {
@@ -236,7 +236,7 @@ namespace ValleRa
                     break;
                 }
             }
-            return i;
+            return nearest;
         }
 
         /// <summary>
