@@ -180,11 +180,6 @@ namespace ValleRa
     {
       return s_status == 1;
     }
-    
-    private static bool HasStatus()
-    {
-      return ! (s_status == 0);
-    }
 
     private static void DisableAds()
     {
